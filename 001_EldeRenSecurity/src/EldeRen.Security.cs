@@ -3,7 +3,6 @@ using System.Web;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
-using System.Json;
 using EldeRen.Application;
 using EldeRen.Utils;
 namespace EldeRen.Security

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using EldeRen.Application;
 using EldeRen.Security.API;
 using EldeRen.Utils;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.XML;
 
 
 namespace EldeRen.Security

@@ -4,8 +4,6 @@ using EldeRen.Application;
 using EldeRen.Security.API;
 using EldeRen.Utils;
 using System.ComponentModel;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.XML;
 
 
 namespace EldeRen.Security

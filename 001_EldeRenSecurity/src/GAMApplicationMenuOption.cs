@@ -4,7 +4,6 @@ using System.Linq;
 using EldeRen.Application;
 using EldeRen.Utils;
 using EldeRen.Security.API;
-using EldeRen.Procedure;
 namespace EldeRen.Security
 {
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using EldeRen.Security.API;
-using EldeRen.Xml;
 using EldeRen.Utils;
 using EldeRen.Application;
 

@@ -4,10 +4,6 @@ namespace EldeRen.Security
 	using System.Collections.Generic;
 	using EldeRen.Application;
 	using EldeRen.Utils;
-	using EldeRen.Metadata;
-	using EldeRen.Data.NTier.ADO;
-	using EldeRen.Procedure;
-	using EldeRen.Mail;
 
 	/// <summary>
 	/// Wraps the OAuth 2.0 sign-in settings record; besides load and save it can add or remove

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
 using EldeRen.Utils;
 using EldeRen.Security.API;
 

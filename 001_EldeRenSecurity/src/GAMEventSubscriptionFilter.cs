@@ -1,6 +1,5 @@
 using System;
 using EldeRen.Utils;
-using EldeRen.Configuration;
 using EldeRen.Application;
 using System.Collections.Generic;
 

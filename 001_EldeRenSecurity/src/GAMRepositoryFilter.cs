@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Data.NTier;
 using EldeRen.Security.API;
 using EldeRen.Security;
 namespace EldeRen.Security

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
 using EldeRen.Application;
-using EldeRen.Resources;
 using EldeRen.Security;
 using EldeRen.Utils;
-using EldeRen.Procedure;
-using EldeRen.XML;
 using System.Xml.Serialization;
-using EldeRen.Http;
 
 namespace EldeRen.Security
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EldeRen.Configuration;
 using EldeRen.Utils;
 using EldeRen.Application;
 

@@ -1,4 +1,3 @@
-using EldeRen.Configuration;
 using EldeRen.Utils;
 using EldeRen.Application;
 using System;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using EldeRen;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Resources;
 using EldeRen.Security.API;
 using EldeRen.Utils;
 namespace EldeRen.Security

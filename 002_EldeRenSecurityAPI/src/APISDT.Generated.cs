@@ -1,15 +1,9 @@
 using System;
 using System.Collections;
 using EldeRen.Application;
-using EldeRen.Resources;
-using EldeRen.Cache;
-using EldeRen.Procedure;
 using EldeRen.Utils;
-using EldeRen.Web.Security;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using EldeRen.Web;
-using EldeRen.WebControls;
 namespace EldeRen.Security.API
 {
 	/// <summary>

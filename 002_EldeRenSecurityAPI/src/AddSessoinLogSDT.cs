@@ -8,27 +8,9 @@ using System.Xml.Serialization;
 
 
 using EldeRen.Application;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Http;
-using EldeRen.Http.Server;
-using EldeRen.Http.Client;
-using EldeRen.Http.HttpRequest;
-using EldeRen.Mail;
-using EldeRen.Mail.MailEntities;
-using EldeRen.Reorg;
 
-using EldeRen.Procedure;
-using EldeRen.Programs;
 
-using EldeRen;
-using EldeRen.Metadata;
 using EldeRen.Utils;
-using Jalnora.Security.API.Cryptography;
-using Jalnora.Security.API.DynamicCall;
-using Jalnora.Security.API.OAuthLib;
-using EldeRen.Security.API.TOTP;
 namespace EldeRen.Security.API
 {
 	[XmlType(TypeName =  "AddSessoinLogSDT" , Namespace = "elderen.security" )]

@@ -1,22 +1,9 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Http.Client;
-using EldeRen.Http.Server;
-using EldeRen.Resources;
-using EldeRen.Search;
 using EldeRen.Security;
-using EldeRen.Storage;
 using EldeRen.Utils;
-using EldeRen.XML;
-using EldeRen.XML.Xsd;
-using EldeRen.XML.Xsl;
-using EldeRen.XSD;
-using EldeRen.Cryptography ;
-using EldeRen.WebControls ;
 using System.Web.Services.Protocols ;
-using EldeRen.Http ; 
-using EldeRen.Programs;
 namespace EldeRen.Security.API
 {
    [DataContractAttribute(Name="AppEnvironment.Language", Namespace="elderen.security")]

@@ -3,15 +3,8 @@ using System.Web;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Messages;
-using EldeRen.Procedure;
-using EldeRen.Resources;
 using EldeRen.Security;
 using EldeRen.Utils;
-using EldeRen.Web.Security;
-using EldeRen.XML;
 
 namespace EldeRen.Security.API
 {

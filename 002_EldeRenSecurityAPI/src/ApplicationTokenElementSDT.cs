@@ -1,4 +1,3 @@
-using EldeRen;
 using EldeRen.Application;
 using EldeRen.Utils;
 using System;

@@ -4,11 +4,9 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Xml.Serialization;
-using EldeRen.Program;
 using System.Web.SessionState;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
 
 namespace EldeRen.Security.API
 {

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Http.Server;
 namespace EldeRen.Security.API
 {
    /// <summary>

@@ -13,21 +13,15 @@ using System.Reflection;
 using System.Collections;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Procedure;
 using EldeRen.Application;
 using System.Xml;
 using System.Web.Services.Protocols;
 using EldeRen.Security;
-using EldeRen.Metadata;
-using EldeRen.WebControls;
-using EldeRen.Storage;
-using EldeRen.HttpHandlerFactory;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Web.SessionState;
 using System.Web.UI;
-using System.Web.Script.Serialization;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -6,16 +6,9 @@ using System.ServiceModel;
 using System.Web.Services;
 using System.Xml;
 using EldeRen.Utils;
-using EldeRen.Reorg;
-using EldeRen.Resources;
 using System.Reflection;
-using EldeRen.Data;
 using System.Data.Common;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Search;
 namespace EldeRen.Security.API
 {
 	[XmlRoot(ElementName="AuthenticationType")]

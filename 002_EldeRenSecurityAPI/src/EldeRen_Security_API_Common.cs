@@ -5,11 +5,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
-using EldeRen.Storage;
 
 
 namespace EldeRen.Security.API

@@ -13,9 +13,7 @@ using System.ServiceModel;
 using System.Runtime.Serialization.Json;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Objects;
 namespace EldeRen.Security.API
 {
 	[XmlRoot(ElementName="GAMAPIPagingSDT")]

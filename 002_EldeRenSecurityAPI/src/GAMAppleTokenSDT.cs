@@ -1,18 +1,10 @@
 using EldeRen.Utils;
-using EldeRen.Xml;
 using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using EldeRen.XML;
 using EldeRen.Application;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Data;
-using EldeRen;
-using EldeRen.Procedure;
-using EldeRen.Resources;
 using System.Data.SqlTypes;
 namespace EldeRen.Security.API
 {

@@ -1,14 +1,8 @@
 using System;
 using System.Reflection;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Data;
 using System.Data.SqlTypes ;
-using EldeRen.Procedure ;
-using EldeRen.Mime ;
 using EldeRen.Utils;
-using EldeRen.Data.Types;
-using EldeRen.Attributes;
 using System.Security.Claims;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;

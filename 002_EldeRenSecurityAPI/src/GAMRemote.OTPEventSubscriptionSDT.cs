@@ -16,16 +16,8 @@ using System.Web.SessionState;
 using System.ServiceModel;
 using System.Xml;
 using System.Runtime.Serialization;
-using EldeRen;
-using EldeRen.XML;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.WebControls;
-using EldeRen.Http;
-using EldeRen.Http.Client;
 namespace EldeRen.Security.API {
 	[XmlRoot(ElementName="OTPEventSubscriptionSDT")]
 	[XmlType(TypeName="OTPEventSubscriptionSDT" , Namespace="elderen.security" )]

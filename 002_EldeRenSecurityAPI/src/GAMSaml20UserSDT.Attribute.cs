@@ -11,11 +11,7 @@
 namespace EldeRen.Security.API
 {
 	using EldeRen.Utils;
-	using EldeRen.Resources;
 	using EldeRen.Application;
-	using EldeRen.Metadata;
-	using EldeRen.Cryptography;
-	using EldeRen.Data.NTier;
 	using System;
 	using System.Xml.Serialization;
 	using System.Web.Services.Protocols;
@@ -27,7 +23,6 @@ namespace EldeRen.Security.API
 	using System.ServiceModel;
 	using System.Runtime.Serialization;
 	using System.Xml;
-	using EldeRen;
 	using EldeRen.Utils;
 	using EldeRen.Security;
 	[XmlRoot(ElementName="Attribute")]

@@ -3,16 +3,8 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Configuration;
-using EldeRen.Data;
-using EldeRen.Data.ADO;
-using EldeRen.Http;
-using EldeRen.Mail;
 using EldeRen.Security;
-using EldeRen.Services;
 using EldeRen.Utils;
-using EldeRen.WebControls;
-using EldeRen.XML;
 namespace EldeRen.Security.API
 {
 	#region GAMScopes domain user class

@@ -4,25 +4,9 @@ using System.Reflection;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml;
-using EldeRen.Attributes;
 using EldeRen.Application;
-using EldeRen.Encryption;
 using System.Security.Cryptography;
 using EldeRen.Utils;
-using EldeRen.Data;
-using EldeRen.Http;
-using EldeRen.Http.Client;
-using EldeRen.Http.Server;
-using EldeRen.Mime;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
-using EldeRen.Reorg;
-using EldeRen.Resources;
-using EldeRen.XML;
-using EldeRen.Services;
-using EldeRen.Search;
-using GxWebStd = EldeRen.Http;
-using GxClassesWeb = EldeRen.Http;
 namespace EldeRen.Security.API
 {
    /// <summary>

@@ -1,4 +1,3 @@
-using EldeRen.Procedure;
 using EldeRen.Utils;
 using System;
 using System.Collections;

@@ -2,7 +2,6 @@ using System;
 using EldeRen.Application;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using EldeRen.Data;
 using EldeRen.Utils;
 using System.ServiceModel;
 using System.Web.SessionState;

@@ -4,16 +4,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Cache;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Http.Server;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
-using EldeRen.Resources;
 using EldeRen.Utils;
-using EldeRen.WebControls;
-using EldeRen.XML;
 
 namespace EldeRen.Security.API
 {

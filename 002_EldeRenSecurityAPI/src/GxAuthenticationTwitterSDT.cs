@@ -8,8 +8,6 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Http;
-using EldeRen.Http.Server;
 using String = System.String;
 namespace EldeRen.Security.API {
 	/// <summary>

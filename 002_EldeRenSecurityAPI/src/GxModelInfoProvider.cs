@@ -2,11 +2,8 @@ using System.Runtime.Serialization.Json;
 using EldeRen.Application;
 using EldeRen.Utils;
 using System.Security;
-using EldeRen.Metadata;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using EldeRen.Resources;
-using EldeRen.Services;
 using EldeRen.Security.API;
 
 

@@ -4,27 +4,10 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Configuration;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Encryption;
-using EldeRen.Http;
-using EldeRen.Http.Client;
-using EldeRen.Http.Server;
-using EldeRen.Mail;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
-using EldeRen.Resources;
 using EldeRen.Security;
-using EldeRen.Services;
-using EldeRen.Storage;
 using EldeRen.Utils;
-using EldeRen.WebControls;
-using EldeRen.WebControls.SpaceTime;
-using EldeRen.XML;
 using System.ServiceModel;
 using System.Xml;
-using EldeRen.Data.NTier.ADO.Client;
 namespace EldeRen.Security.API
 {
    /// <summary>

@@ -1,23 +1,13 @@
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using System;
 using System.Reflection;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
 using System.Xml.Serialization;
-using EldeRen.Http.Client;
 using System.ServiceModel;
-using EldeRen.Http;
 using System.Collections;
 using System.Xml;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -17,7 +17,6 @@ namespace EldeRen.Security.API
     public class SdtLoginAdditionalParametersSDT : GxUserType
     {
         private static System.Collections.Hashtable mapper;
-        [XmlIgnore]
         [System.Xml.Serialization.XmlIgnore()]
         [System.Xml.Serialization.SoapIgnore()]
         private static GXTypeInfo _typeProps;

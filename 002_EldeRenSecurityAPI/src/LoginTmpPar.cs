@@ -5,11 +5,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Http;
-using EldeRen.Http.Server;
-using EldeRen.Http.Client;
-using EldeRen.Http.WebSocket;
-using EldeRen.WebControls;
 using System.Web.SessionState;
 namespace EldeRen.Security.API
 {

@@ -15,23 +15,9 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Runtime.Serialization;
 using EldeRen.Application;
-using EldeRen.Data;
-using EldeRen.Deploy;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
-using EldeRen.Resources;
 using EldeRen.Security;
 using EldeRen.Utils;
-using EldeRen.Http;
-using EldeRen.Http.Client;
-using EldeRen.Http.Server;
-using EldeRen.Http.Server.HttpRest;
-using EldeRen.Management;
-using EldeRen.Configuration;
 using System.ServiceModel;
-using EldeRen.Mail;
-using EldeRen.Mail.Model;
-using EldeRen.WebControls;
 
 namespace EldeRen.Security.API
 {

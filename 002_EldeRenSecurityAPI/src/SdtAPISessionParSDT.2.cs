@@ -6,13 +6,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using EldeRen.Utils;
 using EldeRen.Application;
-using EldeRen.Http.Server;
-using EldeRen.Http.Client;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Procedure;
-using EldeRen.XML;
 using EldeRen.Security;
 using Jalnora.Security.API.Cryptography;
 

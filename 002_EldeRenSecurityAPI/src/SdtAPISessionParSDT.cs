@@ -15,7 +15,6 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using EldeRen.Utils;
 namespace EldeRen.Security.API
 {

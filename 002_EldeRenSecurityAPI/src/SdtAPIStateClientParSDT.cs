@@ -6,10 +6,7 @@ using System.Xml.Schema;
 using System.Security;
 using System.ServiceModel;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Reorg;
 namespace EldeRen.Security.API
 {
    /// <summary>

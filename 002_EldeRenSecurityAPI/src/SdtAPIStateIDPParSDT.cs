@@ -4,9 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ServiceModel;
-using EldeRen;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using EldeRen.Utils;
 namespace EldeRen.Security.API
 {

@@ -4,16 +4,7 @@ using System.Runtime.Serialization.Json;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using System.ServiceModel.Channels;
-using EldeRen.Security.Api.Saml20.ServiceProvider.SDT;
 using EldeRen.Utils;
-using EldeRen.Web.Security;
-using EldeRen.Security.Api;
-using EldeRen.Security.Api.OAuth;
-using EldeRen.Security.Api.OAuth.Saml20;
-using EldeRen.Security.Api.Saml20;
-using EldeRen.Security.Api.Saml20.IdentityProvider;
-using EldeRen.Security.Api.Saml20.IdentityProvider.SDT;
-using EldeRen.Security.Api.Saml20.ServiceProvider;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -1,17 +1,10 @@
-using EldeRen.Core.elderen.security;
 using System;
 using System.Collections;
 using System.Xml;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Mail;
-using EldeRen.Procedure;
-using EldeRen.XML;
 using System.ServiceModel;
-using GxClasses;
 namespace EldeRen.Security.API {
 	/// <summary>
 	/// This is a business-component record for one application environment, keyed by repository,

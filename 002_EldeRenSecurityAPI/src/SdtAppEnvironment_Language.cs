@@ -4,11 +4,7 @@ using System.ServiceModel;
 using System.Xml;
 using System.Reflection;
 using EldeRen.Application;
-using EldeRen.Services;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
 namespace EldeRen.Security.API {
 	/// <summary>
 	/// Language level of an application environment: localized name and description with

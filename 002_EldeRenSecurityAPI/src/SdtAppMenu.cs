@@ -5,13 +5,7 @@ using System.Reflection;
 using System.ServiceModel;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Metadata;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
 using System.Xml;
-using EldeRen.Encryption;
 namespace EldeRen.Security.API
 {
    /// <summary>

@@ -6,13 +6,8 @@ using System.Xml;
 using System.ServiceModel;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
 using System.Reflection;
 using System.Web.SessionState;
-using EldeRen.Metadata;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -5,7 +5,6 @@ using System.Security;
 using System.Xml;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Resources;
 using EldeRen.Utils;
 namespace EldeRen.Security.API
 {

@@ -6,8 +6,6 @@ using System.Runtime.CompilerServices;
 using System.ServiceModel;
 using EldeRen.Utils;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
 using System.Reflection;
 using EldeRen.Security;
 namespace EldeRen.Security.API

@@ -6,23 +6,11 @@ using System.Web.UI;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using System.Security;
-using EldeRen;
 using EldeRen.Application;
-using EldeRen.Reorg;
-using EldeRen.Http;
-using EldeRen.Http.Client;
-using EldeRen.Notifications;
-using EldeRen.Mail;
-using EldeRen.Mail.Protocol;
-using EldeRen.Mail.Message;
-using EldeRen.Printer;
-using EldeRen.Procedure;
-using EldeRen.Resources;
 using EldeRen.Utils;
 using Artech.Security;
 using Artech.Elderen.Common.Parm;
 using Artech.Elderen.Common;
-using EldeRen.XML;
 namespace EldeRen.Security.API
 {
    [DataContract(Name = @"AppMenuOption", Namespace = "elderen.security")]

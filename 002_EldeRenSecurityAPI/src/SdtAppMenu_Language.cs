@@ -9,11 +9,6 @@ using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Http.Client;
-using EldeRen.Http.Server;
-using EldeRen.Http;
-using EldeRen.Encryption;
-using EldeRen.WebControls;
 using System.ServiceModel;
 namespace EldeRen.Security.API
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using EldeRen.Application;
 using System.Xml.Serialization;
-using EldeRen.Data;
 using EldeRen.Utils;
 using System.ServiceModel;
 using System.Runtime.Serialization;

@@ -1,16 +1,8 @@
-using EldeRen;
 using System;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using EldeRen.Encryption;
-using EldeRen.Http.Client;
-using EldeRen.Mail;
 using System.Xml.Xsl;
 namespace EldeRen.Security.API
 {

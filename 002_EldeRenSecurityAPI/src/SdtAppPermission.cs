@@ -6,12 +6,7 @@ using System.ServiceModel;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Reports;
-using EldeRen.Cryptography;
 namespace EldeRen.Security.API
 {
    [Serializable]

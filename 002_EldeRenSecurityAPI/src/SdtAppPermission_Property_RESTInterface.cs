@@ -1,14 +1,8 @@
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using EldeRen.Http.Server;
-using EldeRen.Http.Client;
 using System.Web.SessionState;
-using EldeRen.Http;
 namespace EldeRen.Security.API
 {
    /// <summary>

@@ -4,7 +4,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Http;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
 namespace EldeRen.Security.API

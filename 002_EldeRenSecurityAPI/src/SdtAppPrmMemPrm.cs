@@ -1,6 +1,5 @@
 using System;
 using EldeRen.Utils;
-using EldeRen.Metadata;
 
 namespace EldeRen.Security.API {
     [System.Serializable]

@@ -6,7 +6,6 @@ using System.Web.SessionState;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using EldeRen.Utils;
 
 

@@ -5,14 +5,6 @@ using EldeRen.Application;
 using EldeRen.Utils;
 using System.Reflection;
 using System.Xml;
-using EldeRen.Mail;
-using EldeRen.Http.Client;
-using EldeRen.Resources;
-using EldeRen.Db.Model;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.XML;
-using EldeRen.Data;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 

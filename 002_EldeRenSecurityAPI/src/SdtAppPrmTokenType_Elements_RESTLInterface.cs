@@ -2,9 +2,7 @@ using System.Runtime.Serialization;
 using System.Security;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Entities;
 using System.Web.Services.Protocols;
-using EldeRen.Data.NTier;
 using System.Xml.Serialization;
 using EldeRen.Security.API;
 namespace EldeRen.Security.API

@@ -6,14 +6,8 @@ using System.ServiceModel;
 using System.Xml;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Cryptography;
-using EldeRen.Encryption;
-using EldeRen.Http.Server;
-using EldeRen.Mime;
-using EldeRen.Resources;
 using EldeRen.Security;
 using EldeRen.Utils;
-using EldeRen.XML;
 
 namespace EldeRen.Security.API
 {

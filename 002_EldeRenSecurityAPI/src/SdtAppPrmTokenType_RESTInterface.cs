@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
 using EldeRen.Application;
-using EldeRen.Presenter;
 using EldeRen.Utils;
 
 namespace EldeRen.Security.API

@@ -3,10 +3,8 @@ using System.Collections;
 using System.ServiceModel;
 using System.Web.SessionState;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
 using System.Xml.Serialization;
-using EldeRen.Metadata;
 using System.Reflection;
 namespace EldeRen.Security.API
 {

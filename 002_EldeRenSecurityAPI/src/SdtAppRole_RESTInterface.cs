@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
 using System.Web.SessionState;
 
 namespace EldeRen.Security.API {

@@ -4,7 +4,6 @@ using System.Reflection;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using EldeRen.Utils;
 
 namespace EldeRen.Security.API {

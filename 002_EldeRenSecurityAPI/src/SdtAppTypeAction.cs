@@ -6,9 +6,7 @@ using System.ServiceModel;
 using System.Web.Services;
 using System.Reflection;
 using EldeRen.Utils;
-using EldeRen.Xml;
 using EldeRen.Application;
-using EldeRen.Metadata;
 namespace EldeRen.Security.API
 {
 	[XmlRoot(ElementName="AppTypeAction")]

@@ -1,12 +1,5 @@
-using EldeRen;
-using EldeRen.Data;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Metadata;
-using EldeRen.Web;
-using EldeRen.Http;
-using EldeRen.XML;
-using EldeRen.Search;
 using System;
 using System.Collections;
 using System.Reflection;

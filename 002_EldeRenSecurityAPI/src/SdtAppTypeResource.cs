@@ -1,12 +1,9 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using EldeRen.Metadata;
 using EldeRen.Utils;
 using System.Reflection;
 using EldeRen.Application;
-using EldeRen.Resources;
-using EldeRen.Encryption;
 using System.Xml;
 using System.Xml.Xsl;
 using EldeRen.Security;

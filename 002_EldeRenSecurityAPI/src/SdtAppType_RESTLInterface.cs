@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.XML;
 namespace EldeRen.Security.API
 {
    /// <summary>

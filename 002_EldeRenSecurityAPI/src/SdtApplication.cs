@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using EldeRen.Utils;
 
 namespace EldeRen.Security.API

@@ -3,7 +3,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Xml;
 using EldeRen.Application;
 namespace EldeRen.Security.API
 {

@@ -11,15 +11,7 @@ namespace EldeRen.Security.API {
    using System.Runtime.Serialization;
    using System.Web.SessionState;
    using EldeRen.Application;
-   using EldeRen.Data;
-   using EldeRen.Data.NTier;
-   using EldeRen.Procedure;
-   using EldeRen.Reorg;
-   using EldeRen.Resources;
    using EldeRen.Utils;
-   using EldeRen.Web;
-   using EldeRen.Web.Security;
-   using EldeRen.Management;
 
    [GxJsonSerialization("default")]
    [DataContractAttribute(Name="ApplicationEnvironmentSDT", Namespace="elderen.security")]

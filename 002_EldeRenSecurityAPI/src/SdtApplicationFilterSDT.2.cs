@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
 using EldeRen.Utils;
 using System.ServiceModel;
 using System.Xml.Serialization;

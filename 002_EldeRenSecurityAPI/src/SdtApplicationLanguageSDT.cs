@@ -12,9 +12,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Security.Api;
-using EldeRen.Security.Api.ObjectSecurity;
-using EldeRen.Security.Model;
 using System.ServiceModel;
 namespace EldeRen.Security.API
 {

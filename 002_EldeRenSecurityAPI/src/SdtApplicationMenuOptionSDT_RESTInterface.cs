@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using EldeRen.Application;
-using EldeRen.Messages;
-using EldeRen.Procedure;
-using EldeRen.Services;
 using EldeRen.Utils;
 namespace EldeRen.Security.API
 {

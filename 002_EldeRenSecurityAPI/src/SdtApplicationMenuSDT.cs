@@ -8,12 +8,6 @@ using System.Xml.Schema;
 using System.ServiceModel;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Data.NTier;
-using EldeRen.Reorg;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
-using EldeRen.Http.Client;
 
 namespace EldeRen.Security.API
 {

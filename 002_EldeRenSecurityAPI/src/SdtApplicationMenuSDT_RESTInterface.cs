@@ -1,11 +1,7 @@
 using System.Runtime.Serialization;
 using System.Web.SessionState;
 using System.Xml.Serialization;
-using EldeRen.Configuration;
-using EldeRen.Data;
-using EldeRen.Resources;
 using EldeRen.Security;
-using EldeRen.Services;
 using EldeRen.Utils;
 
 namespace EldeRen.Security.API

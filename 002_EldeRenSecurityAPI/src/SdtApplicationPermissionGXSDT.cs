@@ -4,9 +4,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Services;
 using EldeRen.Security;
 
 namespace EldeRen.Security.API

@@ -1,11 +1,8 @@
 using EldeRen.Application;
 using EldeRen.Utils;
 using System;
-using EldeRen.XML;
-using EldeRen.Encryption;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using EldeRen.Programs;
 using System.Web.SessionState;
 namespace EldeRen.Security.API {
    /// <summary>

@@ -1,13 +1,10 @@
 using EldeRen.Application;
 using EldeRen.Utils;
 using System;
-using EldeRen.XML;
-using EldeRen.Encryption;
 using System.Reflection;
 using System.Xml.Serialization;
 using System.Collections;
 using System.ServiceModel;
-using EldeRen.Programs;
 namespace EldeRen.Security.API
 {
    /// <summary>

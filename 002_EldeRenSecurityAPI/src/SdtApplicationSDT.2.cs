@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Runtime.Serialization.Json;
 using EldeRen.Application;
-using EldeRen.Data;
 using EldeRen.Utils;
 namespace EldeRen.Security.API
 {

@@ -13,7 +13,6 @@ using System.ServiceModel;
 using EldeRen.Utils;
 using EldeRen.Application;
 using System.Xml.Serialization;
-using EldeRen.Resources;
 namespace EldeRen.Security.API {
    /// <summary>
    /// XmlRoot and XmlType give the element name ApplicationSDT and the elderen.security namespace

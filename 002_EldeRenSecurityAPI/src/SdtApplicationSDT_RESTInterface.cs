@@ -13,11 +13,8 @@ using System.Runtime.Serialization;
 using System.Web;
 using System.Web.SessionState;
 using EldeRen.Utils;
-using EldeRen.Mail;
 using System.ServiceModel;
 using System.Collections.Generic;
-using EldeRen.Xml;
-using EldeRen.Resources;
 using EldeRen.Application;
 
 namespace EldeRen.Security.API

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Reflection;
 using System.Runtime.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
 using System.Xml.Serialization;
 

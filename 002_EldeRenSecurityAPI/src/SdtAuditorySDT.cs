@@ -5,9 +5,7 @@ using System.ServiceModel;
 using System.Xml;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Xml;
 using EldeRen.Application;
-using EldeRen.Save;
 namespace EldeRen.Security.API
 {
 	/// <summary>

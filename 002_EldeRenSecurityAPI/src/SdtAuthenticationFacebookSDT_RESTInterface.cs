@@ -4,8 +4,6 @@ using System.ServiceModel;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Http;
-using EldeRen.Http.Client;
 using EldeRen.Utils;
 
 namespace EldeRen.Security.API

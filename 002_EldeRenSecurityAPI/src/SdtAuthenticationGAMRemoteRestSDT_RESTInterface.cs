@@ -1,11 +1,8 @@
 using System;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using EldeRen.Search;
 using System.Collections.Generic;
 namespace EldeRen.Security.API
 {

@@ -3,10 +3,7 @@ using System.Collections;
 using System.Xml;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Resources;
 using EldeRen.Utils;
-using EldeRen.Metadata;
-using EldeRen.Mime;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -12,12 +12,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
-using EldeRen.Encryption;
-using EldeRen.Http.Client;
 using System.ServiceModel;
 
 namespace EldeRen.Security.API

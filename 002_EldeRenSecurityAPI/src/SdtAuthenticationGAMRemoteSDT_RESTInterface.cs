@@ -12,7 +12,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using EldeRen;
 using EldeRen.Application;
 using EldeRen.Utils;
 using System.Web.SessionState;

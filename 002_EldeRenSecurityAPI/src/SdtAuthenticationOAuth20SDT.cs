@@ -17,9 +17,7 @@ namespace EldeRen.Security.API {
    using System.ServiceModel.Channels;
    using System.ServiceModel.Description;
    using System.Collections;
-   using EldeRen;
    using EldeRen.Application;
-   using EldeRen.Data;
    using EldeRen.Utils;
 
    /// <summary>

@@ -15,9 +15,6 @@ using System.ServiceModel;
 using System.Web.Services.Protocols;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
 
 namespace EldeRen.Security.API
 {

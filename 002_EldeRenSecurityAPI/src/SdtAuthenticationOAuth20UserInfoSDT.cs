@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Metadata;
 using System.ServiceModel;
 namespace EldeRen.Security.API
 {

@@ -4,10 +4,8 @@ using System.Collections;
 using System.Xml;
 using System.ServiceModel;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
 using System.Xml.Schema;
-using EldeRen.Metadata;
 namespace EldeRen.Security.API
 {
    /// <summary>

@@ -11,12 +11,7 @@
 using System;
 using System.Collections;
 using System.ServiceModel;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
 using EldeRen.Application;
-using EldeRen.Procedure;
-using EldeRen.Xml;
 using System.Xml.Serialization;
 namespace EldeRen.Security.API{
 	/// <summary>

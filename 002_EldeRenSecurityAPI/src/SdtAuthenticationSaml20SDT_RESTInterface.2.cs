@@ -1,10 +1,7 @@
 using System.Web.SessionState;
 using System.Runtime.Serialization;
-using EldeRen.Data;
 using EldeRen.Utils;
 using EldeRen.Application;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -9,7 +9,6 @@
  */
 using System;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

@@ -2,11 +2,8 @@ using System;
 using System.Collections;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using EldeRen.Data;
 using EldeRen.Utils;
 using EldeRen.Application;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
 using System.Reflection;
 namespace EldeRen.Security.API
 {

@@ -12,8 +12,6 @@ using System;
 using System.Collections;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
 using System.ServiceModel;
 using System.Xml.Serialization;
 namespace EldeRen.Security.API

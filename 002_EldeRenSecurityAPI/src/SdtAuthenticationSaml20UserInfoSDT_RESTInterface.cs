@@ -1,6 +1,5 @@
 namespace EldeRen.Security.API {
 	using System.Web.SessionState;
-	using EldeRen.Metadata;
 	using EldeRen.Utils;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;

@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using System.Web.SessionState;
 using EldeRen.Utils;
 using EldeRen.Application;
+using System.ServiceModel;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -1,7 +1,5 @@
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -11,7 +9,6 @@ using System.Xml;
 using System.Runtime.Serialization;
 using System.Security;
 using System.ServiceModel;
-using EldeRen.Programs;
 using System.Web.SessionState;
 
 namespace EldeRen.Security.API

@@ -5,13 +5,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Web.SessionState;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTierRemote;
 using EldeRen.Utils;
-using EldeRen.Web.Services;
-using EldeRen.Messages;
-using EldeRen.Util;
 using EldeRen.Application;
 
 namespace EldeRen.Security.API

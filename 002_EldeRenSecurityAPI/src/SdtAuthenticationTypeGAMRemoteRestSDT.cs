@@ -3,14 +3,8 @@ using System.Collections;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using EldeRen.Reorg;
 using System.Xml;
-using EldeRen;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
 using EldeRen.Utils;
-using EldeRen.Secure;
-using EldeRen.Metadata;
 using System.Web;
 using EldeRen.Application;
 namespace EldeRen.Security.API

@@ -3,7 +3,6 @@ using System.Runtime.Serialization.Json;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using EldeRen.Utils;
-using EldeRen.Services;
 using System.Web.SessionState;
 using EldeRen.Security.API;
 namespace EldeRen.Security.API

@@ -1,12 +1,6 @@
 using System;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
-using EldeRen.Data.ADO;
-using EldeRen.Search;
-using EldeRen.Storage;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 

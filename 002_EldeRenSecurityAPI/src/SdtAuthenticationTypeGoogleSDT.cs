@@ -10,15 +10,7 @@ using System.Web.SessionState;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.ServiceModel;
-using EldeRen;
 using EldeRen.Application;
-using EldeRen.Controls;
-using EldeRen.Data;
-using EldeRen.Data.ADO;
-using EldeRen.Http;
-using EldeRen.Http.Server;
-using EldeRen.Management;
-using EldeRen.Metadata;
 using EldeRen.Utils;
 namespace EldeRen.Security.API
 {

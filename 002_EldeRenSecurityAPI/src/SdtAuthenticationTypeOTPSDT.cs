@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Attributes;
 using System.Xml;
 using EldeRen.Utils;
 namespace EldeRen.Security.API

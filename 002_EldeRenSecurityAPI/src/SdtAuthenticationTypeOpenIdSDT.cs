@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Web.Security;
-using EldeRen.XML;
 namespace EldeRen.Security.API
 {
    [XmlRoot(ElementName="AuthenticationTypeOpenIdSDT")]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
 using System.Reflection;
 using System.Xml.Serialization;

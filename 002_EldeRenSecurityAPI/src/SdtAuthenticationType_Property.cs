@@ -6,11 +6,7 @@ using System.ServiceModel;
 using System.Xml;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
-using EldeRen.Resources;
 using EldeRen.Utils;
-using GxClasses.Web;
 namespace EldeRen.Security.API
 {
 	[Serializable]

@@ -2,19 +2,10 @@ namespace EldeRen.Security.API{
    using System;
    using System.Xml.Serialization;
    using EldeRen.Utils;
-   using EldeRen.Resources;
    using EldeRen.Application;
-   using EldeRen.Metadata ;
-   using EldeRen.Cryptography ;
-   using EldeRen.Reorg ;
-   using EldeRen.Configuration ;
    using System.Web.SessionState;
    using System.Web.Security ;
    using System.Runtime.Serialization;
-   using EldeRen.Procedure ;
-   using EldeRen.XML ;
-   using EldeRen.Search ;
-   using EldeRen.Db ;
 
    /// <summary>
    /// Short list form sharing the same contract name and namespace as the full view, exposing only

@@ -10,27 +10,11 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Reflection;
 using System.Xml;
-using EldeRen;
 using EldeRen.Application;
-using EldeRen.Controls;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Http;
-using EldeRen.Http.Server;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
-using EldeRen.Reorg;
 using EldeRen.Security;
 using EldeRen.Utils ;
-using EldeRen.WebControls ;
-using EldeRen.XML ;
-using EldeRen.Mail ;
-using EldeRen.WebServices ;
 using System.ServiceModel;
 using System.Runtime.Serialization.Json ;
-using EldeRen.Programs;
-using EldeRen.Base;
 
 namespace EldeRen.Security.API {
    /// <summary>

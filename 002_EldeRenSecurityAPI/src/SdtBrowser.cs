@@ -1,17 +1,11 @@
 using System;
 using System.Collections;
 using System.Reflection;
-using EldeRen;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using EldeRen.Metadata;
-using com.elderen.distributed;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -5,9 +5,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Web.SessionState;
 using EldeRen.Utils;
-using EldeRen.Search;
 using EldeRen.Application;
-using EldeRen.Mime;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -6,21 +6,12 @@ using System.ServiceModel;
 using System.Runtime.Serialization.Json;
 using System.Security.AccessControl;
 using System.Security.Permissions;
-using EldeRen;
 using EldeRen.Security.API;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Procedure;
-using EldeRen.XML;
 using System.Reflection;
 using System.Web.Services.Protocols;
 using System.Xml;
-using EldeRen.Data.ADO;
-using EldeRen.WebControls;
 using System.Web.UI.HtmlControls;
 
 namespace EldeRen.Security.API

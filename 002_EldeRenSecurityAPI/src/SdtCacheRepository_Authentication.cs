@@ -4,16 +4,8 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Xml;
 using EldeRen.Application;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Data;
-using EldeRen.Procedure;
 using EldeRen.Security;
-using EldeRen.Reorg;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.XML;
-using EldeRen.WebControls;
 namespace EldeRen.Security.API
 {
    [XmlRoot(ElementName="CacheRepository.Authentication")]

@@ -4,9 +4,7 @@ using EldeRen.Utils;
 using EldeRen.Application;
 using System.Xml.Schema;
 using System.ServiceModel;
-using EldeRen.Metadata;
 using System.Web.SessionState;
-using EldeRen.WebControls;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using EldeRen.Application;
-using EldeRen.Resources;
 using EldeRen.Utils;
 using System.Web.SessionState;
 namespace EldeRen.Security.API

@@ -4,15 +4,9 @@ using System.Reflection;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
-using EldeRen.Storage;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml;
-using EldeRen.Programs;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
 using Artech.Security.API.Cryptography;
 namespace EldeRen.Security.API
 {

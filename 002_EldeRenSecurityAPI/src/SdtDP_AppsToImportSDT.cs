@@ -1,6 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Attributes;
-using EldeRen.Encryption;
 using System;
 using System.Collections;
 using System.Runtime.Serialization;

@@ -7,9 +7,6 @@ using System.Xml.Serialization;
 using System.Reflection;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
 namespace EldeRen.Security.API
 {
 	[XmlRoot(ElementName = "DP_Parms.ImportSettings")]

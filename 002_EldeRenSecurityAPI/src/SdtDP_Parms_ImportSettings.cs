@@ -14,9 +14,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Search;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System;
 using System.Collections;
 using System.Xml.Serialization;

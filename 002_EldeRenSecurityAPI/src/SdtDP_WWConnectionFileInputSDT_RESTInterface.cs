@@ -5,12 +5,7 @@ using System.ServiceModel;
 using System.Runtime.Serialization.Json;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
-using Artech.Security;
-using EldeRen.Http;
 
 namespace EldeRen.Security.API
 {

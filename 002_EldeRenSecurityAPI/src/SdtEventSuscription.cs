@@ -4,12 +4,10 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using EldeRen.Utils;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using System.Web;
-using EldeRen.Http;
 namespace EldeRen.Security.API {
 /// <summary>
 /// Business-component data type for one event subscription. Its key is RepId plus EveSusId, and it

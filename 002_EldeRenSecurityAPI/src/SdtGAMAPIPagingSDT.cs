@@ -1,16 +1,12 @@
 using System;
 using System.Collections;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
 using System.Reflection;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml;
-using EldeRen.Utils.GxSearchCriteria;
 
 namespace EldeRen.Security.API
 {

@@ -13,10 +13,7 @@ using System.Runtime.Serialization;
 using System.Security;
 using System.ServiceModel;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
 using System.Xml.Serialization;
 using System.Reflection;
 

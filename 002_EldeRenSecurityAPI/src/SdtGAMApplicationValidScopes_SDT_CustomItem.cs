@@ -7,10 +7,7 @@ using System.Collections;
 using System.Security;
 using System.ServiceModel;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
 using System.Xml.Serialization;
 using System.Reflection;
 

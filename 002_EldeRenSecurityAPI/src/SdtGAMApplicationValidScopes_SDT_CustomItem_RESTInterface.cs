@@ -4,13 +4,9 @@
  * the base class. A deserialization hook makes sure that item exists before any member is set.
  */
 using System.Runtime.Serialization;
-using EldeRen;
 using EldeRen.Utils;
 using System.Web;
-using EldeRen.Procedure;
-using EldeRen.XML;
 
-using EldeRen.Metadata;
 using EldeRen.Utils;
 namespace EldeRen.Security.API
 {

@@ -1,14 +1,9 @@
 using System;
 using System.Web;
 using EldeRen.Application;
-using EldeRen.Services;
 using EldeRen.Utils;
 using System.Xml;
-using EldeRen.XML;
-using EldeRen.Encryption;
 using System.Xml.Serialization;
-using EldeRen;
-using EldeRen.Procedure;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.Collections;

@@ -1,17 +1,12 @@
 using System;
 using System.Web;
 using EldeRen.Application;
-using EldeRen.Services;
 using EldeRen.Utils;
 using System.Xml;
-using EldeRen.XML;
-using EldeRen.Encryption;
 using System.Xml.Serialization;
-using EldeRen.Procedure;
 using System.ServiceModel;
 using System.Collections;
 using System.Reflection;
-using EldeRen.WebControls;
 
 namespace EldeRen.Security.API
 {

@@ -9,28 +9,11 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using EldeRen;
 using EldeRen.Application;
-using EldeRen.Cryptography;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Messaging;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
-using EldeRen.Reorg;
-using EldeRen.Resources;
 using EldeRen.Security;
-using EldeRen.Services;
-using EldeRen.Storage;
 using EldeRen.Utils;
-using EldeRen.WebControls;
-using EldeRen.Http;
-using EldeRen.Http.Server;
-using EldeRen.Http.Client;
 using System.Xml;
 using System.Xml.Serialization;
-using EldeRen.XML;
 namespace EldeRen.Security.API
 {
 	[XmlRoot(ElementName="GAMAuthenticationUserExecuteEventsSDT")]

@@ -1,13 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
-using EldeRen;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Procedure;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Http.Client;
 using System.Xml.Serialization;
 using System.ServiceModel;
 namespace EldeRen.Security.API

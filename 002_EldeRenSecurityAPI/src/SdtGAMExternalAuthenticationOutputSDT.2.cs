@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using EldeRen.Utils;
 using EldeRen.Application;
-using EldeRen.Resources;
 
 namespace EldeRen.Security.API
 {

@@ -11,6 +11,7 @@ using System;
 using System.Xml.Serialization;
 using EldeRen.Utils;
 using EldeRen.Application;
+using System.ServiceModel;
 namespace EldeRen.Security.API
 {
 	/// <summary>

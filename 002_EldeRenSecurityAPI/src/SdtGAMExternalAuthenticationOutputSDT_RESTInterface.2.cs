@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Web.Security;
 
 namespace EldeRen.Security.API
 {

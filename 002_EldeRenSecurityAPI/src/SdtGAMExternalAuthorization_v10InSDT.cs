@@ -6,7 +6,6 @@ using System.Web;
 using System.Xml;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Web.Security;
 
 namespace EldeRen.Security.API
 {

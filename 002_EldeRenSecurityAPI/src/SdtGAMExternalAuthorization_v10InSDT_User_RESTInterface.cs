@@ -11,22 +11,9 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Mail;
-using EldeRen.Http;
-using EldeRen.Http.Client;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Metadata;
 using EldeRen.Security;
-using EldeRen.Cryptography;
-using EldeRen.XML;
-using EldeRen.Search;
-using EldeRen.Programs.areas.elderensecurityapi;
-using EldeRen.WebControls;
-using EldeRen.Encryption;
 using Jalnora.Security;
 namespace EldeRen.Security.API
 {

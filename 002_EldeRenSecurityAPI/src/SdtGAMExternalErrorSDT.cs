@@ -13,6 +13,7 @@ using System.Runtime.Serialization.Json;
 using System.Reflection;
 using EldeRen.Application;
 using EldeRen.Utils;
+using System.ServiceModel;
 namespace EldeRen.Security.API
 {
 	[XmlSerializerFormat]

@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using System.Web;
 using System.Web.Services;
-using EldeRen.XML;
 using System.Xml.Serialization;
 using EldeRen.Utils;
 namespace EldeRen.Security.API

@@ -4,13 +4,8 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Search;
-using EldeRen.Storage;
 using System.ServiceModel;
 using System.Web;
-using EldeRen.XML;
-using EldeRen.Resources;
-using EldeRen.Management;
 using System.Web.SessionState;
 namespace EldeRen.Security.API
 {

@@ -3,13 +3,8 @@ using System.Collections;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Search;
-using EldeRen.Storage;
 using System.ServiceModel;
 using System.Web;
-using EldeRen.XML;
-using EldeRen.Resources;
-using EldeRen.Management;
 using System.Web.SessionState;
 namespace EldeRen.Security.API
 {

@@ -2,12 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using EldeRen.Application;
-using EldeRen.Resources;
 
 using EldeRen.Utils;
-using EldeRen.XML;
-using EldeRen.Procedure;
-using EldeRen.Http.Server;
 using System.Web;
 using System.Web.SessionState;
 namespace EldeRen.Security.API

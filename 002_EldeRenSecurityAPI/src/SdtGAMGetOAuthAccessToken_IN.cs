@@ -15,9 +15,6 @@ using System.Xml.Serialization;
 using System.Web.SessionState;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
 using System.ServiceModel;
 namespace EldeRen.Security.API
 {

@@ -4,12 +4,8 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml;
 using EldeRen.Application;
-using EldeRen.Resources;
 
 using EldeRen.Utils;
-using EldeRen.XML;
-using EldeRen.Procedure;
-using EldeRen.Http.Server;
 using System.Web;
 using System.Reflection;
 using System.Web.SessionState;

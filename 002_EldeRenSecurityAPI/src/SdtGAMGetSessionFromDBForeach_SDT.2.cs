@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System.Web.SessionState;
 using System.Reflection;
 

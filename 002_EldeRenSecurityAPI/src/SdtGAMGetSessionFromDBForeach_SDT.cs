@@ -11,7 +11,6 @@ using System;
 using System.Collections;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;

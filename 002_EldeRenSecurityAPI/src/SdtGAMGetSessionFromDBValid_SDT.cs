@@ -13,7 +13,6 @@ using System.Collections;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
 namespace EldeRen.Security.API
 {

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Http;
 using EldeRen.Utils;
 using System;
 using System.ServiceModel;

@@ -12,11 +12,7 @@
 namespace EldeRen.Security.API
 {
 	using EldeRen.Utils;
-	using EldeRen.Resources;
 	using EldeRen.Application;
-	using EldeRen.Metadata;
-	using EldeRen.Cryptography;
-	using EldeRen.Data.NTier;
 	using System.Xml.Serialization;
 	using System.Web.Services.Protocols;
 	using System.Web;
@@ -25,7 +21,6 @@ namespace EldeRen.Security.API
 	using System.Web.Services;
 	using System.ServiceModel;
 	using System.Runtime.Serialization;
-	using EldeRen;
 	using EldeRen.Utils;
 	using EldeRen.Security;
 	/// <summary>

@@ -1,14 +1,11 @@
 using System;
 using System.Collections;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System.Web.SessionState;
 using EldeRen.Application;
 using System.Runtime.Serialization;
-using EldeRen.Core.elderen.common;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using EldeRen.Http;
 namespace EldeRen.Security.API
 {
    /// <summary>

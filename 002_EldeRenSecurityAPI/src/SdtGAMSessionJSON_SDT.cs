@@ -8,11 +8,7 @@
  * changes later output.
  */
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
-using EldeRen.Data.NTier;
 using System;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
@@ -23,7 +19,6 @@ using System.Web.SessionState;
 using System.Web.Services;
 using System.ServiceModel;
 using System.Xml;
-using EldeRen;
 using EldeRen.Utils;
 using EldeRen.Security;
 namespace EldeRen.Security.API

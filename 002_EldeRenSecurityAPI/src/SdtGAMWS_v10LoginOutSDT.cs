@@ -6,10 +6,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Collections;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Web.Security;
-using EldeRen.Http.Client;
-using EldeRen.Xml;
 using EldeRen.Utils;
 namespace EldeRen.Security.API {
 	/// <summary>

@@ -5,10 +5,6 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Collections;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Web.Security;
-using EldeRen.Http.Client;
-using EldeRen.Xml;
 using EldeRen.Utils;
 namespace EldeRen.Security.API {
 	/// <summary>

@@ -4,8 +4,6 @@ using System.Reflection;
 using System.Xml;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
 using EldeRen.Utils;
 using System.Security;
 using System.Runtime.Serialization;

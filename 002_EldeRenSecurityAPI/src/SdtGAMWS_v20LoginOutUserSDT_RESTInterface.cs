@@ -3,7 +3,6 @@ using System.Runtime.Serialization.Json;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Xml;
 using System.ServiceModel;
 
 namespace EldeRen.Security.API

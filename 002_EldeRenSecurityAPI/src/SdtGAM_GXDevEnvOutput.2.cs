@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Xml;
 using EldeRen.Application;
 using System.Reflection;
 using System.Runtime;

@@ -12,13 +12,8 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Web.SessionState;
-using EldeRen;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Web;
-using EldeRen.Http;
-using EldeRen.Mock;
-using EldeRen.Http.Client;
 namespace EldeRen.Security.API
 {
 	[XmlRoot(ElementName="GAMappleJWTtokenSDT")]

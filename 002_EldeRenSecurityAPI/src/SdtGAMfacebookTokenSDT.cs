@@ -2,13 +2,8 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
-using EldeRen.XML;
 using System.ServiceModel;
-using EldeRen.Search;
 namespace EldeRen.Security.API
 {
    /// <summary>

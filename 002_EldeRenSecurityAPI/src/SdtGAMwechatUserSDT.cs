@@ -6,15 +6,8 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Mail;
-using EldeRen.Http;
 using EldeRen.Security;
-using EldeRen.Services;
-using EldeRen.Data;
 
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
 namespace EldeRen.Security.API
 {
 	[XmlRoot(ElementName="GAMwechatUserSDT")]

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using EldeRen.Utils;
-using EldeRen.Metadata;
 using EldeRen.Application;
 namespace EldeRen.Security.API{
 	#pragma warning disable 693

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 namespace EldeRen.Security.API

@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.Collections;
 using EldeRen.Utils;
 using EldeRen.Application;
-using EldeRen.Resources;
 namespace EldeRen.Security.API {
 	/// <summary>
 	/// Type for the parameters carried when a user is sent to a remote login. The same field names

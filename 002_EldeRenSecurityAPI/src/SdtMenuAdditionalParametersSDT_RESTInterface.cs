@@ -1,32 +1,11 @@
 using System ;
 using EldeRen.Utils;
-using EldeRen.Utils.Encoders;
-using EldeRen.Utils.Graphics;
-using EldeRen.Resources;
-using EldeRen.DataAccess;
-using EldeRen.WebControls;
 using EldeRen.Application;
-using Jalnora.Security;
-using Jalnora.Security.Cryptography;
-using Jalnora.Security.OAuth;
-using Jalnora.DynamicCall;
-using EldeRen.Security.Authentication;
-using EldeRen.Security.Authentication.OAuth;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.Xml.Serialization;
-using EldeRen.Xml ;
 using System.Security.Cryptography;
-using EldeRen.Encryption;
-using EldeRen.Messaging.Common;
-using EldeRen.Http.Client;
-using EldeRen.Procedure;
-using EldeRen.Security.OpenID;
-using EldeRen.Security.SAML;
-using Jayrock.Json;
-using EldeRen.Http;
 using System.Runtime.Serialization;
-using GxZlibHelper;
 
 namespace EldeRen.Security.API
 {

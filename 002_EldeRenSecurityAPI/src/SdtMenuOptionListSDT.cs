@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
 namespace EldeRen.Security.API
 {

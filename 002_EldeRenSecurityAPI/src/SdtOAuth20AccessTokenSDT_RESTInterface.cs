@@ -1,5 +1,4 @@
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
 using System.Runtime.Serialization;
 using System.Web.SessionState;

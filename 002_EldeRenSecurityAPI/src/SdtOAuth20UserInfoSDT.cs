@@ -14,14 +14,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Cryptography;
-using EldeRen.Http.Server;
-using EldeRen.Http.Client;
-using EldeRen.Http;
-using EldeRen.Mail;
-using EldeRen.Mail.MIMEComponents ;
-using EldeRen.Mail.Model ;
 
 namespace EldeRen.Security.API
 {

@@ -1,18 +1,9 @@
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
-using EldeRen.Data.ADO;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
-using EldeRen.Storage;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using EldeRen.Security.API;
 using Newtonsoft.Json;
-using EldeRen.Http.Server;
 namespace EldeRen.Security.API
 {
    	/// <summary>

@@ -12,7 +12,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using EldeRen.Application;
-using EldeRen.Resources;
 using EldeRen.Utils;
 
 namespace EldeRen.Security.API

@@ -3,11 +3,7 @@ using System.Collections;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
-using EldeRen.XML;
 using System.ServiceModel;
-using EldeRen.Search;
 namespace EldeRen.Security.API
 {
     [XmlSerializerFormat]

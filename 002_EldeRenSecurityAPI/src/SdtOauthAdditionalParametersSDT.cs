@@ -9,12 +9,7 @@ using System.Security;
 using System.Xml.XPath;
 using System.Runtime.Serialization.Json;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Cache;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Search;
 using GxClasses.Web;
 using System.ServiceModel;
 namespace EldeRen.Security.API

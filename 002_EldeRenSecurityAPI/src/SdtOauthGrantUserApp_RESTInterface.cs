@@ -1,7 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Db;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
 using EldeRen.Utils;
 using System;
 using System.Runtime.Serialization;

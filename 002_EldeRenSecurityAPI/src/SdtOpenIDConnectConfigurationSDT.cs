@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
-using EldeRen.XML;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Encryption;
 using EldeRen.Application;
 using System.ServiceModel;
 namespace EldeRen.Security.API

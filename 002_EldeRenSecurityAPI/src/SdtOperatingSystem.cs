@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Web.SessionState;
 using System.ServiceModel;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using EldeRen.Utils;
 
 namespace EldeRen.Security.API

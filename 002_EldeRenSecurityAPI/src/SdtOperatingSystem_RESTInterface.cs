@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
 using System.Xml.Serialization;
 namespace EldeRen.Security.API

@@ -5,9 +5,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using EldeRen.Utils;
 using EldeRen.Application;
-using EldeRen.Resources;
 using System.Xml;
-using EldeRen.Serialization;
 namespace EldeRen.Security.API
 {
 	/// <summary>

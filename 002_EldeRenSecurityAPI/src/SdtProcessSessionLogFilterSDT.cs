@@ -1,17 +1,9 @@
 using System;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Cache;
-using EldeRen.Http.Server;
-using EldeRen.Http.Client;
 using EldeRen.Security;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Procedure;
 using System.Web.Services;
 using System.Web.SessionState;
-using EldeRen.Search;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;

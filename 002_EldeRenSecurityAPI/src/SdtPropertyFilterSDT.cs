@@ -5,7 +5,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using EldeRen.Utils;
-using EldeRen.Metadata;
 using EldeRen.Application;
 
 namespace EldeRen.Security.API

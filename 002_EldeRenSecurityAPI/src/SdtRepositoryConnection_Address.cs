@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
 using System.Xml;
 using System.Xml.Serialization;

@@ -3,11 +3,7 @@ using System.Security;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Cryptography;
 using EldeRen.Utils;
-using EldeRen.XML;
-using EldeRen.Encryption;
-using EldeRen.Http.Server;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 

@@ -1,16 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using EldeRen.XML;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Http.Server;
-using EldeRen.Http.Client;
-using EldeRen.Mail;
-using EldeRen.Serialization;
-using EldeRen.Http;
-using EldeRen.Storage;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using EldeRen.Security.API;

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using EldeRen.Utils;
 using EldeRen.Application;
 using EldeRen.Security;
-using EldeRen.Services;
 using System.ServiceModel;
 using System.Web.SessionState;
 namespace EldeRen.Security.API

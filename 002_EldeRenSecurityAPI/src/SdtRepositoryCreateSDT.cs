@@ -13,11 +13,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Messages;
 namespace EldeRen.Security.API
 {
 	/// <summary>

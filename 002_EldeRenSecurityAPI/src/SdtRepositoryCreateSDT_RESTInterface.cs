@@ -10,24 +10,9 @@
  */
 using System;
 using EldeRen.Application;
-using EldeRen.Cache;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Mail.Facade;
-using EldeRen.Metadata;
-using EldeRen.Notifications;
-using EldeRen.Procedure;
-using EldeRen.Reorg;
-using EldeRen.Services;
 using EldeRen.Utils;
-using EldeRen.Web;
-using EldeRen.Web.Security;
-using EldeRen.Web.Notifications;
-using EldeRen.Builder;
 using System.Net.Mail;
-using Jayrock.Json;
 using System.Runtime.Serialization;
-using EldeRen.Http;
 
 namespace EldeRen.Security.API
 {

@@ -13,8 +13,6 @@ using System.Runtime.Serialization;
 using System.Collections;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
 using System.ServiceModel;
 namespace EldeRen.Security.API
 {

@@ -6,13 +6,8 @@ using System.ServiceModel;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System.Xml;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
-using EldeRen.Procedure;
-using EldeRen.XML;
 namespace EldeRen.Security.API
 {
    /// <summary>

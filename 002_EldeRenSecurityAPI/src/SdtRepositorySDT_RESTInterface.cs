@@ -9,7 +9,6 @@
  * types.
  */
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System;
 using System.Runtime.Serialization;
 using System.Web.SessionState;

@@ -5,15 +5,10 @@ using System.Xml.Serialization;
 using System.Xml;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
 using System.ServiceModel;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using System.Web.Script.Serialization;
 using EldeRen.Security.API;
-using EldeRen.Security.API.Core;
-using EldeRen.Security.API.UsersManagement;
 namespace EldeRen.Security.API
 {
 	/// <summary>

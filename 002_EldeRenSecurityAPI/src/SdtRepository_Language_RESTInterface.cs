@@ -1,17 +1,12 @@
 using System;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
-using System.Web.Script.Serialization;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using EldeRen.Utils;
-using EldeRen.Procedure;
 using System.Runtime.Serialization;
 using EldeRen.Security.API;
-using EldeRen.Security.API.Core;
-using EldeRen.Security.API.UsersManagement;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -3,15 +3,9 @@ using System.Collections;
 using System.Reflection;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
 using System.Runtime.Serialization;
-using EldeRen.Http.Server;
-using EldeRen.Http.Client;
 using System.Web.SessionState;
-using EldeRen.Http;
 namespace EldeRen.Security.API
 {
    /// <summary>

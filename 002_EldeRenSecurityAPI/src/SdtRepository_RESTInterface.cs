@@ -6,8 +6,6 @@ using Jayrock.Json;
 using Jayrock.JsonRpc;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Http.Server;
 namespace EldeRen.Security.API
 {
    /// <summary>

@@ -14,9 +14,6 @@ using System.Xml.Serialization;
 using System.Web.SessionState;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Encryption;
-using EldeRen.Http.Client;
 using EldeRen.Security.API;
 
 namespace EldeRen.Security.API

@@ -4,12 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Reflection;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Programs;
 using System.ServiceModel;
 using System.Security;
 [assembly:GxFullAssembly]

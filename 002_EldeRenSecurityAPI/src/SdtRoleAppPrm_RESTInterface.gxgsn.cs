@@ -3,17 +3,8 @@ using System.Web;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Objects;
-using EldeRen.Procedure;
-using EldeRen.Reorg;
-using EldeRen.Resources;
 using EldeRen.Security;
-using EldeRen.Services;
 using EldeRen.Utils;
-using EldeRen.WebControls;
-using EldeRen.WebPanel;
 using System.Runtime.Serialization;
 
 namespace EldeRen.Security.API

@@ -6,9 +6,6 @@ using System.Xml;
 using System.Xml.XPath;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
 using System.ServiceModel;
 namespace EldeRen.Security.API
 {

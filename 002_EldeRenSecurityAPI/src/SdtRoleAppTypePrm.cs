@@ -5,15 +5,7 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
 using System.Reflection;
-using EldeRen.Encryption;
-using EldeRen.Http.Client;
-using EldeRen.Http.Server;
-using EldeRen.Http;
-using EldeRen.Metadata;
 namespace EldeRen.Security.API
 {
    /// <summary>
@@ -400,7 +392,7 @@ namespace EldeRen.Security.API
             {
                newItemProperty = (SdtRoleAppTypePrm_Property)((SdtRoleAppTypePrm_Property)newCollectionProperty.Item(idx));
                // Each incoming child is matched to an existing one by its property id.
-               currItemProperty = (SdtRoleAppTypePrm_Property)(gxTv_SdtRoleAppTypePrm_Property.GetByKey((long)(newItemProperty.gxTpr_Roleapptypeprmpropid)));
+               currItemProperty = (SdtRoleAppTypePrm_Property)(gxTv_SdtRoleAppTypePrm_Property.GetByKey(newItemProperty.gxTpr_Roleapptypeprmpropid));
                // An existing child in UPD mode is merged in place. A matched child in any other
                // mode is not merged, and the incoming item is appended instead, so the list can
                // then hold two items with the same id.

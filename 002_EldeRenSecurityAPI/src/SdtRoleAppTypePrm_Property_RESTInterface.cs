@@ -1,11 +1,6 @@
 using System.Runtime.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
-using EldeRen.Reorg;
-using EldeRen.Xml;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using EldeRen.Utils;
-using EldeRen.Http.Server;
-using EldeRen.Procedure;
 using System.Web;
 using System.Web.SessionState;
 namespace EldeRen.Security.API

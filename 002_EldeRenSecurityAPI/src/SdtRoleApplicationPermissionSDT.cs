@@ -6,7 +6,6 @@ using System.Xml;
 using System.ServiceModel;
 using System.Runtime.Serialization.Json;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
 
 namespace EldeRen.Security.API {

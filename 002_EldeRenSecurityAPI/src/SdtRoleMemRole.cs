@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Web.SessionState;
 using EldeRen.Utils;
 using EldeRen.Application;
-using EldeRen.Metadata;
 namespace EldeRen.Security.API
 {
    /// <summary>

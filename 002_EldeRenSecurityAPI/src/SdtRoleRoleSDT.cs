@@ -7,9 +7,7 @@ using System.Web.Services;
 using System.ServiceModel;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Http.Client;
 using System.Runtime.Serialization;
-using EldeRen.Http;
 using EldeRen.Security.API;
 using EldeRen.Utils;
 namespace EldeRen.Security.API

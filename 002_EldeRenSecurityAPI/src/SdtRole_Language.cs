@@ -6,10 +6,6 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
 using System.Web.Services.Protocols;
 namespace EldeRen.Security.API
 {

@@ -4,12 +4,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Reflection;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
-using EldeRen.Reorg;
-using EldeRen.Xml;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -8,7 +8,6 @@ using System;
 using System.Collections;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System.ServiceModel;
 
 using System.Xml.Serialization;

@@ -8,10 +8,8 @@ using System.ServiceModel;
 using System.Data.SqlClient;
 using System.Runtime.Serialization.Json;
 using System.Web.SessionState;
-using EldeRen.Data;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Encryption;
 namespace EldeRen.Security.API
 {
    /// <summary>

@@ -2,9 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using EldeRen.Utils;
-using EldeRen.Http;
-using EldeRen.Resources;
-using EldeRen.Configuration;
 using System.Web.SessionState;
 #pragma warning disable 1591
 namespace EldeRen.Security.API

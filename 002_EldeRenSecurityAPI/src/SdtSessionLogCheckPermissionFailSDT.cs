@@ -5,12 +5,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Encryption;
-using EldeRen.Http.Client;
-using EldeRen.Http;
 namespace EldeRen.Security.API
 {
 	/// <summary>

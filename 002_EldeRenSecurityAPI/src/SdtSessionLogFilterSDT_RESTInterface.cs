@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Reflection;
 namespace EldeRen.Security.API
 {
 	#region Rest interface

@@ -6,7 +6,6 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Reflection;
 namespace EldeRen.Security.API
 {
 	/// <summary>

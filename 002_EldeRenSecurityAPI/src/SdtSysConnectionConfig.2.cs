@@ -1,16 +1,12 @@
 using System;
 using System.Collections;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Data.NTier;
-using EldeRen.Metadata;
 using System.Reflection;
 using EldeRen.Security;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using EldeRen.Procedure;
 using System.Web.Services.Protocols;
 using System.Xml;
 

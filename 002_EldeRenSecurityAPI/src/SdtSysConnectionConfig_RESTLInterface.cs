@@ -1,9 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Resources;
 using EldeRen.Utils;
-using EldeRen.XML;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
 namespace EldeRen.Security.API

@@ -1,6 +1,4 @@
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Metadata;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

@@ -3,8 +3,6 @@ using System.Collections;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
 using EldeRen.Utils;
 namespace EldeRen.Security.API
 {

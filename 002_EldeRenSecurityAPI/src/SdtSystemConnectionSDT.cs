@@ -7,7 +7,6 @@ using System;
 using System.Collections;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System.ServiceModel;
 
 using System.Xml.Serialization;

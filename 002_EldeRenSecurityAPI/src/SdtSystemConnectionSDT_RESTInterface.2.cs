@@ -1,9 +1,6 @@
 using System.Runtime.Serialization;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
 using EldeRen.Utils;
-using EldeRen.Web.Security;
 using System.Xml.Serialization;
 namespace EldeRen.Security.API
 {

@@ -1,6 +1,5 @@
 using System;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;

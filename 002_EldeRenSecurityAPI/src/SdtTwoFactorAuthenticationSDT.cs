@@ -1,6 +1,5 @@
 using System;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.ServiceModel;

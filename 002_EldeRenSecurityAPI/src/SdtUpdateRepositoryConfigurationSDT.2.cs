@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Web.Security;
 using System.Xml;
 using System.Xml.Schema;
 using System.Collections.Generic;

@@ -1,14 +1,10 @@
 using System;
 using System.ServiceModel;
-using Jalnora.Communication.Helpers;
 using System.Xml;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using Jalnora.Communication.Data;
-using EldeRen.Data;
 using EldeRen.Security.API;
-using EldeRen.Management;
 
 namespace EldeRen.Security.API
 {
@@ -159,7 +155,7 @@ namespace EldeRen.Security.API
 			{
 				gxTv_SdtUser_Userlng_N = (short)(sdt.gxTv_SdtUser_Userlng_N);
 				sdtIsNull = 0;
-				gxTv_SdtUser_Userlng = (decimal)(sdt.gxTv_SdtUser_Userlng) ;
+				gxTv_SdtUser_Userlng = (string)(sdt.gxTv_SdtUser_Userlng) ;
 			}
 			if ( sdt.IsDirty("UserTimeZone") )
 			{
@@ -172,7 +168,7 @@ namespace EldeRen.Security.API
 			if ( sdt.IsDirty("UserNotRcvInf") )
 			{
 				sdtIsNull = 0;
-				gxTv_SdtUser_Usernotrcvinf = (string)(sdt.gxTv_SdtUser_Usernotrcvinf) ;
+				gxTv_SdtUser_Usernotrcvinf = (bool)(sdt.gxTv_SdtUser_Usernotrcvinf) ;
 			}
 			if ( sdt.IsDirty("UserIsBlk") )
 			{
@@ -351,7 +347,7 @@ namespace EldeRen.Security.API
 			{
 				gxTv_SdtUser_Userlngid_N = (short)(sdt.gxTv_SdtUser_Userlngid_N);
 				sdtIsNull = 0;
-				gxTv_SdtUser_Userlngid = (int)(sdt.gxTv_SdtUser_Userlngid) ;
+				gxTv_SdtUser_Userlngid = (string)(sdt.gxTv_SdtUser_Userlngid) ;
 			}
 			// Attribute levels are merged by their key, Userattid, instead of by field dirtiness.
 			// The levels iterated here come from sdt's collection.

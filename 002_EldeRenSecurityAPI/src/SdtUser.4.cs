@@ -1,7 +1,6 @@
 using System;
 using System.Web.SessionState;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System.ServiceModel;
 using System.Xml.Serialization;
 namespace EldeRen.Security.API

@@ -7,10 +7,6 @@ using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
-        [XmlRoot(ElementName="User")]
-        [XmlType(TypeName="User" , Namespace="elderen.security" )]
-        [Serializable]
-	[XmlSerializerFormat()]
         public partial class SdtUser : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
         {
         #region Properties

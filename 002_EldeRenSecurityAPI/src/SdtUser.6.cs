@@ -3,17 +3,9 @@ using System.Web.Services;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using EldeRen.Application;
-using EldeRen.Http;
-using EldeRen.Http.Client;
-using EldeRen.Metadata;
 using EldeRen.Utils;
-using EldeRen.Web.Security;
-using EldeRen.XML;
 using System.Data.SqlClient;
-using Jalnora.Security.API.DynamicCall;
 using EldeRen.Security;
-using Jalnora.Security.API.OAuthLib;
-using EldeRen.Procedure;
 namespace EldeRen.Security.API
 {
 	public partial class SdtUser : GxSilentTrnSdt, IRequiresSessionState

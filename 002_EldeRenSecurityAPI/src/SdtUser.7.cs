@@ -4,7 +4,6 @@ using System.Xml;
 using EldeRen.Utils;
 using System.ServiceModel;
 using System.Web.Services.Protocols;
-using EldeRen.Reorg;
 namespace EldeRen.Security.API
 {
     public partial class SdtUser : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState

@@ -6,17 +6,7 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Xml;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Data;
-using Jalnora.Security.API.Cryptography;
-using EldeRen.Encryption;
-using EldeRen.Search;
-using Jalnora.Security.API.DynamicCall;
-using EldeRen.Http.Client;
 namespace EldeRen.Security.API
 {
    public partial class SdtUser : GxSilentTrnSdt, IRequiresSessionState

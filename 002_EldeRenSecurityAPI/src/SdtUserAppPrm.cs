@@ -6,14 +6,9 @@ using System.Xml.Serialization;
 using System.Reflection;
 using System.Xml;
 using System.ServiceModel;
-using EldeRen;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using EldeRen.Utils;
-using EldeRen.Data;
-using EldeRen.Procedure;
 using EldeRen.Security;
-using EldeRen.Encryption;
 namespace EldeRen.Security.API
 {
    [XmlRoot(ElementName="UserAppPrm")]

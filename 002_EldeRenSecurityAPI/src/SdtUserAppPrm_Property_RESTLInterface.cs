@@ -2,10 +2,7 @@ using System.Runtime.Serialization;
 using System.Web.Services;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Xml;
-using EldeRen.Programs;
 using EldeRen.Application;
-using EldeRen.Resources;
 using System.Web;
 using System.Web.SessionState;
 

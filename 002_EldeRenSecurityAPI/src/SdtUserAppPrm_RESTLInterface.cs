@@ -7,13 +7,8 @@ using System;
 using System.Runtime.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Http;
-using EldeRen.Encryption;
-using EldeRen.Http.Client;
 
 using System.Xml.Serialization;
-using EldeRen.Procedure;
 using System.Web.SessionState;
 
 namespace EldeRen.Security.API

@@ -5,8 +5,6 @@ using System.ServiceModel;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
 using EldeRen.Utils;
 namespace EldeRen.Security.API
 {

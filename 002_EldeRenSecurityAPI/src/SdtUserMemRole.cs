@@ -6,8 +6,6 @@ using System.Xml;
 using System.Web.SessionState;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Metadata;
-using EldeRen.Resources;
 namespace EldeRen.Security.API
 {
    [XmlRoot(ElementName="UserMemRole")]

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System.Web.SessionState;
 
 namespace EldeRen.Security.API

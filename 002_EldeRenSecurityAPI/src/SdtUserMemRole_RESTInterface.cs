@@ -2,9 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
 using EldeRen.Application;
-using EldeRen.Http;
-using EldeRen.Http.Client;
-using EldeRen.Procedure;
 using EldeRen.Utils;
 namespace EldeRen.Security.API {
    /// <summary>

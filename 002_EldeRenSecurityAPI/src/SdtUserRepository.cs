@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Reflection;
 using EldeRen.Utils;
-using EldeRen.Metadata;
 using EldeRen.Application;
 using System.ServiceModel;
 using System.Web.Services;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using Artech.Security.API;
 using System.Xml.Schema;
 using EldeRen.Application;
 using EldeRen.Utils;

@@ -7,11 +7,7 @@ using System.Xml.Schema;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using EldeRen.Builder;
 using EldeRen.Application;
-using EldeRen.Http.Client;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
 using EldeRen.Utils;
 namespace EldeRen.Security.API
 {

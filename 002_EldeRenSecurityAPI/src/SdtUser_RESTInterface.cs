@@ -12,15 +12,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Mail;
-using EldeRen.Data.NTier;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
-using GxClasses.Web;
 namespace EldeRen.Security.API
 {
 	/// <summary>

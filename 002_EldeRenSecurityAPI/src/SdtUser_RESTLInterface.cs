@@ -2,14 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using EldeRen.Application;
-using EldeRen.Http;
-using EldeRen.Http.Server;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
-using EldeRen.Storage;
 using Jalnora.Security;
 
 namespace EldeRen.Security.API

@@ -3,7 +3,6 @@ using System.Collections;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using EldeRen.Utils;
 
 namespace EldeRen.Security.API

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
 using System.Runtime.Remoting.Messaging;
 using GXzip;

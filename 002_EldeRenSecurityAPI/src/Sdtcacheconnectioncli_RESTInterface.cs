@@ -9,7 +9,6 @@
 using System;
 using System.Runtime.Serialization;
 using EldeRen.Utils;
-using EldeRen.Web.Security;
 namespace EldeRen.Security.API
 {
 	[DataContract(Name = @"CacheConnectionCli", Namespace = "elderen.security")]

@@ -6,12 +6,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
-using EldeRen.Encryption;
-using EldeRen.Http.Client;
 using System.ServiceModel;
 namespace EldeRen.Security.API
 {

@@ -3,11 +3,9 @@ using System.Xml;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Web.SessionState;
-using EldeRen.Web.Security;
 namespace EldeRen.Security.API
 {
 	[XmlRoot(ElementName="GAMWSLoginOutUserPropSDT")]

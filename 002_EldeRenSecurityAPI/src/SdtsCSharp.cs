@@ -9,28 +9,7 @@ using System.Web.Services.Protocols;
 using System.Web;
 using System.Web.SessionState;
 using EldeRen.Application;
-using EldeRen.Cryptography;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Http;
-using EldeRen.Http.Server;
-using EldeRen.Http.Client;
-using EldeRen.Management;
-using EldeRen.Metadata;
-using EldeRen.Programs;
-using EldeRen.Procedure;
-using EldeRen.Reorg;
-using EldeRen.Search;
-using EldeRen.Services;
-using EldeRen.Storage;
 using EldeRen.Utils;
-using EldeRen.Web.Security;
-using EldeRen.WebControls;
-using EldeRen.WebServices;
-using EldeRen.XML;
-using EldeRen.Security.Internal;
-using Jalnora.Security.API.OAuthLib;
-using Jalnora.Security.API.OAuthLib.Access;
 namespace EldeRen.Security.API {
 	#region Generated Custom Data Contracts
 	/// <summary>

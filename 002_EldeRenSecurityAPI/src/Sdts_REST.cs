@@ -7,22 +7,8 @@ using System.Web.Services.Protocols;
 using System.Web;
 using System.Web.SessionState;
 using EldeRen.Application;
-using EldeRen.Procedure;
-using EldeRen.Resources;
 using EldeRen.Utils;
-using EldeRen.Messaging;
-using EldeRen.Mail;
-using EldeRen.XML;
-using EldeRen.Data;
-using EldeRen.Data.ADO;
-using EldeRen.WebControls;
-using EldeRen.Diagnostics;
-using EldeRen.Encryption;
-using EldeRen.HttpHandlerFactory;
 using System.Data.OleDb;
-using EldeRen.Web.Security;
-using EldeRen.Http.Client;
-using EldeRen.Http;
 using Newtonsoft.Json;
 namespace EldeRen.Security.API
 {

@@ -4,6 +4,7 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Xml;
 using EldeRen.Utils;
+using EldeRen.Application;
 
 
 namespace EldeRen.Security.API

@@ -5,13 +5,10 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
 using System.Runtime.Remoting.Messaging;
 using System.Web.Services.Protocols;
-using EldeRen.Http;
 using System.Xml;
-using EldeRen.Http.Server;
 namespace EldeRen.Security.API
 {
 	/// <summary>

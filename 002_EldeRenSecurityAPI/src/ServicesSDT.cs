@@ -1,7 +1,6 @@
 namespace EldeRen.Security.API {
 	using System;
 	using EldeRen.Application;
-	using EldeRen.Http.Server;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using System.ServiceModel;

@@ -4,12 +4,9 @@ using EldeRen.Utils;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using EldeRen.Application;
-using EldeRen.Resources;
-using EldeRen.Storage;
 using EldeRen.Utils;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using EldeRen.Services;
 using System.Data.SqlTypes;
 using System.ServiceModel;
 

@@ -5,7 +5,6 @@ using EldeRen.Utils;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml;
-using EldeRen.Metadata;
 using EldeRen.Application;
 namespace EldeRen.Security.API
 {

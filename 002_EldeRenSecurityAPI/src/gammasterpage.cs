@@ -14,17 +14,8 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Web;
 using System.Xml.Serialization;
-using EldeRen.Cache;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Reorg;
-using EldeRen.Procedure;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Http;
-using EldeRen.Resources;
-using EldeRen.WebControls;
 namespace EldeRen.Security.API {
 	/// <summary>
 	/// SdtAuthenticationOAuth20UserInfoSDT_RESTInterface

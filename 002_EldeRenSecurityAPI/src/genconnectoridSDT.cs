@@ -6,17 +6,7 @@ using System.ServiceModel;
 using System.Xml;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.XML;
-using EldeRen.Mail;
-using EldeRen.Http.Server;
-using EldeRen.Http.Client;
-using EldeRen.Http.Serialization;
-using EldeRen.Management;
 using EldeRen.Security;
-using Jalnora.Security;
-using EldeRen.Encryption;
-using Jalnora.Security.API.Cryptography;
 namespace EldeRen.Security.API
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
 namespace EldeRen.Security.API {
 public class gxdomaindp_cl_actions

@@ -4,17 +4,8 @@ using System.Timers;
 using System.Xml.Serialization;
 using System.Web;
 using EldeRen.Application;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Objects;
-using EldeRen.Procedure;
-using EldeRen.Reorg;
-using EldeRen.Resources;
 using EldeRen.Security;
-using EldeRen.Services;
 using EldeRen.Utils;
-using EldeRen.WebControls;
-using EldeRen.Web.Security;
 
 namespace EldeRen.Security.API
 {

@@ -1,13 +1,8 @@
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
-using EldeRen;
 using EldeRen.Application;
-using EldeRen.Configuration;
 using EldeRen.Utils;
-using EldeRen.Mail;
-using EldeRen.Resources;
-using com.elderen.distributed;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -1,16 +1,9 @@
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.XML;
-using EldeRen.Encryption;
-using EldeRen.Http.Client;
 using EldeRen.Utils;
 using System.Xml.Serialization;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Procedure ;
 namespace EldeRen.Security.API {
    /// <summary>
    /// Token delimiters and token type codes, mapped both from code to description and from symbolic

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using EldeRen.Utils;
-using EldeRen.Procedure;
-using EldeRen.Metadata;
 using System.Collections;
 using EldeRen.Application;
-using EldeRen.Cryptography;
 using EldeRen.Security;
 
 namespace EldeRen.Security.API {

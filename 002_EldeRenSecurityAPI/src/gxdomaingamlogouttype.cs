@@ -4,8 +4,6 @@
  */
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
 using System;
 using System.Xml.Serialization;
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Data;
 
 namespace EldeRen.Security.API {
    /// <summary>

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen.Resources;
 namespace EldeRen.Security.API
 {
 /// <summary>

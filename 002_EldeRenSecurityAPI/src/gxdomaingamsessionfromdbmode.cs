@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
-using EldeRen.Resources;
 using EldeRen.Utils;
 namespace EldeRen.Security.API
 {

@@ -1,11 +1,9 @@
 using System;
-using EldeRen.Attributes;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using GxClasses.Web;
 using EldeRen.Application;
 using EldeRen.Utils;
-using EldeRen;
 namespace EldeRen.Security.API {
    /// <summary>
    /// Lookup of timeout kinds. Codes map to descriptions that are passed through message

@@ -1,5 +1,3 @@
-using EldeRen.Http;
-using EldeRen.Http.Client;
 using EldeRen.Application;
 using EldeRen.Utils;
 using System;

@@ -6,14 +6,7 @@ using System.Runtime.CompilerServices;
 using EldeRen.Application;
 using EldeRen.Utils;
 using System.Xml.Serialization;
-using EldeRen.Procedure;
-using EldeRen.Builder;
-using EldeRen.Services;
-using EldeRen.Http;
-using EldeRen.Http.Client;
 using System.ServiceModel;
-using EldeRen.DataAccess;
-using EldeRen.XML;
 
 namespace EldeRen.Security.API
 {

@@ -3,13 +3,8 @@ using System.Collections;
 using System.Xml;
 using System.Xml.Serialization;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
-using EldeRen.XML;
 using System.ServiceModel;
-using EldeRen.Encryption;
 using Jalnora.Security.Cryptography;
 namespace EldeRen.Security.API
 {

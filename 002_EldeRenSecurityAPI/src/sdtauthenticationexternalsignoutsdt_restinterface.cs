@@ -5,10 +5,6 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 using EldeRen.Utils;
 using EldeRen.Application;
-using EldeRen.Resources;
-using EldeRen.Search;
-using EldeRen.Encryption;
-using EldeRen.Http.Server;
 namespace EldeRen.Security.API
 {
    /// <summary>

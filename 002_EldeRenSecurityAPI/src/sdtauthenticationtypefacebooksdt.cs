@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using EldeRen.Utils;
 using EldeRen.Application;
-using EldeRen.Http;
 namespace EldeRen.Security.API
 {
 	/// <summary>

@@ -15,12 +15,9 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Web.SessionState;
 using EldeRen.Utils;
-using EldeRen.Resources;
 using EldeRen.Application;
-using EldeRen.Metadata;
 using System.Reflection;
 using System.Xml;
-using EldeRen.Encryption;
 namespace EldeRen.Security.API
 {
    [XmlSerializerFormat]

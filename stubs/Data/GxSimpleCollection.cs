@@ -3,8 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace EldeRen.Utils
 {
@@ -69,25 +67,6 @@ namespace EldeRen.Utils
             return;
          foreach (string s in texts)
             Add((T)Convert.ChangeType(s, typeof(T), CultureInfo.InvariantCulture));
-      }
-
-      public string ToJSonString()
-      {
-         return GxUserType.ToToken(this, true).ToString(Formatting.None);
-      }
-
-      // Reads back what ToJSonString wrote; false when the text is not such JSON.
-      public bool FromJSonString(string s)
-      {
-         try
-         {
-            GxUserType.FromToken((JArray)GxUserType.Parse(s), GetType(), this, null);
-            return true;
-         }
-         catch (Exception e) when (GxUserType.IsBadInput(e))
-         {
-            return false;
-         }
       }
    }
 }

@@ -118,7 +118,7 @@ namespace EldeRen.Utils
          jsonObj[name] = ToToken(prop, includeState);
       }
 
-      internal static JToken ToToken(object value, bool includeState)
+      static JToken ToToken(object value, bool includeState)
       {
          if (value == null)
             return JValue.CreateNull();
@@ -140,7 +140,7 @@ namespace EldeRen.Utils
          return JToken.FromObject(value);
       }
 
-      internal JObject BuildJson(Action write)
+      JObject BuildJson(Action write)
       {
          JObject saved = jsonObj;
          jsonObj = new JObject();
@@ -180,20 +180,20 @@ namespace EldeRen.Utils
       }
 
       // Errors that come from text that is not the JSON of the type (also when a property setter raised them).
-      internal static bool IsBadInput(Exception e)
+      static bool IsBadInput(Exception e)
       {
          if (e is TargetInvocationException && e.InnerException != null)
             e = e.InnerException;
          return e is JsonException || e is InvalidCastException || e is FormatException || e is OverflowException || e is ArgumentException;
       }
 
-      internal static JToken Parse(string s)
+      static JToken Parse(string s)
       {
          using (JsonTextReader reader = new JsonTextReader(new StringReader(s)) { DateParseHandling = DateParseHandling.None, FloatParseHandling = FloatParseHandling.Decimal })
             return JToken.ReadFrom(reader);
       }
 
-      internal void FromJSONObject(JObject obj)
+      void FromJSONObject(JObject obj)
       {
          foreach (JProperty p in obj.Properties())
          {
@@ -220,7 +220,7 @@ namespace EldeRen.Utils
       }
 
       // The value of type t that a JSON token stands for; a nested type or collection is filled in place when one is given.
-      internal static object FromToken(JToken tok, Type t, object current, IGxContext context)
+      static object FromToken(JToken tok, Type t, object current, IGxContext context)
       {
          if (tok.Type == JTokenType.Null)
             return null;
@@ -257,14 +257,14 @@ namespace EldeRen.Utils
          return Convert.ChangeType(v, u, CultureInfo.InvariantCulture);
       }
 
-      internal static GxUserType NewItem(Type t, IGxContext context)
+      static GxUserType NewItem(Type t, IGxContext context)
       {
          GxUserType item = (GxUserType)Activator.CreateInstance(t);
          item.context = context;
          return item;
       }
 
-      internal static Type GxSimpleCollectionItemType(Type t)
+      static Type GxSimpleCollectionItemType(Type t)
       {
          for (; t != null; t = t.BaseType)
             if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(GxSimpleCollection<>))

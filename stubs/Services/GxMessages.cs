@@ -30,11 +30,7 @@ namespace EldeRen.Utils
 
       public GxMessage Item(int index) { return items[index - 1]; }
 
-      public void Add(GxMessage message) { items.Add(message); }
-
       public void AddError(string id, string description) { items.Add(new GxMessage(id, description, GxMessage.Error)); }
-
-      public void Clear() { items.Clear(); }
 
       public bool HasErrors()
       {

@@ -10,7 +10,6 @@ namespace EldeRen.Utils
       void SetSDT(GxSilentTrnSdt sdt, short shareRecord);
       // "INS", "UPD" or "DLT".
       void SetMode(string mode);
-      string GetMode();
       // Fills the bound record from the stored one whose key parts (GetBCKey order) are given.
       void LoadKey(Object[] key);
       // Saves the bound record in the current mode.

@@ -10,14 +10,15 @@ namespace EldeRen.Security.Example
 	/// The host's part: a context for this thread, then one job named on the command line.
 	///   json WRAPPER JSON|@FILE   reads the JSON into the API wrapper (e.g. GAMUser) and prints it back
 	///   domain NAME               prints a domain's values and descriptions (e.g. gxdomainapimode)
+	///   reindex                   rebuilds the full-text index of the stored records
 	/// </summary>
 	public static class Program
 	{
 		public static int Main(string[] args)
 		{
-			if (args.Length < 2)
+			if (args.Length < 2 && (args.Length == 0 || args[0] != "reindex"))
 			{
-				Console.Error.WriteLine("usage: Security.Example json WRAPPER JSON|@FILE | domain NAME");
+				Console.Error.WriteLine("usage: Security.Example json WRAPPER JSON|@FILE | domain NAME | reindex");
 				return 2;
 			}
 			IGxContext context = new GxContext();
@@ -27,6 +28,9 @@ namespace EldeRen.Security.Example
 					return Json(context, args[1], args.Length > 2 ? args[2] : "{}");
 				case "domain":
 					return Domain(context, args[1]);
+				case "reindex":
+					Console.WriteLine(EldeRen.Security.API.GxFullTextSearchReindexer.Reindex(context));
+					return 0;
 			}
 			Console.Error.WriteLine("unknown job: " + args[0]);
 			return 2;

@@ -52,7 +52,7 @@ namespace EldeRen.Security
 
         public string ToJsonString()
         {
-            return m_Sdt.ToJSonString();
+            return InnerSdt.ToJSonString();
         }
 
         /// <summary>

@@ -272,7 +272,7 @@ namespace EldeRen.Security
 		/// </summary>
 		public bool SetUserInfoProperty(GAMPropertySimple Property, out List<GAMError> Errors)
 		{
-			SdtGAMPropertySimpleSDT sProperty = Property.InnerSdt;
+			SdtPropertySimpleSDT sProperty = Property.InnerSdt;
 			bool sGAMSuccess;
 			GXBaseCollection<SdtErrorSDT> sErrors;
 			new authenticationsaml20userinfosetproperty(Context).execute( InnerSdt, Property.InnerSdt, out sGAMSuccess, out sErrors);

@@ -172,7 +172,7 @@ namespace EldeRen.Security {
          System.Collections.Generic.List<GAMRoleFilter> retList= new System.Collections.Generic.List<GAMRoleFilter>(gxCollection.Count);
          for (int i=1; i<=gxCollection.Count; i++)
          {
-            retList.Add(new GAMRoleFilter(EldeRen.Application.GxContext.Current, gxCollection.Item(i)));
+            retList.Add(new GAMRoleFilter(EldeRen.Application.GxContext.Current, (EldeRen.Security.API.SdtRoleFilterSDT)gxCollection.Item(i)));
          }
          return retList;
       }
@@ -185,7 +185,7 @@ namespace EldeRen.Security {
          System.Collections.Generic.List<GAMRoleFilter> retList= new System.Collections.Generic.List<GAMRoleFilter>(gxCollection.Count);
          for (int i=1; i<=gxCollection.Count; i++)
          {
-            retList.Add(new GAMRoleFilter(context, gxCollection.Item(i)));
+            retList.Add(new GAMRoleFilter(context, (EldeRen.Security.API.SdtRoleFilterSDT)gxCollection.Item(i)));
          }
          return retList;
       }

@@ -148,7 +148,7 @@ namespace EldeRen.Security {
          System.Collections.Generic.List<GAMSecurityPolicyFilter> retList= new System.Collections.Generic.List<GAMSecurityPolicyFilter>(gxCollection.Count);
          for (int i=1; i<=gxCollection.Count; i++)
          {
-            retList.Add(new GAMSecurityPolicyFilter(EldeRen.Application.GxContext.Current, gxCollection.Item(i)));
+            retList.Add(new GAMSecurityPolicyFilter(EldeRen.Application.GxContext.Current, (EldeRen.Security.API.SdtSecurityPolicyFilterSDT)gxCollection.Item(i)));
          }
          return retList;
       }
@@ -161,7 +161,7 @@ namespace EldeRen.Security {
          System.Collections.Generic.List<GAMSecurityPolicyFilter> retList= new System.Collections.Generic.List<GAMSecurityPolicyFilter>(gxCollection.Count);
          for (int i=1; i<=gxCollection.Count; i++)
          {
-            retList.Add(new GAMSecurityPolicyFilter(context, gxCollection.Item(i)));
+            retList.Add(new GAMSecurityPolicyFilter(context, (EldeRen.Security.API.SdtSecurityPolicyFilterSDT)gxCollection.Item(i)));
          }
          return retList;
       }

@@ -6,6 +6,7 @@ using System.Runtime.Serialization;
 using System.Xml;
 using EldeRen.Application;
 using System.Security.Cryptography;
+using System.ServiceModel;
 using EldeRen.Utils;
 namespace EldeRen.Security.API
 {

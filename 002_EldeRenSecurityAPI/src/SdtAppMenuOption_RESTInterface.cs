@@ -8,9 +8,6 @@ using System.Runtime.CompilerServices;
 using System.Security;
 using EldeRen.Application;
 using EldeRen.Utils;
-using Artech.Security;
-using Artech.Elderen.Common.Parm;
-using Artech.Elderen.Common;
 namespace EldeRen.Security.API
 {
    [DataContract(Name = @"AppMenuOption", Namespace = "elderen.security")]

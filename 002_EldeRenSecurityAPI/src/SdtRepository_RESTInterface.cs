@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Web.SessionState;
-using Jayrock.Json;
-using Jayrock.JsonRpc;
 using EldeRen.Application;
 using EldeRen.Utils;
 namespace EldeRen.Security.API

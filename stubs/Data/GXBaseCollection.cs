@@ -6,7 +6,7 @@ using EldeRen.Application;
 namespace EldeRen.Utils
 {
    [Serializable]
-   public class GXBaseCollection<T> : GxSimpleCollection<T> where T : GxUserType
+   public class GXBaseCollection<T> : GXBaseList<T> where T : GxUserType
    {
       [NonSerialized] protected IGxContext context;
 

@@ -73,7 +73,7 @@ namespace EldeRen.Utils
       }
 
       // The property that a JSON member of this name is read into, or null.
-      internal PropertyInfo Find(string name)
+      public PropertyInfo Find(string name)
       {
          PropertyInfo p;
          return byName.TryGetValue(name, out p) ? p : null;

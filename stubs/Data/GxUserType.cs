@@ -58,7 +58,7 @@ namespace EldeRen.Utils
          set { typeInfo = value; }
       }
 
-      internal GXTypeInfo Info
+      public GXTypeInfo Info
       {
          get
          {

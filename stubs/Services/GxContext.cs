@@ -13,6 +13,10 @@ namespace EldeRen.Application
          set { current = value; }
       }
 
+      readonly GxWebSession session = new GxWebSession();
+
       public string GetMessage(string text, string language) { return text ?? ""; }
+
+      public GxWebSession GetSession() { return session; }
    }
 }

@@ -5,5 +5,7 @@ namespace EldeRen.Application
    {
       // The text in the given language ("" = the context's); there is no translation file, so the text itself.
       string GetMessage(string text, string language);
+      // The caller's web session.
+      GxWebSession GetSession();
    }
 }

@@ -1,0 +1,30 @@
+using EldeRen.Application;
+using EldeRen.Utils;
+
+namespace EldeRen.Security.API
+{
+   /// <summary>
+   /// Business component of SdtRoleMemRole: one role's membership inside another role.
+   /// </summary>
+   public class rolememrole_bc : businesscomponent
+   {
+      public rolememrole_bc(IGxContext context) : base(context)
+      {
+      }
+
+      protected override void Defaults()
+      {
+         ((SdtRoleMemRole)record).gxTpr_Rolememrolecredate = DateTimeUtil.Now(context);
+      }
+
+      protected override void Rules()
+      {
+         SdtRoleMemRole member = (SdtRoleMemRole)record;
+         if (member.gxTpr_Rolememroleparent == member.gxTpr_Rolememrolechild)
+            Error("RoleMemberOfItself", "A role cannot be a member of itself.");
+         if (mode == "UPD")
+            member.gxTpr_Rolememrolecredate = ((SdtRoleMemRole)Stored()).gxTpr_Rolememrolecredate;
+         member.gxTpr_Rolememroleupddate = DateTimeUtil.Now(context);
+      }
+   }
+}

@@ -8,14 +8,6 @@ namespace EldeRen.Security.Tests
 	// The rules of the application's business components, through the transaction types.
 	public class ApplicationComponentTests
 	{
-		static readonly Random random = new Random();
-
-		static int NewRepId()
-		{
-			lock (random)
-				return random.Next(1000000, int.MaxValue);
-		}
-
 		static SdtApplication NewApplication(GxContext context, int repId, string name, string clientId)
 		{
 			SdtApplication application = new SdtApplication(context);
@@ -40,7 +32,7 @@ namespace EldeRen.Security.Tests
 		public void Application_Insert_GetsIdGuidAndDates_NumbersItsMenus_KeepsCreationDateOnUpdate()
 		{
 			GxContext context = new GxContext();
-			int repId = NewRepId();
+			int repId = Keys.NewRepId();
 			SdtApplication application = NewApplication(context, repId, "Backoffice", "");
 			Assert.True(application.Success());
 			Assert.Equal(1, application.gxTpr_Appid);
@@ -72,12 +64,12 @@ namespace EldeRen.Security.Tests
 		public void Application_NameRequired_ClientIdNamesOneApplicationOfTheRepository()
 		{
 			GxContext context = new GxContext();
-			int repId = NewRepId();
+			int repId = Keys.NewRepId();
 			Assert.Equal("RequiredValue", NewApplication(context, repId, "", "").GetMessages().Item(1).Id);
 			Assert.True(NewApplication(context, repId, "Web", "client-1").Success());
 			Assert.True(NewApplication(context, repId, "Batch", "").Success());
 			Assert.True(NewApplication(context, repId, "Jobs", "").Success());
-			Assert.True(NewApplication(context, NewRepId(), "Web", "client-1").Success());
+			Assert.True(NewApplication(context, Keys.NewRepId(), "Web", "client-1").Success());
 			SdtApplication copy = NewApplication(context, repId, "Mobile", "CLIENT-1");
 			Assert.True(copy.Fail());
 			Assert.Equal("DuplicateValue", copy.GetMessages().Item(1).Id);
@@ -87,7 +79,7 @@ namespace EldeRen.Security.Tests
 		public void Permission_GetsGuidKey_NameRequiredAndUniqueInItsApplication()
 		{
 			GxContext context = new GxContext();
-			int repId = NewRepId();
+			int repId = Keys.NewRepId();
 			SdtAppPermission permission = new SdtAppPermission(context);
 			permission.gxTpr_Repid = repId;
 			permission.gxTpr_Appid = 1;

@@ -9,14 +9,6 @@ namespace EldeRen.Security.Tests
 	// permission's, country's, password history's and OAuth grant's business components, through the transaction types.
 	public class RepositoryComponentTests
 	{
-		static readonly Random random = new Random();
-
-		static int NewRepId()
-		{
-			lock (random)
-				return random.Next(1000000, int.MaxValue);
-		}
-
 		static SdtRole NewRole(GxContext context, int repId, string name)
 		{
 			SdtRole role = new SdtRole(context);
@@ -92,7 +84,7 @@ namespace EldeRen.Security.Tests
 		public void RoleAppPrm_Save_StampsThePermissionAndItsNewPropertyLines()
 		{
 			GxContext context = new GxContext();
-			int repId = NewRepId();
+			int repId = Keys.NewRepId();
 			string permissionGuid = Guid.NewGuid().ToString();
 			SdtRoleAppPrm permission = new SdtRoleAppPrm(context);
 			permission.gxTpr_Repid = repId;
@@ -126,7 +118,7 @@ namespace EldeRen.Security.Tests
 		public void Country_IdAndNameRequired_RepositoryCountryKeepsItsCreationDate()
 		{
 			GxContext context = new GxContext();
-			string countryId = "C" + NewRepId();
+			string countryId = "C" + Keys.NewRepId();
 			SdtCountry country = new SdtCountry(context);
 			country.gxTpr_Countryid = countryId;
 			country.Save();
@@ -142,7 +134,7 @@ namespace EldeRen.Security.Tests
 			loaded.Load(countryId);
 			Assert.Equal("spa", ((SdtCountry_Language)loaded.gxTpr_Lng.Item(1)).gxTpr_Countrylngid);
 
-			int repId = NewRepId();
+			int repId = Keys.NewRepId();
 			SdtRepositoryCountry taken = new SdtRepositoryCountry(context);
 			taken.gxTpr_Repid = repId;
 			taken.gxTpr_Countryid = countryId;
@@ -185,7 +177,7 @@ namespace EldeRen.Security.Tests
 		public void OauthGrantUserApp_GetsCodeActiveStatusAndGrantDate_RejectsUnknownStatus()
 		{
 			GxContext context = new GxContext();
-			int repId = NewRepId();
+			int repId = Keys.NewRepId();
 			SdtOauthGrantUserApp grant = new SdtOauthGrantUserApp(context);
 			grant.gxTpr_Repid = repId;
 			grant.gxTpr_Userguid = Guid.NewGuid().ToString();

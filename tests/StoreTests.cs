@@ -10,19 +10,11 @@ namespace EldeRen.Security.Tests
 	// The store and the common work of the business components, through the transaction types.
 	public class StoreTests
 	{
-		static readonly Random random = new Random();
-
-		static int NewRepId()
-		{
-			lock (random)
-				return random.Next(1000000, int.MaxValue);
-		}
-
 		[Fact]
 		public void Role_SaveLoadDelete_NumbersKeyAndReportsMessages()
 		{
 			GxContext context = new GxContext();
-			int repId = NewRepId();
+			int repId = Keys.NewRepId();
 			SdtRole role = new SdtRole(context);
 			role.gxTpr_Repid = repId;
 			role.gxTpr_Rolename = "Clerks";
@@ -56,7 +48,7 @@ namespace EldeRen.Security.Tests
 			GxContext context = new GxContext();
 			string word = "w" + Guid.NewGuid().ToString("N");
 			SdtRole role = new SdtRole(context);
-			role.gxTpr_Repid = NewRepId();
+			role.gxTpr_Repid = Keys.NewRepId();
 			role.gxTpr_Rolename = "Role " + word;
 			role.Save();
 			Assert.Empty(EldeRen.Utils.GxFullTextSearch.Search("Role", word));

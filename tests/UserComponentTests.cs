@@ -8,14 +8,6 @@ namespace EldeRen.Security.Tests
 	// The rules of the user's and the role links' business components, through the transaction types.
 	public class UserComponentTests
 	{
-		static readonly Random random = new Random();
-
-		static int NewRepId()
-		{
-			lock (random)
-				return random.Next(1000000, int.MaxValue);
-		}
-
 		static SdtUser NewUser(GxContext context, string nameSpace, string type, string name)
 		{
 			SdtUser user = new SdtUser(context);
@@ -29,7 +21,7 @@ namespace EldeRen.Security.Tests
 		public void User_Insert_GetsGuidAndDates_LoadsAttributeLevels_KeepsCreationDateOnUpdate()
 		{
 			GxContext context = new GxContext();
-			SdtUser user = NewUser(context, "ns" + NewRepId(), "local", "ann");
+			SdtUser user = NewUser(context, "ns" + Keys.NewRepId(), "local", "ann");
 			SdtUser_Attribute attribute = new SdtUser_Attribute(context);
 			attribute.gxTpr_Userattid = "colors";
 			attribute.gxTpr_Userattismv = true;
@@ -65,7 +57,7 @@ namespace EldeRen.Security.Tests
 		public void User_NameRequired_AndOneLoginPerAuthenticationTypeInANameSpace()
 		{
 			GxContext context = new GxContext();
-			string nameSpace = "ns" + NewRepId();
+			string nameSpace = "ns" + Keys.NewRepId();
 			SdtUser first = NewUser(context, nameSpace, "local", "bob");
 			first.Save();
 			Assert.True(first.Success());
@@ -89,7 +81,7 @@ namespace EldeRen.Security.Tests
 		public void RoleMemRole_RoleCannotBeItsOwnChild()
 		{
 			GxContext context = new GxContext();
-			int repId = NewRepId();
+			int repId = Keys.NewRepId();
 			SdtRoleMemRole self = new SdtRoleMemRole(context);
 			self.gxTpr_Repid = repId;
 			self.gxTpr_Rolememroleparent = 2;

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -17,16 +16,12 @@ namespace EldeRen.Security.API
          SdtAppEnvironment environment = (SdtAppEnvironment)record;
          if (IsEmpty(environment.gxTpr_Appenvguid))
             environment.gxTpr_Appenvguid = NewGuid();
-         environment.gxTpr_Appenvcredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtAppEnvironment environment = (SdtAppEnvironment)record;
          Required("AppEnvName", "The environment name");
-         if (mode == "UPD")
-            environment.gxTpr_Appenvcredate = ((SdtAppEnvironment)Stored()).gxTpr_Appenvcredate;
-         environment.gxTpr_Appenvupddate = DateTimeUtil.Now(context);
+         Stamps("AppEnvCreDate", "AppEnvUpdDate");
       }
    }
 }

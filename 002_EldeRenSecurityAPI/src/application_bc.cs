@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -17,7 +16,6 @@ namespace EldeRen.Security.API
          SdtApplication application = (SdtApplication)record;
          if (IsEmpty(application.gxTpr_Appguid))
             application.gxTpr_Appguid = NewGuid();
-         application.gxTpr_Appcredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
@@ -26,9 +24,7 @@ namespace EldeRen.Security.API
          Required("AppName", "The application name");
          if (!IsEmpty(application.gxTpr_Appcliid))
             Unique("The client id", "RepId", "AppCliId");
-         if (mode == "UPD")
-            application.gxTpr_Appcredate = ((SdtApplication)Stored()).gxTpr_Appcredate;
-         application.gxTpr_Appupddate = DateTimeUtil.Now(context);
+         Stamps("AppCreDate", "AppUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -17,16 +16,12 @@ namespace EldeRen.Security.API
          SdtAppMenu menu = (SdtAppMenu)record;
          if (IsEmpty(menu.gxTpr_Appmnuguid))
             menu.gxTpr_Appmnuguid = NewGuid();
-         menu.gxTpr_Appmnucredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtAppMenu menu = (SdtAppMenu)record;
          Required("AppMnuName", "The menu name");
-         if (mode == "UPD")
-            menu.gxTpr_Appmnucredate = ((SdtAppMenu)Stored()).gxTpr_Appmnucredate;
-         menu.gxTpr_Appmnuupddate = DateTimeUtil.Now(context);
+         Stamps("AppMnuCreDate", "AppMnuUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -17,16 +16,12 @@ namespace EldeRen.Security.API
          SdtAppMenuOption option = (SdtAppMenuOption)record;
          if (IsEmpty(option.gxTpr_Appmnuoptguid))
             option.gxTpr_Appmnuoptguid = NewGuid();
-         option.gxTpr_Appmnuoptcredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtAppMenuOption option = (SdtAppMenuOption)record;
          Required("AppMnuOptName", "The menu option name");
-         if (mode == "UPD")
-            option.gxTpr_Appmnuoptcredate = ((SdtAppMenuOption)Stored()).gxTpr_Appmnuoptcredate;
-         option.gxTpr_Appmnuoptupddate = DateTimeUtil.Now(context);
+         Stamps("AppMnuOptCreDate", "AppMnuOptUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -14,8 +13,6 @@ namespace EldeRen.Security.API
 
       protected override void Defaults()
       {
-         SdtAppPermission permission = (SdtAppPermission)record;
-         permission.gxTpr_Appprmcredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
@@ -23,9 +20,7 @@ namespace EldeRen.Security.API
          SdtAppPermission permission = (SdtAppPermission)record;
          Required("AppPrmName", "The permission name");
          Unique("The permission name", "RepId", "AppId", "AppPrmName");
-         if (mode == "UPD")
-            permission.gxTpr_Appprmcredate = ((SdtAppPermission)Stored()).gxTpr_Appprmcredate;
-         permission.gxTpr_Appprmupddate = DateTimeUtil.Now(context);
+         Stamps("AppPrmCreDate", "AppPrmUpdDate");
       }
    }
 }

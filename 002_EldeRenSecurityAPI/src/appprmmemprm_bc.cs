@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -14,16 +13,11 @@ namespace EldeRen.Security.API
 
       protected override void Defaults()
       {
-         SdtAppPrmMemPrm member = (SdtAppPrmMemPrm)record;
-         member.gxTpr_Appprmmemprmcredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtAppPrmMemPrm member = (SdtAppPrmMemPrm)record;
-         if (mode == "UPD")
-            member.gxTpr_Appprmmemprmcredate = ((SdtAppPrmMemPrm)Stored()).gxTpr_Appprmmemprmcredate;
-         member.gxTpr_Appprmmemprmupddate = DateTimeUtil.Now(context);
+         Stamps("AppPrmMemPrmCreDate", "AppPrmMemPrmUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -14,17 +13,12 @@ namespace EldeRen.Security.API
 
       protected override void Defaults()
       {
-         SdtAppPrmTokenType tokentype = (SdtAppPrmTokenType)record;
-         tokentype.gxTpr_Appprmtokentypecredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtAppPrmTokenType tokentype = (SdtAppPrmTokenType)record;
          Required("AppPrmTokenTypeName", "The token type name");
-         if (mode == "UPD")
-            tokentype.gxTpr_Appprmtokentypecredate = ((SdtAppPrmTokenType)Stored()).gxTpr_Appprmtokentypecredate;
-         tokentype.gxTpr_Appprmtokentypeupddate = DateTimeUtil.Now(context);
+         Stamps("AppPrmTokenTypeCreDate", "AppPrmTokenTypeUpdDate");
       }
    }
 }

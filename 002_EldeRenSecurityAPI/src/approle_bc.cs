@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -14,16 +13,11 @@ namespace EldeRen.Security.API
 
       protected override void Defaults()
       {
-         SdtAppRole role = (SdtAppRole)record;
-         role.gxTpr_Approlecredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtAppRole role = (SdtAppRole)record;
-         if (mode == "UPD")
-            role.gxTpr_Approlecredate = ((SdtAppRole)Stored()).gxTpr_Approlecredate;
-         role.gxTpr_Approleupddate = DateTimeUtil.Now(context);
+         Stamps("AppRoleCreDate", "AppRoleUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -17,16 +16,12 @@ namespace EldeRen.Security.API
          SdtAppType type = (SdtAppType)record;
          if (IsEmpty(type.gxTpr_Apptypeguid))
             type.gxTpr_Apptypeguid = NewGuid();
-         type.gxTpr_Apptypecredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtAppType type = (SdtAppType)record;
          Required("AppTypeName", "The application type name");
-         if (mode == "UPD")
-            type.gxTpr_Apptypecredate = ((SdtAppType)Stored()).gxTpr_Apptypecredate;
-         type.gxTpr_Apptypeupddate = DateTimeUtil.Now(context);
+         Stamps("AppTypeCreDate", "AppTypeUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -17,16 +16,12 @@ namespace EldeRen.Security.API
          SdtAppTypeAction action = (SdtAppTypeAction)record;
          if (IsEmpty(action.gxTpr_Apptypeactguid))
             action.gxTpr_Apptypeactguid = NewGuid();
-         action.gxTpr_Apptypeactcredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtAppTypeAction action = (SdtAppTypeAction)record;
          Required("AppTypeActName", "The action name");
-         if (mode == "UPD")
-            action.gxTpr_Apptypeactcredate = ((SdtAppTypeAction)Stored()).gxTpr_Apptypeactcredate;
-         action.gxTpr_Apptypeactupddate = DateTimeUtil.Now(context);
+         Stamps("AppTypeActCreDate", "AppTypeActUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -17,15 +16,11 @@ namespace EldeRen.Security.API
          SdtAppTypePermission permission = (SdtAppTypePermission)record;
          if (IsEmpty(permission.gxTpr_Apptypeprmguid))
             permission.gxTpr_Apptypeprmguid = NewGuid();
-         permission.gxTpr_Apptypeprmcredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtAppTypePermission permission = (SdtAppTypePermission)record;
-         if (mode == "UPD")
-            permission.gxTpr_Apptypeprmcredate = ((SdtAppTypePermission)Stored()).gxTpr_Apptypeprmcredate;
-         permission.gxTpr_Apptypeprmupddate = DateTimeUtil.Now(context);
+         Stamps("AppTypePrmCreDate", "AppTypePrmUpdDate");
       }
    }
 }

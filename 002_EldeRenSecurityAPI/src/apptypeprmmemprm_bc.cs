@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -14,16 +13,11 @@ namespace EldeRen.Security.API
 
       protected override void Defaults()
       {
-         SdtAppTypePrmMemPrm member = (SdtAppTypePrmMemPrm)record;
-         member.gxTpr_Apptypeprmmemprmcredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtAppTypePrmMemPrm member = (SdtAppTypePrmMemPrm)record;
-         if (mode == "UPD")
-            member.gxTpr_Apptypeprmmemprmcredate = ((SdtAppTypePrmMemPrm)Stored()).gxTpr_Apptypeprmmemprmcredate;
-         member.gxTpr_Apptypeprmmemprmupddate = DateTimeUtil.Now(context);
+         Stamps("AppTypePrmMemPrmCreDate", "AppTypePrmMemPrmUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -17,16 +16,12 @@ namespace EldeRen.Security.API
          SdtAppTypeResource resource = (SdtAppTypeResource)record;
          if (IsEmpty(resource.gxTpr_Apptyperesguid))
             resource.gxTpr_Apptyperesguid = NewGuid();
-         resource.gxTpr_Apptyperescredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtAppTypeResource resource = (SdtAppTypeResource)record;
          Required("AppTypeResName", "The resource name");
-         if (mode == "UPD")
-            resource.gxTpr_Apptyperescredate = ((SdtAppTypeResource)Stored()).gxTpr_Apptyperescredate;
-         resource.gxTpr_Apptyperesupddate = DateTimeUtil.Now(context);
+         Stamps("AppTypeResCreDate", "AppTypeResUpdDate");
       }
    }
 }

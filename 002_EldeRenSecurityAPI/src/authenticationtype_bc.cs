@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -12,18 +11,10 @@ namespace EldeRen.Security.API
       {
       }
 
-      protected override void Defaults()
-      {
-         ((SdtAuthenticationType)record).gxTpr_Auttypecredate = DateTimeUtil.Now(context);
-      }
-
       protected override void Rules()
       {
-         SdtAuthenticationType type = (SdtAuthenticationType)record;
          Required("AutTypeName", "The authentication type name");
-         if (mode == "UPD")
-            type.gxTpr_Auttypecredate = ((SdtAuthenticationType)Stored()).gxTpr_Auttypecredate;
-         type.gxTpr_Auttypeupddate = DateTimeUtil.Now(context);
+         Stamps("AutTypeCreDate", "AutTypeUpdDate");
       }
    }
 }

@@ -165,14 +165,14 @@ namespace EldeRen.Security.API
       }
 
       /// <summary>
-      /// Values a new record gets before its rules run (a new GUID, its creation date).
+      /// Values a new record gets before its rules run (e.g. a new GUID).
       /// </summary>
       protected virtual void Defaults()
       {
       }
 
       /// <summary>
-      /// The rules of an insert or an update (required values, uniqueness, update stamps); Error reports a
+      /// The rules of an insert or an update (required values, uniqueness, Stamps); Error reports a
       /// broken one and the record is not saved.
       /// </summary>
       protected virtual void Rules()
@@ -226,6 +226,16 @@ namespace EldeRen.Security.API
                return;
             }
          }
+      }
+
+      /// <summary>
+      /// The creation date of a new record, kept from the stored record on an update, and the update date.
+      /// </summary>
+      protected void Stamps(string created, string updated)
+      {
+         GxSilentTrnSdt stored = mode == "UPD" ? Stored() : null;
+         SetValue(record, created, stored == null ? DateTimeUtil.Now(context) : Value(stored, created));
+         SetValue(record, updated, DateTimeUtil.Now(context));
       }
 
       /// <summary>

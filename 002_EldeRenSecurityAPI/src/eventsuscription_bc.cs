@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -13,17 +12,9 @@ namespace EldeRen.Security.API
       {
       }
 
-      protected override void Defaults()
-      {
-         ((SdtEventSuscription)record).gxTpr_Evesuscredate = DateTimeUtil.Now(context);
-      }
-
       protected override void Rules()
       {
-         SdtEventSuscription subscription = (SdtEventSuscription)record;
-         if (mode == "UPD")
-            subscription.gxTpr_Evesuscredate = ((SdtEventSuscription)Stored()).gxTpr_Evesuscredate;
-         subscription.gxTpr_Evesusupddate = DateTimeUtil.Now(context);
+         Stamps("EveSusCreDate", "EveSusUpdDate");
       }
    }
 }

@@ -20,7 +20,6 @@ namespace EldeRen.Security.API
             grant.gxTpr_Oguserappstatus = "A";
          if (IsEmpty(grant.gxTpr_Oguserappgrantdate))
             grant.gxTpr_Oguserappgrantdate = DateTimeUtil.Now(context);
-         grant.gxTpr_Oguserappcredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
@@ -28,9 +27,7 @@ namespace EldeRen.Security.API
          SdtOauthGrantUserApp grant = (SdtOauthGrantUserApp)record;
          if (gxdomaingamaccessgrantstatus.getDescription(context, grant.gxTpr_Oguserappstatus) == "")
             Error("InvalidValue", "The grant status " + grant.gxTpr_Oguserappstatus + " is not one of " + string.Join(", ", gxdomaingamaccessgrantstatus.getValues()) + ".");
-         if (mode == "UPD")
-            grant.gxTpr_Oguserappcredate = ((SdtOauthGrantUserApp)Stored()).gxTpr_Oguserappcredate;
-         grant.gxTpr_Oguserappupddate = DateTimeUtil.Now(context);
+         Stamps("OGUserAppCreDate", "OGUserAppUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -12,17 +11,9 @@ namespace EldeRen.Security.API
       {
       }
 
-      protected override void Defaults()
-      {
-         ((SdtOperatingSystem)record).gxTpr_Opesyscredate = DateTimeUtil.Now(context);
-      }
-
       protected override void Rules()
       {
-         SdtOperatingSystem system = (SdtOperatingSystem)record;
-         if (mode == "UPD")
-            system.gxTpr_Opesyscredate = ((SdtOperatingSystem)Stored()).gxTpr_Opesyscredate;
-         system.gxTpr_Opesysupddate = DateTimeUtil.Now(context);
+         Stamps("OpeSysCreDate", "OpeSysUpdDate");
       }
    }
 }

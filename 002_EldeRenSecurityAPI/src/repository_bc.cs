@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -17,17 +16,13 @@ namespace EldeRen.Security.API
          SdtRepository repository = (SdtRepository)record;
          if (IsEmpty(repository.gxTpr_Repguid))
             repository.gxTpr_Repguid = NewGuid();
-         repository.gxTpr_Repcredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtRepository repository = (SdtRepository)record;
          Required("RepName", "The repository name");
          Unique("The repository name", "RepName");
-         if (mode == "UPD")
-            repository.gxTpr_Repcredate = ((SdtRepository)Stored()).gxTpr_Repcredate;
-         repository.gxTpr_Repupddate = DateTimeUtil.Now(context);
+         Stamps("RepCreDate", "RepUpdDate");
       }
    }
 }

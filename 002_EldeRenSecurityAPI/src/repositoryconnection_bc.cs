@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -12,18 +11,10 @@ namespace EldeRen.Security.API
       {
       }
 
-      protected override void Defaults()
-      {
-         ((SdtRepositoryConnection)record).gxTpr_Repconcredate = DateTimeUtil.Now(context);
-      }
-
       protected override void Rules()
       {
-         SdtRepositoryConnection connection = (SdtRepositoryConnection)record;
          Required("RepConName", "The connection name");
-         if (mode == "UPD")
-            connection.gxTpr_Repconcredate = ((SdtRepositoryConnection)Stored()).gxTpr_Repconcredate;
-         connection.gxTpr_Repconupddate = DateTimeUtil.Now(context);
+         Stamps("RepConCreDate", "RepConUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -12,17 +11,9 @@ namespace EldeRen.Security.API
       {
       }
 
-      protected override void Defaults()
-      {
-         ((SdtRepositoryCountry)record).gxTpr_Repcountrycredate = DateTimeUtil.Now(context);
-      }
-
       protected override void Rules()
       {
-         SdtRepositoryCountry country = (SdtRepositoryCountry)record;
-         if (mode == "UPD")
-            country.gxTpr_Repcountrycredate = ((SdtRepositoryCountry)Stored()).gxTpr_Repcountrycredate;
-         country.gxTpr_Repcountryupddate = DateTimeUtil.Now(context);
+         Stamps("RepCountryCreDate", "RepCountryUpdDate");
       }
    }
 }

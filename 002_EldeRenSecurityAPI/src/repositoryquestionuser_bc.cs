@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -18,16 +17,12 @@ namespace EldeRen.Security.API
          SdtRepositoryQuestionUser question = (SdtRepositoryQuestionUser)record;
          if (IsEmpty(question.gxTpr_Qstuserguid))
             question.gxTpr_Qstuserguid = NewGuid();
-         question.gxTpr_Qstusercredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtRepositoryQuestionUser question = (SdtRepositoryQuestionUser)record;
          Required("QstUserName", "The question name");
-         if (mode == "UPD")
-            question.gxTpr_Qstusercredate = ((SdtRepositoryQuestionUser)Stored()).gxTpr_Qstusercredate;
-         question.gxTpr_Qstuserupddate = DateTimeUtil.Now(context);
+         Stamps("QstUserCreDate", "QstUserUpdDate");
       }
    }
 }

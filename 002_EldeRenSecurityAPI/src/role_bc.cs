@@ -1,6 +1,4 @@
-using System;
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -18,17 +16,13 @@ namespace EldeRen.Security.API
          SdtRole role = (SdtRole)record;
          if (IsEmpty(role.gxTpr_Roleguid))
             role.gxTpr_Roleguid = NewGuid();
-         role.gxTpr_Rolecredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtRole role = (SdtRole)record;
          Required("RoleName", "The role name");
          Unique("The role name", "RepId", "RoleName");
-         if (mode == "UPD")
-            role.gxTpr_Rolecredate = ((SdtRole)Stored()).gxTpr_Rolecredate;
-         role.gxTpr_Roleupddate = DateTimeUtil.Now(context);
+         Stamps("RoleCreDate", "RoleUpdDate");
       }
    }
 }

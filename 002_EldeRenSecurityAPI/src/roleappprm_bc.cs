@@ -13,18 +13,11 @@ namespace EldeRen.Security.API
       {
       }
 
-      protected override void Defaults()
-      {
-         ((SdtRoleAppPrm)record).gxTpr_Roleappprmcredate = DateTimeUtil.Now(context);
-      }
-
       protected override void Rules()
       {
          SdtRoleAppPrm permission = (SdtRoleAppPrm)record;
          DateTime now = DateTimeUtil.Now(context);
-         if (mode == "UPD")
-            permission.gxTpr_Roleappprmcredate = ((SdtRoleAppPrm)Stored()).gxTpr_Roleappprmcredate;
-         permission.gxTpr_Roleappprmupddate = now;
+         Stamps("RoleAppPrmCreDate", "RoleAppPrmUpdDate");
          foreach (SdtRoleAppPrm_Property line in permission.gxTpr_Prop)
          {
             bool stored = line.gxTpr_Mode == "UPD";

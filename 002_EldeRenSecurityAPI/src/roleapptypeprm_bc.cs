@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -12,17 +11,9 @@ namespace EldeRen.Security.API
       {
       }
 
-      protected override void Defaults()
-      {
-         ((SdtRoleAppTypePrm)record).gxTpr_Roleapptypeprmcredate = DateTimeUtil.Now(context);
-      }
-
       protected override void Rules()
       {
-         SdtRoleAppTypePrm permission = (SdtRoleAppTypePrm)record;
-         if (mode == "UPD")
-            permission.gxTpr_Roleapptypeprmcredate = ((SdtRoleAppTypePrm)Stored()).gxTpr_Roleapptypeprmcredate;
-         permission.gxTpr_Roleapptypeprmupddate = DateTimeUtil.Now(context);
+         Stamps("RoleAppTypePrmCreDate", "RoleAppTypePrmUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -12,19 +11,12 @@ namespace EldeRen.Security.API
       {
       }
 
-      protected override void Defaults()
-      {
-         ((SdtRoleMemRole)record).gxTpr_Rolememrolecredate = DateTimeUtil.Now(context);
-      }
-
       protected override void Rules()
       {
          SdtRoleMemRole member = (SdtRoleMemRole)record;
          if (member.gxTpr_Rolememroleparent == member.gxTpr_Rolememrolechild)
             Error("RoleMemberOfItself", "A role cannot be a member of itself.");
-         if (mode == "UPD")
-            member.gxTpr_Rolememrolecredate = ((SdtRoleMemRole)Stored()).gxTpr_Rolememrolecredate;
-         member.gxTpr_Rolememroleupddate = DateTimeUtil.Now(context);
+         Stamps("RoleMemRoleCreDate", "RoleMemRoleUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -17,16 +16,12 @@ namespace EldeRen.Security.API
          SdtSecurityPolicy policy = (SdtSecurityPolicy)record;
          if (IsEmpty(policy.gxTpr_Secpolguid))
             policy.gxTpr_Secpolguid = NewGuid();
-         policy.gxTpr_Secpolcredate = DateTimeUtil.Now(context);
       }
 
       protected override void Rules()
       {
-         SdtSecurityPolicy policy = (SdtSecurityPolicy)record;
          Required("SecPolName", "The security policy name");
-         if (mode == "UPD")
-            policy.gxTpr_Secpolcredate = ((SdtSecurityPolicy)Stored()).gxTpr_Secpolcredate;
-         policy.gxTpr_Secpolupddate = DateTimeUtil.Now(context);
+         Stamps("SecPolCreDate", "SecPolUpdDate");
       }
    }
 }

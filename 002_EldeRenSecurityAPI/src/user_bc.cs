@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -12,19 +11,11 @@ namespace EldeRen.Security.API
       {
       }
 
-      protected override void Defaults()
-      {
-         ((SdtUser)record).gxTpr_Usercredate = DateTimeUtil.Now(context);
-      }
-
       protected override void Rules()
       {
-         SdtUser user = (SdtUser)record;
          Required("UserName", "The user name");
          Unique("The user name for this authentication type", "UserNameSpace", "UserAutTypeName", "UserName");
-         if (mode == "UPD")
-            user.gxTpr_Usercredate = ((SdtUser)Stored()).gxTpr_Usercredate;
-         user.gxTpr_Userupddate = DateTimeUtil.Now(context);
+         Stamps("UserCreDate", "UserUpdDate");
       }
    }
 }

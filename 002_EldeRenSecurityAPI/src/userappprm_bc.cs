@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -12,17 +11,9 @@ namespace EldeRen.Security.API
       {
       }
 
-      protected override void Defaults()
-      {
-         ((SdtUserAppPrm)record).gxTpr_Userappprmcredate = DateTimeUtil.Now(context);
-      }
-
       protected override void Rules()
       {
-         SdtUserAppPrm permission = (SdtUserAppPrm)record;
-         if (mode == "UPD")
-            permission.gxTpr_Userappprmcredate = ((SdtUserAppPrm)Stored()).gxTpr_Userappprmcredate;
-         permission.gxTpr_Userappprmupddate = DateTimeUtil.Now(context);
+         Stamps("UserAppPrmCreDate", "UserAppPrmUpdDate");
       }
    }
 }

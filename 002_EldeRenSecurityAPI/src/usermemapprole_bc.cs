@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -12,17 +11,9 @@ namespace EldeRen.Security.API
       {
       }
 
-      protected override void Defaults()
-      {
-         ((SdtUserMemAppRole)record).gxTpr_Usermemapprolecredate = DateTimeUtil.Now(context);
-      }
-
       protected override void Rules()
       {
-         SdtUserMemAppRole member = (SdtUserMemAppRole)record;
-         if (mode == "UPD")
-            member.gxTpr_Usermemapprolecredate = ((SdtUserMemAppRole)Stored()).gxTpr_Usermemapprolecredate;
-         member.gxTpr_Usermemapproleupddate = DateTimeUtil.Now(context);
+         Stamps("UserMemAppRoleCreDate", "UserMemAppRoleUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -12,17 +11,9 @@ namespace EldeRen.Security.API
       {
       }
 
-      protected override void Defaults()
-      {
-         ((SdtUserMemRole)record).gxTpr_Usermemrolecredate = DateTimeUtil.Now(context);
-      }
-
       protected override void Rules()
       {
-         SdtUserMemRole member = (SdtUserMemRole)record;
-         if (mode == "UPD")
-            member.gxTpr_Usermemrolecredate = ((SdtUserMemRole)Stored()).gxTpr_Usermemrolecredate;
-         member.gxTpr_Usermemroleupddate = DateTimeUtil.Now(context);
+         Stamps("UserMemRoleCreDate", "UserMemRoleUpdDate");
       }
    }
 }

@@ -1,5 +1,4 @@
 using EldeRen.Application;
-using EldeRen.Utils;
 
 namespace EldeRen.Security.API
 {
@@ -12,17 +11,9 @@ namespace EldeRen.Security.API
       {
       }
 
-      protected override void Defaults()
-      {
-         ((SdtUserRepository)record).gxTpr_Userrepcredate = DateTimeUtil.Now(context);
-      }
-
       protected override void Rules()
       {
-         SdtUserRepository userRepository = (SdtUserRepository)record;
-         if (mode == "UPD")
-            userRepository.gxTpr_Userrepcredate = ((SdtUserRepository)Stored()).gxTpr_Userrepcredate;
-         userRepository.gxTpr_Userrepupddate = DateTimeUtil.Now(context);
+         Stamps("UserRepCreDate", "UserRepUpdDate");
       }
    }
 }

@@ -159,7 +159,7 @@ namespace EldeRen.Security.API
             foreach (JToken value in values.Descendants())
                if (value.Type == JTokenType.String)
                   words.Add((string)value);
-            GxFullTextSearch.Add(type, Key(KeyOf(Read(stored))), string.Join(" ", words));
+            GxFullTextSearch.Add(type, Key(KeyOf(values)), string.Join(" ", words));
          }
          return true;
       }
@@ -214,12 +214,13 @@ namespace EldeRen.Security.API
       protected void Unique(string description, params string[] names)
       {
          string key = Key(KeyOf(record));
+         JObject values = JObject.Parse(record.ToJSonString(false));
          foreach (string stored in Store.GetAll(context, Table))
          {
-            GxSilentTrnSdt other = Read(stored);
+            JObject other = JObject.Parse(stored);
             bool same = Key(KeyOf(other)) != key;
             foreach (string name in names)
-               same = same && string.Equals(Text(Value(other, name)), Text(Value(record, name)), StringComparison.OrdinalIgnoreCase);
+               same = same && string.Equals(Text(Member(other, name)), Text(Member(values, name)), StringComparison.OrdinalIgnoreCase);
             if (same)
             {
                Error("DuplicateValue", description + " already exists.");
@@ -338,8 +339,7 @@ namespace EldeRen.Security.API
          long last = 0;
          foreach (string stored in Store.GetAll(context, Table))
          {
-            GxSilentTrnSdt sdt = Read(stored);
-            Object[] other = KeyOf(sdt);
+            Object[] other = KeyOf(JObject.Parse(stored));
             long number = Convert.ToInt64(other[other.Length - 1], CultureInfo.InvariantCulture);
             other[other.Length - 1] = key[key.Length - 1];
             if (Key(other) == Key(key))
@@ -400,6 +400,24 @@ namespace EldeRen.Security.API
          for (int i = 0; i < parts.Length; i++)
             key[i] = Value(sdt, (string)parts[i][0]);
          return key;
+      }
+
+      /// <summary>
+      /// The key of a stored record, read from its JSON.
+      /// </summary>
+      private Object[] KeyOf(JObject stored)
+      {
+         Object[][] parts = record.GetBCKey();
+         Object[] key = new Object[parts.Length];
+         for (int i = 0; i < parts.Length; i++)
+            key[i] = Member(stored, (string)parts[i][0]);
+         return key;
+      }
+
+      private static string Member(JObject values, string name)
+      {
+         JToken value = values.GetValue(name, StringComparison.OrdinalIgnoreCase);
+         return value == null ? "" : (string)value;
       }
 
       /// <summary>

@@ -69,7 +69,7 @@ namespace EldeRen.Security.API
          if (stored == null)
          {
             SetMode("INS");
-            Error("RecordNotFound", "There is no " + record.GetMetadata().Get("Name") + " with that key.");
+            NotFound();
             return;
          }
          record.Copy(Read(stored));
@@ -86,7 +86,7 @@ namespace EldeRen.Security.API
          if (mode == "DLT")
          {
             if (!exists)
-               Error("RecordNotFound", "There is no " + record.GetMetadata().Get("Name") + " with that key.");
+               NotFound();
             else
             {
                Store.Remove(context, Table, key);
@@ -110,13 +110,11 @@ namespace EldeRen.Security.API
       public void Check()
       {
          messages = new GxMessages();
-         if (mode == "DLT")
-         {
-            if (Store.Get(context, Table, Key(KeyOf(record))) == null)
-               Error("RecordNotFound", "There is no " + record.GetMetadata().Get("Name") + " with that key.");
-            return;
-         }
-         Validate(Store.Get(context, Table, Key(KeyOf(record))) != null);
+         bool exists = Exists();
+         if (mode != "DLT")
+            Validate(exists);
+         else if (!exists)
+            NotFound();
       }
 
       public void Delete()
@@ -141,8 +139,7 @@ namespace EldeRen.Security.API
 
       public bool InsertOrUpdate()
       {
-         bool exists = !KeyEmpty() && Store.Get(context, Table, Key(KeyOf(record))) != null;
-         return exists ? Update() : Insert();
+         return !KeyEmpty() && Exists() ? Update() : Insert();
       }
 
       /// <summary>
@@ -184,7 +181,7 @@ namespace EldeRen.Security.API
          if (mode == "INS" && exists)
             Error("DuplicatePrimaryKey", "The " + record.GetMetadata().Get("Name") + " already exists.");
          else if (mode == "UPD" && !exists)
-            Error("RecordNotFound", "There is no " + record.GetMetadata().Get("Name") + " with that key.");
+            NotFound();
          else
          {
             if (mode == "INS")
@@ -192,6 +189,16 @@ namespace EldeRen.Security.API
             Rules();
          }
          return !messages.HasErrors();
+      }
+
+      private bool Exists()
+      {
+         return Store.Get(context, Table, Key(KeyOf(record))) != null;
+      }
+
+      private void NotFound()
+      {
+         Error("RecordNotFound", "There is no " + record.GetMetadata().Get("Name") + " with that key.");
       }
 
       protected void Error(string id, string message)

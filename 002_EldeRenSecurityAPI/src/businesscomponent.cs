@@ -237,13 +237,20 @@ namespace EldeRen.Security.API
       }
 
       /// <summary>
-      /// The creation date of a new record, kept from the stored record on an update, and the update date.
+      /// The creation date and user (the current session's user) of a new record, kept from the stored record on an
+      /// update, and the update date and user; the users' members are the dates' names ending in "User".
       /// </summary>
       protected void Stamps(string created, string updated)
       {
          GxSilentTrnSdt stored = mode == "UPD" ? Stored() : null;
+         string createdUser = created.Substring(0, created.Length - 4) + "User";
+         string updatedUser = updated.Substring(0, updated.Length - 4) + "User";
+         string user;
+         new getcurrentuserguid(context).execute(out user);
          SetValue(record, created, stored == null ? DateTimeUtil.Now(context) : Value(stored, created));
+         SetValue(record, createdUser, stored == null ? user : Value(stored, createdUser));
          SetValue(record, updated, DateTimeUtil.Now(context));
+         SetValue(record, updatedUser, user);
       }
 
       /// <summary>

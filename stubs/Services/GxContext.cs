@@ -1,5 +1,7 @@
 // Stand-in for the runtime library's GxContext: the context of one caller; GxContext.Current is the calling thread's.
+// Cookies are a plain jar: values by name, each with its expiry.
 using System;
+using System.Collections.Concurrent;
 
 namespace EldeRen.Application
 {
@@ -14,9 +16,23 @@ namespace EldeRen.Application
       }
 
       readonly GxWebSession session = new GxWebSession();
+      readonly ConcurrentDictionary<string, Tuple<string, DateTime>> cookies = new ConcurrentDictionary<string, Tuple<string, DateTime>>();
 
       public string GetMessage(string text, string language) { return text ?? ""; }
 
       public GxWebSession GetSession() { return session; }
+
+      public string GetCookie(string name)
+      {
+         Tuple<string, DateTime> cookie;
+         if (!cookies.TryGetValue(name, out cookie) || (cookie.Item2 != DateTime.MinValue && cookie.Item2 <= DateTime.Now))
+            return "";
+         return cookie.Item1;
+      }
+
+      public void SetCookie(string name, string value, DateTime expires)
+      {
+         cookies[name] = Tuple.Create(value ?? "", expires);
+      }
    }
 }

@@ -1,4 +1,7 @@
-// Stand-in for the runtime library's IGxContext: what an engine call knows of its caller.
+// Stand-in for the runtime library's IGxContext: what an engine call knows of its caller, and the caller's cookies
+// (a plain jar: get and set by name, with an expiry).
+using System;
+
 namespace EldeRen.Application
 {
    public interface IGxContext
@@ -7,5 +10,9 @@ namespace EldeRen.Application
       string GetMessage(string text, string language);
       // The caller's web session.
       GxWebSession GetSession();
+      // The cookie's value, "" when it was never set or has expired.
+      string GetCookie(string name);
+      // Sets the cookie until the expiry (DateTime.MinValue: no expiry).
+      void SetCookie(string name, string value, DateTime expires);
    }
 }

@@ -1,0 +1,28 @@
+using EldeRen.Application;
+
+namespace EldeRen.Security.API
+{
+   /// <summary>
+   /// The repository the context works in (getcurrentrepositoryid); an empty one when there is none.
+   /// </summary>
+   public class getcurrentrepository
+   {
+      private IGxContext context;
+
+      public getcurrentrepository(IGxContext context)
+      {
+         this.context = context;
+      }
+
+      public void execute(out SdtRepositorySDT sdt)
+      {
+         sdt = new SdtRepositorySDT(context);
+         int repositoryId;
+         new getcurrentrepositoryid(context).execute(out repositoryId);
+         SdtRepository repository = new SdtRepository(context);
+         repository.Load(repositoryId);
+         if (repository.Success())
+            repositoryapi.ToSdt(repository, sdt);
+      }
+   }
+}

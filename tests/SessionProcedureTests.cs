@@ -1,0 +1,188 @@
+using System;
+using EldeRen.Application;
+using EldeRen.Security.API;
+using EldeRen.Utils;
+using Xunit;
+
+namespace EldeRen.Security.Tests
+{
+	// Login, logout and the current session and user, each test in a repository of its own.
+	public class SessionProcedureTests
+	{
+		// A context connected to a new repository made by gamcreaterepository (blocking after two failed attempts,
+		// remembered logins for a day; its default policy: 30-minute sessions, one per user), whose administrator
+		// "admin" has the role "Administrator".
+		static GxContext Connected(out SdtRepository repository, bool anonymousSessions = false)
+		{
+			GxContext context = new GxContext();
+			SdtRepositoryCreateSDT create = new SdtRepositoryCreateSDT(context);
+			create.gxTpr_Guid = Guid.NewGuid().ToString();
+			create.gxTpr_Name = "Repository " + create.gxTpr_Guid;
+			create.gxTpr_Namespace = "ns" + Guid.NewGuid().ToString("N");
+			create.gxTpr_Administratorusername = "admin";
+			create.gxTpr_Administratoruserpassword = "S3cret!";
+			create.gxTpr_Loginattemptstolockuser = 2;
+			create.gxTpr_Userremembermetimeout = 1;
+			create.gxTpr_Giveanonymoussession = anonymousSessions;
+			bool success;
+			GXBaseCollection<SdtErrorSDT> errors;
+			new gamcreaterepository(context).execute(create, false, out success, out errors);
+			Assert.Empty(errors);
+			repository = new SdtRepository(context);
+			repository.Load(getcurrentrepositoryid.IdOf(context, create.gxTpr_Guid));
+			SdtSecurityPolicy policy = new SdtSecurityPolicy(context);
+			policy.Load(repository.gxTpr_Repid, repository.gxTpr_Repdefsecpolid);
+			policy.gxTpr_Secpolsestimeout = 30;
+			policy.gxTpr_Secpolactsesperuser = 1;
+			policy.Save();
+			Assert.True(policy.Success());
+			Connect(context, repository);
+			return context;
+		}
+
+		static void Connect(GxContext context, SdtRepository repository)
+		{
+			context.GetSession().Set("GAMConCli", "{\"Repository\":\"" + repository.gxTpr_Repguid + "\"}");
+		}
+
+		static GXBaseCollection<SdtErrorSDT> Login(GxContext context, string name, string password, short remember = 0)
+		{
+			SdtLoginAdditionalParametersSDT parms = new SdtLoginAdditionalParametersSDT(context);
+			parms.gxTpr_Rememberusertype = remember;
+			bool success;
+			GXBaseCollection<SdtErrorSDT> errors;
+			new login(context).execute(name, password, parms, out success, out errors);
+			Assert.Equal(errors.Count == 0, success);
+			return errors;
+		}
+
+		static long Code(GXBaseCollection<SdtErrorSDT> errors)
+		{
+			Assert.Single(errors);
+			return errors.Item(1).gxTpr_Code;
+		}
+
+		static SdtSessionSDT Current(GxContext context, out GXBaseCollection<SdtErrorSDT> errors)
+		{
+			SdtSessionSDT session;
+			new getcurrentsession(context).execute(out session, out errors);
+			return session;
+		}
+
+		[Fact]
+		public void Login_GivesTheCurrentSessionUserAndRoles_KeepsDataUntilLogout()
+		{
+			SdtRepository repository;
+			GxContext context = Connected(out repository);
+			Assert.Empty(Login(context, "admin", "S3cret!", 1));
+
+			GXBaseCollection<SdtErrorSDT> errors;
+			SdtSessionSDT session = Current(context, out errors);
+			Assert.Empty(errors);
+			string adminGuid = usergetbylogin.Find(context, repository.gxTpr_Repnamespace, "local", "admin").gxTpr_Userguid;
+			Assert.Equal(adminGuid, session.gxTpr_User.gxTpr_Guid);
+			Assert.False(session.gxTpr_Isanonymous);
+			Assert.Equal(30, session.gxTpr_Securitypolicy.gxTpr_Websessiontimeout);
+			Assert.True(session.gxTpr_Expires > DateTime.Now.AddMinutes(29));
+			string token, guid, name;
+			new getcurrentsessiontoken(context).execute(out token);
+			Assert.Equal(session.gxTpr_Token, token);
+			new getcurrentuserguid(context).execute(out guid);
+			new getcurrentusername(context).execute(out name);
+			Assert.Equal(new[] { adminGuid, "admin" }, new[] { guid, name });
+			GXBaseCollection<SdtRoleSDT> roles;
+			new getcurrentsessionroles(context).execute(out roles, out errors);
+			Assert.Empty(errors);
+			Assert.Equal("Administrator", roles.Item(1).gxTpr_Name);
+
+			string typeName, userName;
+			short rememberType;
+			bool remembered;
+			new getrememberlogin(context).execute(out typeName, out userName, out rememberType, out remembered, out errors);
+			Assert.True(remembered);
+			Assert.Equal(new object[] { "local", "admin", (short)1 }, new object[] { typeName, userName, rememberType });
+
+			// A record saved in the session carries its user.
+			SdtRole role = new SdtRole(context);
+			role.gxTpr_Repid = repository.gxTpr_Repid;
+			role.gxTpr_Rolename = "Clerk";
+			role.Save();
+			Assert.Equal(new[] { adminGuid, adminGuid }, new[] { role.gxTpr_Rolecreuser, role.gxTpr_Roleupduser });
+
+			bool done;
+			new sessionsetapplicationdata(context).execute("cart=3", out done, out errors);
+			Assert.True(done);
+			string data;
+			new sessiongetapplicationdata(context).execute(out data);
+			Assert.Equal("cart=3", data);
+
+			new logout(context).execute(out done, out errors);
+			Assert.True(done);
+			new getcurrentuserguid(context).execute(out guid);
+			Assert.Equal("", guid);
+			Current(context, out errors);
+			Assert.Equal(gamerrors.SessionNotFound, Code(errors));
+			new logout(context).execute(out done, out errors);
+			Assert.False(done);
+			Assert.Equal(gamerrors.SessionNotFound, Code(errors));
+		}
+
+		[Fact]
+		public void Login_RefusesUnknownUserAndWrongPassword_BlocksAfterTheAttempts()
+		{
+			SdtRepository repository;
+			GxContext context = Connected(out repository);
+			Assert.Equal(gamerrors.UserNotFound, Code(Login(context, "bob", "S3cret!")));
+			Assert.Equal(gamerrors.WrongPassword, Code(Login(context, "admin", "wrong")));
+			Assert.Equal(gamerrors.WrongPassword, Code(Login(context, "admin", "wrong")));
+			Assert.Equal(gamerrors.UserBlocked, Code(Login(context, "admin", "S3cret!")));
+			Assert.True(usergetbylogin.Find(context, repository.gxTpr_Repnamespace, "local", "admin").gxTpr_Userisblk);
+			bool valid;
+			SdtSessionSDT session;
+			GXBaseCollection<SdtErrorSDT> errors;
+			new sessionisvalid(context).execute(out session, out valid, out errors);
+			Assert.False(valid);
+		}
+
+		[Fact]
+		public void SecondLogin_EndsTheFirstSessionUnderOneSessionPerUser()
+		{
+			SdtRepository repository;
+			GxContext first = Connected(out repository);
+			Assert.Empty(Login(first, "admin", "S3cret!"));
+			GxContext second = new GxContext();
+			Connect(second, repository);
+			Assert.Empty(Login(second, "admin", "S3cret!"));
+
+			SdtSessionSDT session;
+			bool valid;
+			GXBaseCollection<SdtErrorSDT> errors;
+			new sessionisvalid(first).execute(out session, out valid, out errors);
+			Assert.False(valid);
+			Assert.True(session.gxTpr_Endedbyotherlogin);
+			new sessionisvalid(second).execute(out session, out valid, out errors);
+			Assert.True(valid);
+		}
+
+		[Fact]
+		public void AnonymousSession_GivenOnlyWhenTheRepositorySaysSo()
+		{
+			SdtRepository repository;
+			GXBaseCollection<SdtErrorSDT> errors;
+			Current(Connected(out repository), out errors);
+			Assert.Equal(gamerrors.SessionNotFound, Code(errors));
+
+			GxContext context = Connected(out repository, true);
+			SdtSessionSDT session = Current(context, out errors);
+			Assert.Empty(errors);
+			Assert.True(session.gxTpr_Isanonymous);
+			Assert.Equal(repository.gxTpr_Repanouserguid, session.gxTpr_User.gxTpr_Guid);
+			bool anonymous;
+			new userisanonymous(context).execute(out anonymous);
+			Assert.True(anonymous);
+			new sessionisanonymous(context).execute(out anonymous, out errors);
+			Assert.True(anonymous);
+			Assert.Equal(session.gxTpr_Token, Current(context, out errors).gxTpr_Token);
+		}
+	}
+}

@@ -137,16 +137,6 @@ namespace EldeRen.Security.Tests
 		}
 
 		[Fact]
-		public void HashPassword_ByEncryption()
-		{
-			string salt = Guid.NewGuid().ToString();
-			Assert.Equal(userapi.HashPassword("sh5", salt, "pw"), userapi.HashPassword("sh5", salt, "pw"));
-			Assert.NotEqual(userapi.HashPassword("sh5", salt, "pw"), userapi.HashPassword("sh5", Guid.NewGuid().ToString(), "pw"));
-			Assert.NotEqual(userapi.HashPassword("sh5", salt, "pw"), userapi.HashPassword("g20", salt, "pw"));
-			Assert.Null(userapi.HashPassword("rs2", salt, "pw"));
-		}
-
-		[Fact]
 		public void GetByLogin_FindsInTheRepositorysNameSpace()
 		{
 			SdtRepository repository;

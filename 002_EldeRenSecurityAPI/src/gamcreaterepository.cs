@@ -32,7 +32,7 @@ namespace EldeRen.Security.API
          if (string.IsNullOrWhiteSpace(repository.gxTpr_Repnamespace))
             repository.gxTpr_Repnamespace = repository.gxTpr_Repname;
          repository.gxTpr_Repdefauttypename = LocalAuthenticationType;
-         if (!create.gxTpr_Allowuseexistingnamespace && NameSpaceInUse(repository.gxTpr_Repnamespace))
+         if (!create.gxTpr_Allowuseexistingnamespace && NameSpaceInUse(context, repository.gxTpr_Repnamespace, 0))
             gamerrors.Add(context, errors, gamerrors.NameSpaceInUse);
          else if (getcurrentrepositoryid.IdOf(context, create.gxTpr_Guid) != 0)
             gamerrors.Add(context, errors, gamerrors.DuplicateRecord);
@@ -318,11 +318,17 @@ namespace EldeRen.Security.API
          gamerrors.AddMessages(context, errors, record.GetMessages());
       }
 
-      private bool NameSpaceInUse(string nameSpace)
+      /// <summary>
+      /// Whether a stored repository other than the one of id except (0: none) has the name space (case ignored).
+      /// </summary>
+      public static bool NameSpaceInUse(IGxContext context, string nameSpace, int except)
       {
          foreach (string stored in MasterRegionFactory.DataStore.GetAll(context, "Repository"))
-            if (string.Equals((string)JObject.Parse(stored)["RepNameSpace"], nameSpace, StringComparison.OrdinalIgnoreCase))
+         {
+            JObject repository = JObject.Parse(stored);
+            if ((int)repository["RepId"] != except && string.Equals((string)repository["RepNameSpace"] ?? "", nameSpace ?? "", StringComparison.OrdinalIgnoreCase))
                return true;
+         }
          return false;
       }
 

@@ -61,13 +61,7 @@ namespace EldeRen.Security.API
             DeleteWhere(context, type, record => (string)record["RepId"] == id, errors);
 
          string nameSpace = repository.gxTpr_Repnamespace;
-         bool shared = false;
-         foreach (string stored in MasterRegionFactory.DataStore.GetAll(context, "Repository"))
-         {
-            JObject other = JObject.Parse(stored);
-            shared |= (string)other["RepId"] != id && SameText((string)other["RepNameSpace"], nameSpace);
-         }
-         if (!shared)
+         if (!gamcreaterepository.NameSpaceInUse(context, nameSpace, repositoryId))
          {
             HashSet<string> users = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             foreach (string stored in MasterRegionFactory.DataStore.GetAll(context, "User"))

@@ -3,63 +3,30 @@ using EldeRen.Application;
 using EldeRen.Security.API;
 using EldeRen.Utils;
 using Xunit;
+using static EldeRen.Security.Tests.Repositories;
 
 namespace EldeRen.Security.Tests
 {
 	// Login, logout and the current session and user, each test in a repository of its own.
 	public class SessionProcedureTests
 	{
-		// A context connected to a new repository made by gamcreaterepository (blocking after two failed attempts,
-		// remembered logins for a day; its default policy: 30-minute sessions, one per user), whose administrator
-		// "admin" has the role "Administrator".
+		// A context connected to a new repository (blocking after two failed attempts, remembered logins for a day; its
+		// default policy: 30-minute sessions, one per user).
 		static GxContext Connected(out SdtRepository repository, bool anonymousSessions = false)
 		{
-			GxContext context = new GxContext();
-			SdtRepositoryCreateSDT create = new SdtRepositoryCreateSDT(context);
-			create.gxTpr_Guid = Guid.NewGuid().ToString();
-			create.gxTpr_Name = "Repository " + create.gxTpr_Guid;
-			create.gxTpr_Namespace = "ns" + Guid.NewGuid().ToString("N");
-			create.gxTpr_Administratorusername = "admin";
-			create.gxTpr_Administratoruserpassword = "S3cret!";
-			create.gxTpr_Loginattemptstolockuser = 2;
-			create.gxTpr_Userremembermetimeout = 1;
-			create.gxTpr_Giveanonymoussession = anonymousSessions;
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new gamcreaterepository(context).execute(create, false, out success, out errors);
-			Assert.Empty(errors);
-			repository = new SdtRepository(context);
-			repository.Load(getcurrentrepositoryid.IdOf(context, create.gxTpr_Guid));
+			GxContext context = Repositories.Connected(out repository, create =>
+			{
+				create.gxTpr_Loginattemptstolockuser = 2;
+				create.gxTpr_Userremembermetimeout = 1;
+				create.gxTpr_Giveanonymoussession = anonymousSessions;
+			});
 			SdtSecurityPolicy policy = new SdtSecurityPolicy(context);
 			policy.Load(repository.gxTpr_Repid, repository.gxTpr_Repdefsecpolid);
 			policy.gxTpr_Secpolsestimeout = 30;
 			policy.gxTpr_Secpolactsesperuser = 1;
 			policy.Save();
 			Assert.True(policy.Success());
-			Connect(context, repository);
 			return context;
-		}
-
-		static void Connect(GxContext context, SdtRepository repository)
-		{
-			context.GetSession().Set("GAMConCli", "{\"Repository\":\"" + repository.gxTpr_Repguid + "\"}");
-		}
-
-		static GXBaseCollection<SdtErrorSDT> Login(GxContext context, string name, string password, short remember = 0)
-		{
-			SdtLoginAdditionalParametersSDT parms = new SdtLoginAdditionalParametersSDT(context);
-			parms.gxTpr_Rememberusertype = remember;
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new login(context).execute(name, password, parms, out success, out errors);
-			Assert.Equal(errors.Count == 0, success);
-			return errors;
-		}
-
-		static long Code(GXBaseCollection<SdtErrorSDT> errors)
-		{
-			Assert.Single(errors);
-			return errors.Item(1).gxTpr_Code;
 		}
 
 		static SdtSessionSDT Current(GxContext context, out GXBaseCollection<SdtErrorSDT> errors)

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using EldeRen.Application;
 using EldeRen.Utils;
@@ -11,6 +12,7 @@ namespace EldeRen.Security.Example
 	///   json WRAPPER JSON|@FILE   reads the JSON into the API wrapper (e.g. GAMUser) and prints it back
 	///   domain NAME               prints a domain's values and descriptions (e.g. gxdomainapimode)
 	///   reindex                   rebuilds the full-text index of the stored records
+	///   util OBJECT METHOD ARGS... [+ METHOD ARGS...]  runs methods of one utility object (e.g. GamUtilsEO sha256 abc)
 	/// </summary>
 	public static class Program
 	{
@@ -18,7 +20,7 @@ namespace EldeRen.Security.Example
 		{
 			if (args.Length < 2 && (args.Length == 0 || args[0] != "reindex"))
 			{
-				Console.Error.WriteLine("usage: Security.Example json WRAPPER JSON|@FILE | domain NAME | reindex");
+				Console.Error.WriteLine("usage: Security.Example json WRAPPER JSON|@FILE | domain NAME | reindex | util OBJECT METHOD ARGS... [+ METHOD ARGS...]");
 				return 2;
 			}
 			IGxContext context = new GxContext();
@@ -31,6 +33,8 @@ namespace EldeRen.Security.Example
 				case "reindex":
 					Console.WriteLine(EldeRen.Security.API.GxFullTextSearchReindexer.Reindex(context));
 					return 0;
+				case "util":
+					return Util(context, args);
 			}
 			Console.Error.WriteLine("unknown job: " + args[0]);
 			return 2;
@@ -50,6 +54,60 @@ namespace EldeRen.Security.Example
 			bool ok = (bool)type.GetMethod("FromJsonString").Invoke(obj, new object[] { input });
 			Console.WriteLine((string)type.GetMethod("ToJsonString").Invoke(obj, null));
 			return ok ? 0 : 1;
+		}
+
+		// The methods (each with its arguments, "+" between them) of one object Sdt<OBJECT>; a data-type argument is
+		// given as JSON. Prints what each gives back, then its out arguments.
+		static int Util(IGxContext context, string[] args)
+		{
+			Type type = typeof(EldeRen.Security.API.SdtGamUtilsEO).Assembly.GetType("EldeRen.Security.API.Sdt" + args[1]);
+			if (type == null || !typeof(IGxExternalObject).IsAssignableFrom(type))
+			{
+				Console.Error.WriteLine("no utility object named " + args[1]);
+				return 1;
+			}
+			object obj = Activator.CreateInstance(type, new object[] { context });
+			for (int start = 2; start < args.Length; start++)
+			{
+				int end = Array.IndexOf(args, "+", start);
+				if (end < 0)
+					end = args.Length;
+				string[] inputs = args.Skip(start + 1).Take(end - start - 1).ToArray();
+				MethodInfo method = type.GetMethods().FirstOrDefault(m => string.Equals(m.Name, args[start], StringComparison.OrdinalIgnoreCase)
+					&& m.GetParameters().Count(p => !p.IsOut) == inputs.Length);
+				if (method == null)
+				{
+					Console.Error.WriteLine(args[1] + " has no method " + args[start] + " of " + inputs.Length + " arguments");
+					return 1;
+				}
+				ParameterInfo[] parms = method.GetParameters();
+				object[] values = new object[parms.Length];
+				for (int i = 0, next = 0; i < parms.Length; i++)
+					if (!parms[i].IsOut)
+						values[i] = Argument(context, parms[i].ParameterType, inputs[next++]);
+				object result = method.Invoke(obj, values);
+				foreach (object value in new[] { result }.Where(r => method.ReturnType != typeof(void)).Concat(parms.Where(p => p.IsOut).Select(p => values[p.Position])))
+					Console.WriteLine(value is IGxCollection ? string.Join(Environment.NewLine, ((System.Collections.IEnumerable)value).Cast<object>())
+						: value is GxUserType ? ((GxUserType)value).ToJSonString() : value is bool ? value.ToString().ToLowerInvariant() : value);
+				start = end;
+			}
+			return 0;
+		}
+
+		static object Argument(IGxContext context, Type type, string text)
+		{
+			if (typeof(GxUserType).IsAssignableFrom(type))
+			{
+				GxUserType sdt = (GxUserType)Activator.CreateInstance(type, new object[] { context });
+				foreach (Newtonsoft.Json.Linq.JProperty property in Newtonsoft.Json.Linq.JObject.Parse(text).Properties())
+				{
+					PropertyInfo member = type.GetProperty("gxTpr_" + property.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+					member.SetValue(sdt, property.Value.ToObject(member.PropertyType));
+				}
+				return sdt;
+			}
+			return type == typeof(DateTime) ? DateTime.Parse(text, System.Globalization.CultureInfo.InvariantCulture)
+				: type == typeof(object) ? text : Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		static int Domain(IGxContext context, string name)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using EldeRen.Application;
 using EldeRen.Security.API;
 using EldeRen.Utils;
@@ -32,34 +33,7 @@ namespace EldeRen.Security.Tests
 			return cached;
 		}
 
-		[Fact]
-		public void LastErrors_KeptReadBackAndCleared()
-		{
-			GxContext context = new GxContext();
-			GXBaseCollection<SdtErrorSDT> errors = new GXBaseCollection<SdtErrorSDT>();
-			gamerrors.Add(context, errors, gamerrors.UserNotFound);
-			gamerrors.Add(context, errors, gamerrors.InvalidValue, "The name is not valid.");
-			new gamsaverepositoryerror(context).execute(errors);
-
-			GXBaseCollection<SdtErrorSDT> kept;
-			new repositorygetlasterrors(context).execute(out kept);
-			Assert.Equal(2, kept.Count);
-			Assert.Equal(gamerrors.UserNotFound, kept.Item(1).gxTpr_Code);
-			Assert.Equal("The user was not found.", kept.Item(1).gxTpr_Message);
-			Assert.Equal("The name is not valid.", kept.Item(2).gxTpr_Message);
-
-			bool success;
-			new repositoryclearlasterrors(context).execute(out success);
-			Assert.True(success);
-			new repositorygetlasterrors(context).execute(out kept);
-			Assert.Empty(kept);
-
-			string url;
-			context.GetSession().Set("GAMErrorURL", "https://host/errors");
-			new getrepositoryerrorsurl(context).execute(out url);
-			Assert.Equal("https://host/errors", url);
-		}
-
+		// Job 3 through the API: GAM's SetConnection by name, id or GUID names the context's repository.
 		[Fact]
 		public void Connection_SetByNameIdOrGuid_NamesTheCurrentRepository()
 		{
@@ -74,44 +48,47 @@ namespace EldeRen.Security.Tests
 			connection.Save();
 			Assert.True(connection.Success());
 
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new setconnection(context).execute(connection.gxTpr_Repconname, out success, out errors);
-			Assert.True(success);
+			GAM gam = new GAM(context);
+			List<GAMError> errors;
+			Assert.True(gam.SetConnection(connection.gxTpr_Repconname, out errors));
 			Assert.Empty(errors);
-			Assert.Equal(second.gxTpr_Repid, CurrentRepositoryId(context));
+			Assert.Equal(second.gxTpr_Repid, new GAMRepository(context).GetId());
 			Assert.Equal(connection.gxTpr_Repconname, Cached(context).gxTpr_Name);
 			Assert.Equal("admin", Cached(context).gxTpr_Username);
+			Assert.True(gam.CheckConnection());
 
-			new setconnectionbyrepositoryid(context).execute(first.gxTpr_Repid, out success, out errors);
-			Assert.True(success);
-			Assert.Equal(first.gxTpr_Repid, CurrentRepositoryId(context));
+			Assert.True(gam.SetConnectionByRepositoryId(first.gxTpr_Repid, out errors));
+			Assert.Equal(first.gxTpr_Repid, new GAMRepository(context).GetId());
 			Assert.Equal("", Cached(context).gxTpr_Username);
 
-			new setconnectionbyrepositoryguid(context).execute(second.gxTpr_Repguid, out success, out errors);
-			Assert.True(success);
-			Assert.Equal(second.gxTpr_Repid, CurrentRepositoryId(context));
+			Assert.True(gam.SetConnectionByRepositoryGUID(second.gxTpr_Repguid, out errors));
+			Assert.Equal(second.gxTpr_Repid, new GAMRepository(context).GetId());
 			Assert.Equal("secret", Cached(context).gxTpr_Userpassword);
 		}
 
+		// Unknown connections are refused; the API keeps the errors for GetLastErrors until ClearLastErrors.
 		[Fact]
-		public void Connection_UnknownNameIdOrGuid_Refused()
+		public void Connection_UnknownNameIdOrGuid_Refused_ErrorsKeptUntilCleared()
 		{
 			GxContext context = new GxContext();
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new setconnection(context).execute("Connection " + Guid.NewGuid(), out success, out errors);
-			Assert.False(success);
-			Assert.Equal(gamerrors.ConnectionNotFound, errors.Item(1).gxTpr_Code);
+			GAM gam = new GAM(context);
+			List<GAMError> errors;
+			Assert.False(gam.SetConnection("Connection " + Guid.NewGuid(), out errors));
+			Assert.Equal(gamerrors.ConnectionNotFound, Repositories.Code(errors));
+			GAMRepository repository = new GAMRepository(context);
+			Assert.Equal(gamerrors.ConnectionNotFound, Repositories.Code(repository.GetLastErrors()));
+			Assert.Equal("The connection was not found.", repository.GetLastErrors()[0].Message);
 
-			new setconnectionbyrepositoryid(context).execute(-1, out success, out errors);
-			Assert.False(success);
-			Assert.Equal(gamerrors.RepositoryNotFound, errors.Item(1).gxTpr_Code);
-
-			new setconnectionbyrepositoryguid(context).execute(Guid.NewGuid().ToString(), out success, out errors);
-			Assert.False(success);
-			Assert.Equal(gamerrors.RepositoryNotFound, errors.Item(1).gxTpr_Code);
+			Assert.False(gam.SetConnectionByRepositoryId(-1, out errors));
+			Assert.Equal(gamerrors.RepositoryNotFound, Repositories.Code(errors));
+			Assert.False(gam.SetConnectionByRepositoryGUID(Guid.NewGuid().ToString(), out errors));
+			Assert.Equal(gamerrors.RepositoryNotFound, Repositories.Code(errors));
 			Assert.Equal("", context.GetSession().Get("GAMConCli"));
+
+			Assert.True(repository.ClearLastErrors());
+			Assert.Empty(repository.GetLastErrors());
+			context.GetSession().Set("GAMErrorURL", "https://host/errors");
+			Assert.Equal("https://host/errors", repository.GetLastErrorsURL());
 		}
 
 		// The false case needs a default repository that is not stored: the shared default is set aside meanwhile.

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using EldeRen.Application;
 using EldeRen.Security.API;
 using EldeRen.Utils;
@@ -34,6 +35,37 @@ namespace EldeRen.Security.Tests
 			return context;
 		}
 
+		// The same as a host does it through the API: GAM.CreateRepository, GAM.SetConnectionByRepositoryGUID and
+		// GAMRepository.Login of the administrator; the repository comes back from GAMRepository.Get.
+		internal static GxContext Api(out GAMRepository repository, Action<GAMRepositoryCreate> setup = null)
+		{
+			GxContext context = new GxContext();
+			GAMRepositoryCreate create = new GAMRepositoryCreate(context);
+			create.GUID = Guid.NewGuid().ToString();
+			create.Name = "Repository " + create.GUID;
+			create.NameSpace = "ns" + Guid.NewGuid().ToString("N");
+			create.AdministratorUserName = Admin;
+			create.AdministratorUserPassword = AdminPassword;
+			if (setup != null)
+				setup(create);
+			List<GAMError> errors;
+			GAM gam = new GAM(context);
+			Assert.True(gam.CreateRepository(create, false, out errors));
+			Assert.True(gam.SetConnectionByRepositoryGUID(create.GUID, out errors));
+			Assert.Empty(ApiLogin(context, Admin, AdminPassword));
+			repository = new GAMRepository(context).Get();
+			return context;
+		}
+
+		// GAMRepository.Login; its errors.
+		internal static List<GAMError> ApiLogin(IGxContext context, string name, string password, GAMLoginAdditionalParameters parameters = null)
+		{
+			List<GAMError> errors;
+			bool success = new GAMRepository(context).Login(name, password, parameters ?? new GAMLoginAdditionalParameters(context), out errors);
+			Assert.Equal(errors.Count == 0, success);
+			return errors;
+		}
+
 		internal static void Connect(GxContext context, SdtRepository repository)
 		{
 			context.GetSession().Set("GAMConCli", "{\"Repository\":\"" + repository.gxTpr_Repguid + "\"}");
@@ -55,6 +87,12 @@ namespace EldeRen.Security.Tests
 		{
 			Assert.Single(errors);
 			return errors.Item(1).gxTpr_Code;
+		}
+
+		internal static long Code(List<GAMError> errors)
+		{
+			Assert.Single(errors);
+			return errors[0].Code;
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using EldeRen.Application;
 using EldeRen.Security.API;
 using EldeRen.Utils;
@@ -147,54 +148,45 @@ namespace EldeRen.Security.Tests
 			Assert.Equal(sourceAdmin.gxTpr_Userrepmainroleid, enabled.gxTpr_Userrepmainroleid);
 		}
 
+		// Job 1 through the API as a host joins it: created, found, listed, changed and deleted.
 		[Fact]
-		public void GetByGuidCurrentListAndUpdate()
+		public void Repository_CreatedFoundListedChangedAndDeletedThroughTheApi()
 		{
-			GxContext context = new GxContext();
-			SdtRepositoryCreateSDT create = NewCreate(context, NewNameSpace());
-			create.gxTpr_Guid = Guid.NewGuid().ToString();
-			Assert.Empty(Create(context, create));
-
-			SdtRepositorySDT sdt;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new repositorygetbyguid(context).execute(create.gxTpr_Guid, out sdt, out errors);
+			GAMRepository current;
+			GxContext context = Repositories.Api(out current);
+			GAM gam = new GAM(context);
+			List<GAMError> errors;
+			GAMRepository found = new GAMRepository(context).GetByGUID(current.GUID, out errors);
 			Assert.Empty(errors);
-			Assert.Equal(create.gxTpr_Name, sdt.gxTpr_Name);
-			new repositorygetbyguid(context).execute(Guid.NewGuid().ToString(), out sdt, out errors);
-			Assert.Equal(gamerrors.RepositoryNotFound, errors.Item(1).gxTpr_Code);
+			Assert.Equal(current.Name, found.Name);
+			Assert.Equal(current.Id, new GAMRepository(context).GetId());
+			new GAMRepository(context).GetByGUID(Guid.NewGuid().ToString(), out errors);
+			Assert.Equal(gamerrors.RepositoryNotFound, Repositories.Code(errors));
 
-			context.GetSession().Set("GAMConCli", "{\"Repository\":\"" + create.gxTpr_Guid + "\"}");
-			new getcurrentrepository(context).execute(out sdt);
-			Assert.Equal(create.gxTpr_Guid, sdt.gxTpr_Guid);
+			GAMRepositoryFilter filter = new GAMRepositoryFilter(context);
+			filter.Name = current.Name.Substring(0, 20).ToLowerInvariant();
+			Assert.Single(gam.GetAllRepositories(filter, out errors));
+			filter.Name = "";
+			filter.NameSpace = current.NameSpace;
+			Assert.Equal(current.GUID, gam.GetAllRepositories(filter, out errors)[0].GUID);
+			filter.Start = 2;
+			Assert.Empty(gam.GetAllRepositories(filter, out errors));
 
-			SdtRepositoryFilterSDT filter = new SdtRepositoryFilterSDT(context);
-			filter.gxTpr_Name = create.gxTpr_Name.Substring(0, 20).ToLowerInvariant();
-			GXBaseCollection<SdtRepositorySDT> found;
-			new getallrepositories(context).execute(filter, out found, out errors);
-			Assert.Single(found);
-			filter.gxTpr_Name = "";
-			filter.gxTpr_Namespace = create.gxTpr_Namespace;
-			new getallrepositories(context).execute(filter, out found, out errors);
-			Assert.Equal(create.gxTpr_Guid, found.Item(1).gxTpr_Guid);
-			filter.gxTpr_Start = 2;
-			new getallrepositories(context).execute(filter, out found, out errors);
-			Assert.Empty(found);
+			current.Description = "Main office";
+			GAMDescription spanish = new GAMDescription(context);
+			spanish.Language = "spa";
+			spanish.Name = "Oficina";
+			current.AddDescription(spanish);
+			Assert.True(gam.UpdateRepository(current, out errors));
+			GAMRepository shown = new GAMRepository(context);
+			shown.Load(current.Id);
+			Assert.True(shown.Success());
+			Assert.Equal("Main office", shown.Description);
+			Assert.Equal("Oficina", shown.GetDescription(1).Name);
 
-			sdt.gxTpr_Description = "Main office";
-			SdtDescriptionSDT spanish = new SdtDescriptionSDT(context);
-			spanish.gxTpr_Language = "spa";
-			spanish.gxTpr_Name = "Oficina";
-			sdt.gxTpr_Descriptions.Add(spanish);
-			bool success;
-			new gamupdaterepository(context).execute(sdt, out success, out errors);
-			Assert.True(success);
-			SdtRepositorySDT shown = new SdtRepositorySDT(context);
-			shown.gxTpr_Id = sdt.gxTpr_Id;
-			new repositoryapi(context).execute("Display", shown, out errors);
-			Assert.Equal("Main office", shown.gxTpr_Description);
-			Assert.Equal("Oficina", shown.gxTpr_Descriptions.Item(1).gxTpr_Name);
-			new repositoryapi(context).execute("Copy", shown, out errors);
-			Assert.Equal(gamerrors.InvalidMode, errors.Item(1).gxTpr_Code);
+			Assert.True(gam.DeleteRepository(current.GUID, out errors));
+			shown.Load(current.Id);
+			Assert.True(shown.Fail());
 		}
 
 		[Fact]

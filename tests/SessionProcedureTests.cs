@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using EldeRen.Application;
 using EldeRen.Security.API;
 using EldeRen.Utils;
@@ -36,37 +37,35 @@ namespace EldeRen.Security.Tests
 			return session;
 		}
 
+		// Jobs 24 and 25 through the API: GAMRepository.Login, the current session and user, Logout.
 		[Fact]
 		public void Login_GivesTheCurrentSessionUserAndRoles_KeepsDataUntilLogout()
 		{
 			SdtRepository repository;
 			GxContext context = Connected(out repository);
-			Assert.Empty(Login(context, "admin", "S3cret!", 1));
+			GAMLoginAdditionalParameters parameters = new GAMLoginAdditionalParameters(context);
+			parameters.RememberUserType = 1;
+			Assert.Empty(ApiLogin(context, "admin", "S3cret!", parameters));
 
-			GXBaseCollection<SdtErrorSDT> errors;
-			SdtSessionSDT session = Current(context, out errors);
+			List<GAMError> errors;
+			GAMSession session = new GAMSession(context).Get(out errors);
 			Assert.Empty(errors);
-			string adminGuid = usergetbylogin.Find(context, repository.gxTpr_Repnamespace, "local", "admin").gxTpr_Userguid;
-			Assert.Equal(adminGuid, session.gxTpr_User.gxTpr_Guid);
-			Assert.False(session.gxTpr_Isanonymous);
-			Assert.Equal(30, session.gxTpr_Securitypolicy.gxTpr_Websessiontimeout);
-			Assert.True(session.gxTpr_Expires > DateTime.Now.AddMinutes(29));
-			string token, guid, name;
-			new getcurrentsessiontoken(context).execute(out token);
-			Assert.Equal(session.gxTpr_Token, token);
-			new getcurrentuserguid(context).execute(out guid);
-			new getcurrentusername(context).execute(out name);
-			Assert.Equal(new[] { adminGuid, "admin" }, new[] { guid, name });
-			GXBaseCollection<SdtRoleSDT> roles;
-			new getcurrentsessionroles(context).execute(out roles, out errors);
-			Assert.Empty(errors);
-			Assert.Equal("Administrator", roles.Item(1).gxTpr_Name);
+			GAMUser user = new GAMUser(context);
+			string adminGuid = user.GetByLogin("local", "admin", out errors).GUID;
+			Assert.Equal(adminGuid, session.User.GUID);
+			Assert.Equal(new[] { adminGuid, "admin", adminGuid }, new[] { user.GetId(), user.GetName(), user.Get().GUID });
+			Assert.False(session.IsAnonymous);
+			Assert.False(user.isAnonymous());
+			Assert.Equal(30, session.SecurityPolicy.WebSessionTimeout);
+			Assert.True(session.Expires > DateTime.Now.AddMinutes(29));
+			Assert.Equal(session.Token, new GAMSession(context).GetToken());
+			Assert.Equal("Administrator", new GAMSession(context).GetRoles(out errors)[0].Name);
+			Assert.True(new GAMRepository(context).IsGAMAdministrator(out errors));
 
 			string typeName, userName;
 			short rememberType;
-			bool remembered;
-			new getrememberlogin(context).execute(out typeName, out userName, out rememberType, out remembered, out errors);
-			Assert.True(remembered);
+			GAMRepository api = new GAMRepository(context);
+			Assert.True(api.GetRememberLogin(out typeName, out userName, out rememberType, out errors));
 			Assert.Equal(new object[] { "local", "admin", (short)1 }, new object[] { typeName, userName, rememberType });
 
 			// A record saved in the session carries its user.
@@ -76,21 +75,14 @@ namespace EldeRen.Security.Tests
 			role.Save();
 			Assert.Equal(new[] { adminGuid, adminGuid }, new[] { role.gxTpr_Rolecreuser, role.gxTpr_Roleupduser });
 
-			bool done;
-			new sessionsetapplicationdata(context).execute("cart=3", out done, out errors);
-			Assert.True(done);
-			string data;
-			new sessiongetapplicationdata(context).execute(out data);
-			Assert.Equal("cart=3", data);
+			Assert.True(new GAMSession(context).SetApplicationData("cart=3", out errors));
+			Assert.Equal("cart=3", new GAMSession(context).GetApplicationData());
 
-			new logout(context).execute(out done, out errors);
-			Assert.True(done);
-			new getcurrentuserguid(context).execute(out guid);
-			Assert.Equal("", guid);
-			Current(context, out errors);
+			Assert.True(api.Logout(out errors));
+			Assert.Equal("", user.GetId());
+			new GAMSession(context).Get(out errors);
 			Assert.Equal(gamerrors.SessionNotFound, Code(errors));
-			new logout(context).execute(out done, out errors);
-			Assert.False(done);
+			Assert.False(api.Logout(out errors));
 			Assert.Equal(gamerrors.SessionNotFound, Code(errors));
 		}
 

@@ -57,52 +57,64 @@ namespace EldeRen.Security.Tests
 			return user;
 		}
 
+		// Job 6 through the API: GAMUser Save, Load, Save again and Delete; the password is kept only as its hash.
 		[Fact]
-		public void InsertDisplayUpdateDelete_KeepsAttributesAndOnlyTheHash()
+		public void User_SavedLoadedChangedAndDeleted_KeepsAttributesAndOnlyTheHash()
 		{
-			SdtRepository repository;
-			GxContext context = Connected(out repository);
-			SdtUserSDT sdt = NewUser(context, "ann", "S3cret!");
-			Assert.Empty(Run(context, "Insert", sdt));
-			Assert.NotEqual("", sdt.gxTpr_Guid);
-			Assert.Equal("", sdt.gxTpr_Password);
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository);
+			GAMUser user = new GAMUser(context);
+			user.Name = "ann";
+			user.EMail = "ann@example.com";
+			user.Password = "S3cret!";
+			GAMUserAttribute attribute = new GAMUserAttribute(context);
+			attribute.Id = "colors";
+			attribute.IsMultiValue = true;
+			GAMUserAttributeMultiValues value = new GAMUserAttributeMultiValues(context);
+			value.Id = "1";
+			value.Value = "blue";
+			attribute.AddMultiValue(value);
+			user.AddAttribute(attribute);
+			user.Save();
+			Assert.True(user.Success());
+			Assert.NotEqual("", user.GUID);
 
-			SdtUserSDT shown = new SdtUserSDT(context);
-			shown.gxTpr_Guid = sdt.gxTpr_Guid;
-			Assert.Empty(Run(context, "Display", shown));
-			Assert.Equal("ann", shown.gxTpr_Name);
-			Assert.Equal(repository.gxTpr_Repnamespace, shown.gxTpr_Namespace);
-			Assert.Equal("local", shown.gxTpr_Authenticationtypename);
-			Assert.True(shown.gxTpr_Isactive);
-			Assert.True(shown.gxTpr_Isenabledinrepository);
-			Assert.Equal("", shown.gxTpr_Password);
-			Assert.Single(shown.gxTpr_Attributes);
-			Assert.Equal("colors", shown.gxTpr_Attributes.Item(1).gxTpr_Id);
-			Assert.Equal("blue", shown.gxTpr_Attributes.Item(1).gxTpr_Multivalues.Item(1).gxTpr_Value);
+			GAMUser shown = new GAMUser(context);
+			shown.Load(user.GUID);
+			Assert.True(shown.Success());
+			Assert.Equal("ann", shown.Name);
+			Assert.Equal(repository.NameSpace, shown.NameSpace);
+			Assert.Equal("local", shown.AuthenticationTypeName);
+			Assert.True(shown.IsActive);
+			Assert.True(shown.IsEnabledInRepository);
+			Assert.Equal("", shown.Password);
+			Assert.Single(shown.Attributes);
+			Assert.Equal("blue", shown.GetAttribute(1).GetMultiValue(1).Value);
 
-			SdtUser user = Stored(context, sdt.gxTpr_Guid);
-			Assert.Equal("g20", user.gxTpr_Userpwdencryption);
-			Assert.NotEqual("S3cret!", user.gxTpr_Userpwd);
-			Assert.DoesNotContain("S3cret!", user.ToJSonString(false));
-			Assert.True(userapi.CheckPassword(user, "S3cret!"));
-			Assert.False(userapi.CheckPassword(user, "s3cret!"));
+			SdtUser stored = Stored(context, user.GUID);
+			Assert.Equal("g20", stored.gxTpr_Userpwdencryption);
+			Assert.DoesNotContain("S3cret!", stored.ToJSonString(false));
+			Assert.True(userapi.CheckPassword(stored, "S3cret!"));
+			Assert.False(userapi.CheckPassword(stored, "s3cret!"));
 
-			string hash = user.gxTpr_Userpwd;
-			shown.gxTpr_Firstname = "Ann";
-			shown.gxTpr_Attributes.Clear();
-			Assert.Empty(Run(context, "Update", shown));
-			user = Stored(context, sdt.gxTpr_Guid);
-			Assert.Equal("Ann", user.gxTpr_Userfirstname);
-			Assert.Equal(hash, user.gxTpr_Userpwd);
-			Assert.Empty(user.gxTpr_Attribute);
+			string hash = stored.gxTpr_Userpwd;
+			shown.FirstName = "Ann";
+			shown.RemoveAttribute(1);
+			shown.Save();
+			Assert.True(shown.Success());
+			stored = Stored(context, user.GUID);
+			Assert.Equal("Ann", stored.gxTpr_Userfirstname);
+			Assert.Equal(hash, stored.gxTpr_Userpwd);
+			Assert.Empty(stored.gxTpr_Attribute);
 
-			shown.gxTpr_Password = "N3w!";
-			Assert.Empty(Run(context, "Update", shown));
-			Assert.True(userapi.CheckPassword(Stored(context, sdt.gxTpr_Guid), "N3w!"));
+			shown.Password = "N3w!";
+			shown.Save();
+			Assert.Empty(Repositories.ApiLogin(context, "ann", "N3w!"));
 
-			Assert.Empty(Run(context, "Delete", shown));
-			Assert.Equal(gamerrors.RecordNotFound, Run(context, "Display", shown).Item(1).gxTpr_Code);
-			Assert.Equal(gamerrors.InvalidMode, Run(context, "Copy", shown).Item(1).gxTpr_Code);
+			shown.Delete();
+			Assert.True(shown.Success());
+			shown.Load(user.GUID);
+			Assert.Equal(gamerrors.RecordNotFound, Repositories.Code(shown.GetErrors()));
 		}
 
 		[Fact]

@@ -363,7 +363,7 @@ namespace EldeRen.Security {
          System.Collections.Generic.List<GAMSecurityPolicy> retList= new System.Collections.Generic.List<GAMSecurityPolicy>(gxCollection.Count);
          for (int i=1; i<=gxCollection.Count; i++)
          {
-            retList.Add(new GAMSecurityPolicy(EldeRen.Application.GxContext.Current, gxCollection.Item(i)));
+            retList.Add(new GAMSecurityPolicy(EldeRen.Application.GxContext.Current, (EldeRen.Security.API.SdtSecurityPolicySDT)gxCollection.Item(i)));
          }
          return retList;
       }
@@ -373,7 +373,7 @@ namespace EldeRen.Security {
          System.Collections.Generic.List<GAMSecurityPolicy> retList= new System.Collections.Generic.List<GAMSecurityPolicy>(gxCollection.Count);
          for (int i=1; i<=gxCollection.Count; i++)
          {
-            retList.Add(new GAMSecurityPolicy(context, gxCollection.Item(i)));
+            retList.Add(new GAMSecurityPolicy(context, (EldeRen.Security.API.SdtSecurityPolicySDT)gxCollection.Item(i)));
          }
          return retList;
       }

@@ -1,9 +1,5 @@
 using System;
-using System.Xml;
 using System.Xml.Serialization;
-using System.Reflection;
-using System.Security;
-using System.Web;
 using EldeRen.Application;
 using EldeRen.Utils;
 using System.Runtime.Serialization;

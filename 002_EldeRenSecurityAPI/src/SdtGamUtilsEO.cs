@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using System.ServiceModel;
 using EldeRen.Utils;
 using EldeRen.Application;
 namespace EldeRen.Security.API{

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.ServiceModel;
 using System.Xml.Serialization;
 using EldeRen.Application;
 using EldeRen.Utils;

@@ -1,13 +1,9 @@
 using System;
 using System.Collections;
-using System.Xml;
 using System.Xml.Serialization;
-using System.ServiceModel;
 using EldeRen.Utils;
 using EldeRen.Application;
-using System.Runtime.Remoting.Messaging;
 using GXzip;
-using System.Web.Services.Protocols;
 namespace EldeRen.Security.API
 {
 	/// <summary>

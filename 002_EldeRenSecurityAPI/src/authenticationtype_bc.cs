@@ -14,6 +14,7 @@ namespace EldeRen.Security.API
       protected override void Rules()
       {
          Required("AutTypeName", "The authentication type name");
+         Unique("The authentication type name", "RepId", "AutTypeName");
          Stamps("AutTypeCreDate", "AutTypeUpdDate");
       }
    }

@@ -90,6 +90,7 @@ namespace EldeRen.Security.API
             else
             {
                Store.Remove(context, Table, key);
+               eventsubscriptionapi.Raise(context, record.GetMetadata().Get("Name"), "Delete", record.ToJSonString(false));
                SetMode("INS");
             }
             return;
@@ -103,6 +104,7 @@ namespace EldeRen.Security.API
          }
          DropDeletedLines(record);
          Store.Put(context, Table, key, record.ToJSonString(false));
+         eventsubscriptionapi.Raise(context, record.GetMetadata().Get("Name"), exists ? "Update" : "Insert", record.ToJSonString(false));
          Loaded(record);
          SetMode("UPD");
       }

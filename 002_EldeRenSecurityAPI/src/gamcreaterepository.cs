@@ -9,8 +9,8 @@ namespace EldeRen.Security.API
    /// <summary>
    /// Creates a repository with what it needs to be used: its default security policy, its local authentication
    /// type, its administrator role and user, its anonymous user and GAM application when asked, copies of another
-   /// repository's roles, security policies and application when asked, and its connection record when the
-   /// connection file is to be updated. Nothing is left of it when a step fails.
+   /// repository's roles, security policies and application when asked, and its connection record, in the
+   /// connection file too, when the connection file is to be updated. Nothing is left of it when a step fails.
    /// </summary>
    public class gamcreaterepository
    {
@@ -80,6 +80,7 @@ namespace EldeRen.Security.API
          local.gxTpr_Auttypename = LocalAuthenticationType;
          local.gxTpr_Auttypetype = "GAMLocal";
          local.gxTpr_Auttypedsc = "Local";
+         local.gxTpr_Auttypeisena = true;
          Insert(local, errors);
 
          long administratorRoleId = 0;
@@ -121,16 +122,30 @@ namespace EldeRen.Security.API
          gamerrors.AddMessages(context, errors, repository.GetMessages());
 
          if (updateConnectionFile && errors.Count == 0)
-         {
-            SdtRepositoryConnection connection = new SdtRepositoryConnection(context);
-            connection.gxTpr_Repid = repId;
-            connection.gxTpr_Repguid = repository.gxTpr_Repguid;
-            connection.gxTpr_Repconname = repository.gxTpr_Repname;
-            connection.gxTpr_Repconuser = create.gxTpr_Connectionusername;
-            connection.gxTpr_Repconpwd = create.gxTpr_Connectionuserpassword;
-            connection.gxTpr_Repconkey = create.gxTpr_Connectionkey;
-            Insert(connection, errors);
-         }
+            Connection(create, repository, errors);
+      }
+
+      /// <summary>
+      /// The new repository's connection record (named after it, with the connection user, password and key of
+      /// the create type), added to the current connection file.
+      /// </summary>
+      public void Connection(SdtRepositoryCreateSDT create, SdtRepository repository, GXBaseCollection<SdtErrorSDT> errors)
+      {
+         SdtRepositoryConnection connection = new SdtRepositoryConnection(context);
+         connection.gxTpr_Repid = repository.gxTpr_Repid;
+         connection.gxTpr_Repguid = repository.gxTpr_Repguid;
+         connection.gxTpr_Repconname = repository.gxTpr_Repname;
+         connection.gxTpr_Repconuser = create.gxTpr_Connectionusername;
+         connection.gxTpr_Repconpwd = create.gxTpr_Connectionuserpassword;
+         connection.gxTpr_Repconkey = create.gxTpr_Connectionkey;
+         Insert(connection, errors);
+         if (errors.Count > 0)
+            return;
+         bool added;
+         GXBaseCollection<SdtErrorSDT> fileErrors;
+         new gamaddconnectiontocurrentfilekey(context).execute(connection.gxTpr_Repconname, out added, out fileErrors);
+         foreach (SdtErrorSDT error in fileErrors)
+            errors.Add(error);
       }
 
       /// <summary>
@@ -138,7 +153,7 @@ namespace EldeRen.Security.API
       /// one; an existing user of that name in a shared name space is enabled in the repository instead. The
       /// administrator role is the user's main role.
       /// </summary>
-      private void Administrator(SdtRepositoryCreateSDT create, SdtRepository repository, int policyId, long roleId, GXBaseCollection<SdtErrorSDT> errors)
+      public void Administrator(SdtRepositoryCreateSDT create, SdtRepository repository, int policyId, long roleId, GXBaseCollection<SdtErrorSDT> errors)
       {
          int repId = repository.gxTpr_Repid;
          string userGuid;
@@ -197,7 +212,7 @@ namespace EldeRen.Security.API
       /// The GUID of the repository's anonymous user, a user of its name space with no authentication type, enabled
       /// in it; one already in a shared name space is used again.
       /// </summary>
-      private string Anonymous(SdtRepository repository, GXBaseCollection<SdtErrorSDT> errors)
+      public string Anonymous(SdtRepository repository, GXBaseCollection<SdtErrorSDT> errors)
       {
          SdtUser user = usergetbylogin.Find(context, repository.gxTpr_Repnamespace, "", "anonymous");
          if (user == null)

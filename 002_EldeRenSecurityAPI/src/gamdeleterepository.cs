@@ -59,6 +59,7 @@ namespace EldeRen.Security.API
             () => new SdtUserAppPrm(context)};
          foreach (Func<GxSilentTrnSdt> type in owned)
             DeleteWhere(context, type, record => (string)record["RepId"] == id, errors);
+         MasterRegionFactory.DataStore.Remove(context, gamsendmail.Table, id);
 
          string nameSpace = repository.gxTpr_Repnamespace;
          if (!gamcreaterepository.NameSpaceInUse(context, nameSpace, repositoryId))

@@ -20,13 +20,7 @@ namespace EldeRen.Security.API
          ok = false;
          if (getcurrentrepositoryid.IdOf(context, RepositoryGUID) == 0)
             return;
-         string key = gxdomaingamsysparproperty.getValue("DefaultRepository");
-         SdtSysPar parameter = new SdtSysPar(context);
-         parameter.Load(key);
-         parameter.gxTpr_Sysparid = key;
-         parameter.gxTpr_Sysparval = RepositoryGUID;
-         parameter.Save();
-         ok = parameter.Success();
+         ok = gamsetenabletracing.Keep(context, gxdomaingamsysparproperty.getValue("DefaultRepository"), RepositoryGUID);
       }
    }
 }

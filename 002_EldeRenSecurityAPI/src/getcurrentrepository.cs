@@ -17,12 +17,21 @@ namespace EldeRen.Security.API
       public void execute(out SdtRepositorySDT sdt)
       {
          sdt = new SdtRepositorySDT(context);
+         SdtRepository repository = Stored(context);
+         if (repository != null)
+            repositoryapi.ToSdt(repository, sdt);
+      }
+
+      /// <summary>
+      /// The stored record of the current repository, or null.
+      /// </summary>
+      public static SdtRepository Stored(IGxContext context)
+      {
          int repositoryId;
          new getcurrentrepositoryid(context).execute(out repositoryId);
          SdtRepository repository = new SdtRepository(context);
          repository.Load(repositoryId);
-         if (repository.Success())
-            repositoryapi.ToSdt(repository, sdt);
+         return repository.Success() ? repository : null;
       }
    }
 }

@@ -36,9 +36,7 @@ namespace EldeRen.Security.API
       /// </summary>
       public static string DefaultGuid(IGxContext context)
       {
-         SdtSysPar parameter = new SdtSysPar(context);
-         parameter.Load(gxdomaingamsysparproperty.getValue("DefaultRepository"));
-         return parameter.Success() ? parameter.gxTpr_Sysparval : "";
+         return gamgetenabletracing.Parameter(context, gxdomaingamsysparproperty.getValue("DefaultRepository"));
       }
 
       /// <summary>

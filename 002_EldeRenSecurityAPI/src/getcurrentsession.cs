@@ -52,8 +52,15 @@ namespace EldeRen.Security.API
       /// </summary>
       public static SdtSessionSDT Current(IGxContext context)
       {
-         string token = context.GetSession().Get(gxdomaingamwebsessions.getValue("Session"));
-         string stored = token == "" ? null : MasterRegionFactory.DataStore.Get(context, "Session", token);
+         return Stored(context, context.GetSession().Get(gxdomaingamwebsessions.getValue("Session")));
+      }
+
+      /// <summary>
+      /// The stored session of the token, or null.
+      /// </summary>
+      public static SdtSessionSDT Stored(IGxContext context, string token)
+      {
+         string stored = string.IsNullOrEmpty(token) ? null : MasterRegionFactory.DataStore.Get(context, "Session", token);
          if (stored == null)
             return null;
          SdtSessionSDT session = new SdtSessionSDT(context);

@@ -36,18 +36,7 @@ namespace EldeRen.Security.API
             role.Load(log.gxTpr_Repositoryid, sessionRole.gxTpr_Id);
             if (role.Fail())
                continue;
-            SdtRoleSDT sdt = new SdtRoleSDT(context);
-            sdt.gxTpr_Id = role.gxTpr_Roleid;
-            sdt.gxTpr_Guid = role.gxTpr_Roleguid;
-            sdt.gxTpr_Externalid = role.gxTpr_Roleextid;
-            sdt.gxTpr_Name = role.gxTpr_Rolename;
-            sdt.gxTpr_Description = role.gxTpr_Roledsc;
-            sdt.gxTpr_Securitypolicyid = role.gxTpr_Rolesecpolid;
-            sdt.gxTpr_Datecreated = role.gxTpr_Rolecredate;
-            sdt.gxTpr_Usercreated = role.gxTpr_Rolecreuser;
-            sdt.gxTpr_Dateupdated = role.gxTpr_Roleupddate;
-            sdt.gxTpr_Userupdated = role.gxTpr_Roleupduser;
-            roles.Add(sdt);
+            roles.Add(roleapi.ToSdt(role));
          }
       }
    }

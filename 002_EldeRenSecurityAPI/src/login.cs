@@ -38,9 +38,29 @@ namespace EldeRen.Security.API
             return;
          }
          string typeName = string.IsNullOrEmpty(parms.gxTpr_Authenticationtypename) ? repository.gxTpr_Repdefauttypename : parms.gxTpr_Authenticationtypename;
-         SdtUser user = usergetbylogin.Find(context, repository.gxTpr_Repnamespace, typeName, UserName);
+         SdtAuthenticationType type = authenticationtypeapi.Enabled(context, typeName, errors);
+         if (type == null)
+            return;
+         // Apple, WeChat and the other outside providers sign in on their own page: the caller is redirected there.
+         if (gamexternalauthenticationinput.Redirects(type))
+         {
+            gamexternalauthenticationinput.Redirect(context, type, errors);
+            return;
+         }
+         if (gamexternalauthenticationinput.Asks(type))
+         {
+            success = gamexternalauthenticationinput.Ask(context, type, UserName, Password, errors);
+            return;
+         }
+         bool otp = type.gxTpr_Auttypetype == authenticationtypeapi.OTP;
+         if (otp && parms.gxTpr_Otpstep >= onetimepassword.CheckStep)
+         {
+            success = onetimepassword.Complete(context, repository, type, UserName, Password, errors);
+            return;
+         }
+         SdtUser user = usergetbylogin.Find(context, repository.gxTpr_Repnamespace, onetimepassword.UsersType(context, repository, type), UserName);
          bool changed;
-         long refused = Check(repository, user, Password, out changed);
+         long refused = Check(repository, user, otp ? null : Password, out changed);
          if (changed)
          {
             user.Save();
@@ -48,7 +68,7 @@ namespace EldeRen.Security.API
          }
          if (refused != 0)
             gamerrors.Add(context, errors, refused);
-         if (errors.Count > 0)
+         if (errors.Count > 0 || onetimepassword.Start(context, repository, type, user, parms, errors))
             return;
          Open(context, repository, user, typeName, false);
          if (parms.gxTpr_Rememberusertype > 0)
@@ -64,7 +84,7 @@ namespace EldeRen.Security.API
       }
 
       // The code that refuses the login, 0 when it passes; changed: the user record is to be saved (unblocked, a
-      // failed attempt counted, or logged in).
+      // failed attempt counted, or logged in). A null password is not checked (a one-time code's first step).
       long Check(SdtRepository repository, SdtUser user, string password, out bool changed)
       {
          changed = false;
@@ -79,7 +99,7 @@ namespace EldeRen.Security.API
          DateTime now = DateTimeUtil.Now(context);
          if (user.gxTpr_Userisblk)
          {
-            if (repository.gxTpr_Repusertimetounblock <= 0 || user.gxTpr_Userblklastdate.AddMinutes(repository.gxTpr_Repusertimetounblock) > now)
+            if (userblockaccess.Blocked(repository, user, now))
                return gamerrors.UserBlocked;
             user.gxTpr_Userisblk = false;
             user.gxTpr_Userfailedloginattempts = 0;
@@ -88,11 +108,12 @@ namespace EldeRen.Security.API
          if (!user.gxTpr_Userisact)
             return gamerrors.UserInactive;
          changed = true;
-         if (userapi.CheckPassword(user, password))
+         if (password == null || userapi.CheckPassword(user, password))
          {
             user.gxTpr_Userfailedloginattempts = 0;
             user.gxTpr_Userdatelastauth = now;
-            return 0;
+            long held = password == null ? 0 : repositorygetusertochangepassword.Hold(context, repository, user, now);
+            return held != 0 ? held : repositorygetuserbykeytocompleteuserdata.Hold(context, user);
          }
          user.gxTpr_Userfailedloginattempts = (short)(user.gxTpr_Userfailedloginattempts + 1);
          user.gxTpr_Userlastfailedloginattempt = now;
@@ -107,9 +128,10 @@ namespace EldeRen.Security.API
       /// <summary>
       /// Opens a session of the user in the repository: the session record under a new token (user, dates,
       /// security policy and its timeout, roles), its log, the web session's token; under the policy's number of
-      /// active sessions per user, the user's older sessions are ended.
+      /// active sessions per user, the user's older sessions are ended. A session opened from another (a parent
+      /// token) is not made the web session's, and ends none.
       /// </summary>
-      public static SdtSessionSDT Open(IGxContext context, SdtRepository repository, SdtUser user, string authenticationTypeName, bool anonymous)
+      public static SdtSessionSDT Open(IGxContext context, SdtRepository repository, SdtUser user, string authenticationTypeName, bool anonymous, string parentToken = "")
       {
          DateTime now = DateTimeUtil.Now(context);
          SdtSessionSDT session = new SdtSessionSDT(context);
@@ -126,22 +148,23 @@ namespace EldeRen.Security.API
             session.gxTpr_Authenticationtype = type.gxTpr_Auttypetype;
          session.gxTpr_Authenticatedlogin = user.gxTpr_Username;
          session.gxTpr_Isanonymous = anonymous;
+         session.gxTpr_Parenttoken = parentToken;
+         SdtApplication application = applicationapi.FindBy(context, "AppGUID", ConfigurationManager.GetValue("GAM_ApplicationGUID"));
+         if (application != null)
+            session.gxTpr_Applicationid = application.gxTpr_Appid;
          SdtSecurityPolicy policy = Policy(context, repository, user.gxTpr_Userguid);
          if (policy != null)
          {
             session.gxTpr_Securitypolicy = PolicySdt(context, policy);
             if (policy.gxTpr_Secpolsestimeout > 0)
                session.gxTpr_Expires = now.AddMinutes(policy.gxTpr_Secpolsestimeout);
-            if (!anonymous && policy.gxTpr_Secpolactsesperuser > 0)
+            if (!anonymous && parentToken == "" && policy.gxTpr_Secpolactsesperuser > 0)
                EndOlder(context, user.gxTpr_Userguid, policy.gxTpr_Secpolactsesperuser - 1);
          }
-         foreach (string stored in MasterRegionFactory.DataStore.GetAll(context, "UserMemRole"))
+         foreach (long roleId in usergetroles.RoleIds(context, user.gxTpr_Userguid, repository.gxTpr_Repid))
          {
-            JObject member = JObject.Parse(stored);
-            if ((string)member["UserGUID"] != user.gxTpr_Userguid || (int)member["RepId"] != repository.gxTpr_Repid)
-               continue;
             SdtRole role = new SdtRole(context);
-            role.Load(repository.gxTpr_Repid, (long)member["UserMemRoleRoleId"]);
+            role.Load(repository.gxTpr_Repid, roleId);
             if (role.Fail())
                continue;
             SdtSessionRoleSDT sessionRole = new SdtSessionRoleSDT(context);
@@ -166,13 +189,16 @@ namespace EldeRen.Security.API
          log.gxTpr_Isanonymous = anonymous;
          log.gxTpr_Authenticationtypename = authenticationTypeName;
          log.gxTpr_Authenticatedlogin = session.gxTpr_Authenticatedlogin;
+         log.gxTpr_Parenttoken = parentToken;
+         log.gxTpr_Applicationid = session.gxTpr_Applicationid;
          MasterRegionFactory.DataStore.Put(context, "SessionLog", session.gxTpr_Token, log.ToJSonString(false));
-         context.GetSession().Set(gxdomaingamwebsessions.getValue("Session"), session.gxTpr_Token);
+         if (parentToken == "")
+            context.GetSession().Set(gxdomaingamwebsessions.getValue("Session"), session.gxTpr_Token);
          return session;
       }
 
       // The user's security policy in the repository, else the repository's default one; null when neither is stored.
-      static SdtSecurityPolicy Policy(IGxContext context, SdtRepository repository, string userGuid)
+      public static SdtSecurityPolicy Policy(IGxContext context, SdtRepository repository, string userGuid)
       {
          SdtUserRepository enabled = new SdtUserRepository(context);
          enabled.Load(userGuid, repository.gxTpr_Repid);

@@ -78,7 +78,13 @@ namespace EldeRen.Security.API
                return;
          }
          if (repository.Success())
+         {
+            if (mode != "Display" && !sdt.gxTv_SdtRepositorySDT_Email_IsNull())
+               gamsendmail.SaveSettings(context, repository.gxTpr_Repid, sdt.gxTpr_Email);
+            if (mode != "Display")
+               repositoryvalidintegratedsecuritybydomain.SaveSettings(context, repository.gxTpr_Repid, sdt);
             ToSdt(repository, sdt);
+         }
          else
             gamerrors.AddMessages(context, errors, repository.GetMessages());
       }
@@ -141,6 +147,8 @@ namespace EldeRen.Security.API
             description.gxTpr_Text = line.gxTpr_Repdsclng;
             sdt.gxTpr_Descriptions.Add(description);
          }
+         sdt.gxTpr_Email = gamsendmail.Settings(sdt.context, repository.gxTpr_Repid);
+         repositoryvalidintegratedsecuritybydomain.Settings(sdt.context, repository.gxTpr_Repid, sdt);
          sdt.gxTpr_Properties.Clear();
          foreach (SdtRepository_Property line in repository.gxTpr_Prop)
          {
@@ -152,7 +160,7 @@ namespace EldeRen.Security.API
          }
       }
 
-      private static void Set(GxUserType target, string member, object value)
+      public static void Set(GxUserType target, string member, object value)
       {
          PropertyInfo to = target.GetType().GetProperty("gxTpr_" + member);
          to.SetValue(target, Convert.ChangeType(value, to.PropertyType, CultureInfo.InvariantCulture), null);

@@ -39,7 +39,8 @@ namespace EldeRen.Security.API
          if (session == null || session.gxTpr_Isended || (session.gxTpr_Expires != DateTime.MinValue && session.gxTpr_Expires <= now))
             return null;
          session.gxTpr_Lastaccess = now;
-         if (session.gxTpr_Securitypolicy.gxTpr_Websessiontimeout > 0)
+         // A client's token (one with a refresh token) keeps the expiry it was given.
+         if (session.gxTpr_Securitypolicy.gxTpr_Websessiontimeout > 0 && string.IsNullOrEmpty(session.gxTpr_Refreshtoken))
             session.gxTpr_Expires = now.AddMinutes(session.gxTpr_Securitypolicy.gxTpr_Websessiontimeout);
          getcurrentsession.Save(context, session);
          return session;

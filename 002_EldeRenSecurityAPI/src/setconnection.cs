@@ -6,8 +6,8 @@ using EldeRen.Utils;
 namespace EldeRen.Security.API
 {
    /// <summary>
-   /// Makes the stored connection of that name the context's connection (web session GAMConCli), so that the
-   /// context works in its repository.
+   /// Makes the stored connection of that name, else the one of that name that the connection file holds, the
+   /// context's connection (web session GAMConCli), so that the context works in its repository.
    /// </summary>
    public class setconnection
    {
@@ -22,7 +22,7 @@ namespace EldeRen.Security.API
       {
          errors = new GXBaseCollection<SdtErrorSDT>();
          success = false;
-         SdtRepositoryConnection connection = Stored(context, c => c.gxTpr_Repconname == name);
+         SdtRepositoryConnection connection = Stored(context, c => c.gxTpr_Repconname == name) ?? FromFile(context, name);
          if (connection == null)
          {
             gamerrors.Add(context, errors, gamerrors.ConnectionNotFound);
@@ -52,6 +52,29 @@ namespace EldeRen.Security.API
                return connection;
          }
          return null;
+      }
+
+      /// <summary>
+      /// The connection of that name that the current connection file holds, as a record of its repository; null
+      /// when the file holds none.
+      /// </summary>
+      private static SdtRepositoryConnection FromFile(IGxContext context, string name)
+      {
+         GXBaseCollection<SdtConnectionInfoSDT> connections;
+         new gamgetconnectionsfromfile(context).execute(out connections);
+         SdtConnectionInfoSDT info = connections.Find(c => c.gxTpr_Name == name);
+         if (info == null)
+            return null;
+         SdtRepositoryConnection connection = new SdtRepositoryConnection(context);
+         connection.gxTpr_Repid = getcurrentrepositoryid.IdOf(context, info.gxTpr_Repositoryguid);
+         connection.gxTpr_Repguid = info.gxTpr_Repositoryguid;
+         connection.gxTpr_Repconname = info.gxTpr_Name;
+         connection.gxTpr_Repconuser = info.gxTpr_Username;
+         connection.gxTpr_Repconpwd = info.gxTpr_Userpassword;
+         connection.gxTpr_Repcontype = info.gxTpr_Type;
+         connection.gxTpr_Repconlng = info.gxTpr_Language;
+         connection.gxTpr_Repconkey = gamgetconnectionkey.Current(context);
+         return connection;
       }
 
       /// <summary>

@@ -16,7 +16,7 @@ namespace EldeRen.Security.API
    {
       // PBKDF2 iterations of the GAM20 password hash.
       const int Iterations = 10000;
-      const string NewPasswordEncryption = "g20";
+      public const string NewPasswordEncryption = "g20";
 
       private IGxContext context;
 
@@ -178,11 +178,11 @@ namespace EldeRen.Security.API
             gamerrors.AddMessages(context, errors, user.GetMessages());
       }
 
-      private void SetPassword(SdtUser user, string password)
+      public static void SetPassword(SdtUser user, string password)
       {
          user.gxTpr_Userpwdencryption = NewPasswordEncryption;
          user.gxTpr_Userpwd = HashPassword(NewPasswordEncryption, user.gxTpr_Userguid, password);
-         user.gxTpr_Userdatelastchgpwd = DateTimeUtil.Now(context);
+         user.gxTpr_Userdatelastchgpwd = DateTimeUtil.Now(user.context);
       }
 
       /// <summary>
@@ -337,22 +337,27 @@ namespace EldeRen.Security.API
          sdt.gxTpr_Defaultroleid = link.Success() ? link.gxTpr_Userrepmainroleid : 0;
          sdt.gxTpr_Attributes.Clear();
          for (int i = 1; i <= user.gxTpr_Attribute.Count; i++)
+            sdt.gxTpr_Attributes.Add(AttributeSdt(context, (SdtUser_Attribute)user.gxTpr_Attribute.Item(i)));
+      }
+
+      /// <summary>
+      /// An attribute line of the record as the API's attribute, its values included.
+      /// </summary>
+      public static SdtUserAttributeSDT AttributeSdt(IGxContext context, SdtUser_Attribute line)
+      {
+         SdtUserAttributeSDT attribute = new SdtUserAttributeSDT(context);
+         attribute.gxTpr_Id = line.gxTpr_Userattid;
+         attribute.gxTpr_Value = line.gxTpr_Userattval;
+         attribute.gxTpr_Ismultivalue = line.gxTpr_Userattismv;
+         for (int j = 1; j <= line.gxTpr_Multivalue.Count; j++)
          {
-            SdtUser_Attribute line = (SdtUser_Attribute)user.gxTpr_Attribute.Item(i);
-            SdtUserAttributeSDT attribute = new SdtUserAttributeSDT(context);
-            attribute.gxTpr_Id = line.gxTpr_Userattid;
-            attribute.gxTpr_Value = line.gxTpr_Userattval;
-            attribute.gxTpr_Ismultivalue = line.gxTpr_Userattismv;
-            for (int j = 1; j <= line.gxTpr_Multivalue.Count; j++)
-            {
-               SdtUser_Attribute_MultiValue valueLine = (SdtUser_Attribute_MultiValue)line.gxTpr_Multivalue.Item(j);
-               SdtUserAttributeSDT_MultiValue value = new SdtUserAttributeSDT_MultiValue(context);
-               value.gxTpr_Id = valueLine.gxTpr_Userattmvid;
-               value.gxTpr_Value = valueLine.gxTpr_Userattmvval;
-               attribute.gxTpr_Multivalues.Add(value);
-            }
-            sdt.gxTpr_Attributes.Add(attribute);
+            SdtUser_Attribute_MultiValue valueLine = (SdtUser_Attribute_MultiValue)line.gxTpr_Multivalue.Item(j);
+            SdtUserAttributeSDT_MultiValue value = new SdtUserAttributeSDT_MultiValue(context);
+            value.gxTpr_Id = valueLine.gxTpr_Userattmvid;
+            value.gxTpr_Value = valueLine.gxTpr_Userattmvval;
+            attribute.gxTpr_Multivalues.Add(value);
          }
+         return attribute;
       }
 
       /// <summary>

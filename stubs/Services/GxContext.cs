@@ -34,5 +34,16 @@ namespace EldeRen.Application
       {
          cookies[name] = Tuple.Create(value ?? "", expires);
       }
+
+      string redirect = "";
+
+      public string GetRedirect() { return redirect; }
+
+      public void Redirect(string url) { redirect = url ?? ""; }
+
+      // Set by the host from the caller's request.
+      public string RequestQuery { get; set; } = "";
+
+      public string GetRequestQuery() { return RequestQuery; }
    }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the runtime library's IGxContext: what an engine call knows of its caller, and the caller's cookies
-// (a plain jar: get and set by name, with an expiry).
+// Stand-in for the runtime library's IGxContext: what an engine call knows of its caller, the caller's cookies
+// (a plain jar: get and set by name, with an expiry), its request's query and the address its response is redirected to.
 using System;
 
 namespace EldeRen.Application
@@ -14,5 +14,11 @@ namespace EldeRen.Application
       string GetCookie(string name);
       // Sets the cookie until the expiry (DateTime.MinValue: no expiry).
       void SetCookie(string name, string value, DateTime expires);
+      // The address the caller's response is redirected to, "" when none.
+      string GetRedirect();
+      // Redirects the caller's response to the address.
+      void Redirect(string url);
+      // The query of the caller's request (its text after "?"), "" when none.
+      string GetRequestQuery();
    }
 }

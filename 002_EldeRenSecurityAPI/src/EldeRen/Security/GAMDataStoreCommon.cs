@@ -104,6 +104,21 @@ namespace EldeRen.Security.GAMTenants
             }
         }
 
+        /// <summary>
+        /// Forgets the tables read so far, those of the context's folder (all of them when the context is null):
+        /// each is read again from its file at its next use.
+        /// </summary>
+        public void Clear(IGxContext context)
+        {
+            lock (tables)
+            {
+                string folder = context == null ? null : Path.GetFullPath(Folder(context, root));
+                foreach (string path in new List<string>(tables.Keys))
+                    if (folder == null || Path.GetFullPath(Path.GetDirectoryName(path)) == folder)
+                        tables.Remove(path);
+            }
+        }
+
         private static void Write(string path, JObject records)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(path));

@@ -1,0 +1,23 @@
+using EldeRen.Application;
+
+namespace EldeRen.Security.API
+{
+   /// <summary>
+   /// Whether the user of the current valid session has the role of that external id in the current repository, itself or
+   /// as a child role of one of the user's roles; false without a session.
+   /// </summary>
+   public class repositoryusercheckrolebyexternalid
+   {
+      private IGxContext context;
+
+      public repositoryusercheckrolebyexternalid(IGxContext context)
+      {
+         this.context = context;
+      }
+
+      public void execute(string ExternalId, out bool hasRole)
+      {
+         hasRole = repositoryusercheckrolebyid.Has(context, r => roleapi.Same(r.gxTpr_Roleextid, ExternalId));
+      }
+   }
+}

@@ -1,0 +1,300 @@
+using System;
+using System.Threading;
+using EldeRen.Application;
+using EldeRen.Security.API;
+using EldeRen.Utils;
+using Newtonsoft.Json.Linq;
+using Xunit;
+using static EldeRen.Security.Tests.Repositories;
+
+namespace EldeRen.Security.Tests
+{
+	// The token services as a host calls them through GAMSecurityProvider, and the repository's token procedures.
+	public class TokenServiceTests
+	{
+		internal const string Secret = "client secret";
+		// The host's provider.
+		static readonly ISecurityProvider provider = new GAMSecurityProvider();
+
+		// A client application of the current repository, with the secret Secret.
+		internal static SdtApplicationSDT Client(GxContext context, Action<SdtApplicationSDT> setup = null)
+		{
+			SdtApplicationSDT application = new SdtApplicationSDT(context);
+			application.gxTpr_Name = "Client";
+			application.gxTpr_Clientid = "client-" + Guid.NewGuid().ToString("N");
+			application.gxTpr_Clientsecret = Secret;
+			if (setup != null)
+				setup(application);
+			GXBaseCollection<SdtErrorSDT> errors;
+			new applicationapi(context).execute("Insert", application, out errors);
+			Assert.Empty(errors);
+			return application;
+		}
+
+		// A context connected to a new repository (with the policy change, when given) that has a client.
+		internal static GxContext WithClient(out SdtRepository repository, out string clientId, Action<SdtSecurityPolicy> change = null)
+		{
+			GxContext context = Connected(out repository);
+			if (change != null)
+			{
+				SdtSecurityPolicy policy = new SdtSecurityPolicy(context);
+				policy.Load(repository.gxTpr_Repid, repository.gxTpr_Repdefsecpolid);
+				change(policy);
+				policy.Save();
+				Assert.True(policy.Success());
+			}
+			clientId = Client(context).gxTpr_Clientid;
+			return context;
+		}
+
+		static JObject Grant(GxContext context, string clientId, out GxResult result, string user = Admin, string password = AdminPassword, string secret = Secret, string grant = "password")
+		{
+			OutData outData;
+			string url;
+			bool flag;
+			result = provider.oauthauthentication(context, grant, user, password, clientId, secret, "gam_user_data", out outData, out url, out flag);
+			Assert.Equal(result == null, flag);
+			return outData.JsonString == null ? null : JObject.Parse(outData.JsonString);
+		}
+
+		static JObject Refresh(string clientId, string refreshToken, out GxResult result)
+		{
+			OutData outData;
+			bool flag;
+			result = provider.refreshtoken(new GxContext(), clientId, Secret, refreshToken, out outData, out flag);
+			return JObject.Parse(outData.JsonString);
+		}
+
+		static string Check(string token)
+		{
+			bool ok;
+			GxResult result = provider.checkaccesstoken(new GxContext(), token, out ok);
+			Assert.Equal(result == null, ok);
+			return result == null ? null : result.Code;
+		}
+
+		[Fact]
+		public void PasswordGrant_GivesATokenThatTheHostChecks_ItsUser_AndLogout()
+		{
+			SdtRepository repository;
+			string clientId;
+			GxContext context = WithClient(out repository, out clientId);
+			GxResult result;
+			JObject token = Grant(context, clientId, out result);
+			Assert.Null(result);
+			Assert.Equal("Bearer", (string)token["token_type"]);
+			Assert.NotEqual("", (string)token["refresh_token"]);
+
+			// The host's next request: a context of its own.
+			GxContext request = new GxContext();
+			bool ok;
+			Assert.Null(provider.checkaccesstoken(request, (string)token["access_token"], out ok));
+			string userJson;
+			provider.oauthgetuser(request, out userJson, out ok);
+			Assert.True(ok);
+			Assert.Equal((string)token["user_guid"], (string)JObject.Parse(userJson)["GUID"]);
+			Assert.Equal(Admin, (string)JObject.Parse(userJson)["Name"]);
+			string url;
+			short status;
+			provider.oauthlogout(request, out url, out status);
+			Assert.Equal(200, status);
+			Assert.Equal("85", Check((string)token["access_token"]));
+		}
+
+		[Fact]
+		public void Grant_RefusesAWrongClientSecretClientGrantTypeOrPassword()
+		{
+			SdtRepository repository;
+			string clientId;
+			GxContext context = WithClient(out repository, out clientId);
+			GxResult result;
+			Grant(context, clientId, out result, secret: "wrong");
+			Assert.Equal("81", result.Code);
+			Grant(context, "no such client", out result);
+			Assert.Equal("80", result.Code);
+			Grant(context, clientId, out result, grant: "client_credentials");
+			Assert.Equal("84", result.Code);
+			Grant(context, clientId, out result, password: "wrong");
+			Assert.Equal("3", result.Code);
+		}
+
+		[Fact]
+		public void ExpiredToken_IsRefused_ItsRefreshTokenStillRenewsIt()
+		{
+			SdtRepository repository;
+			string clientId;
+			GxContext context = WithClient(out repository, out clientId, policy =>
+			{
+				policy.gxTpr_Secpoloauthtokenexpire = 1;
+				policy.gxTpr_Secpolsestimeout = 30;
+			});
+			GxResult result;
+			JObject token = Grant(context, clientId, out result);
+			Assert.Equal(1, (int)token["expires_in"]);
+			// Using the token does not move its expiry as a web session's moves.
+			string userJson;
+			bool ok;
+			provider.oauthgetuser(context, out userJson, out ok);
+			Assert.True(ok);
+			Thread.Sleep(2100);
+			Assert.Equal("86", Check((string)token["access_token"]));
+			JObject renewed = Refresh(clientId, (string)token["refresh_token"], out result);
+			Assert.Null(result);
+			Assert.Null(Check((string)renewed["access_token"]));
+		}
+
+		[Fact]
+		public void RefreshToken_GivesOneNewToken_AsManyTimesAsThePolicyAllows()
+		{
+			SdtRepository repository;
+			string clientId;
+			GxContext context = WithClient(out repository, out clientId, policy => policy.gxTpr_Secpoloauthtokenmaxrenew = 1);
+			GxResult result;
+			JObject token = Grant(context, clientId, out result);
+			JObject renewed = Refresh(clientId, (string)token["refresh_token"], out result);
+			Assert.Null(result);
+			Assert.NotEqual((string)token["access_token"], (string)renewed["access_token"]);
+			Assert.Equal((string)token["user_guid"], (string)renewed["user_guid"]);
+			Assert.Equal("85", Check((string)token["access_token"]));
+			Refresh(clientId, (string)token["refresh_token"], out result);
+			Assert.Equal("87", result.Code);
+			Refresh(clientId, (string)renewed["refresh_token"], out result);
+			Assert.Equal("88", result.Code);
+		}
+
+		[Fact]
+		public void PermissionChecks_GoThroughTheTokenUsersRoles()
+		{
+			SdtRepository repository;
+			GxContext context = Connected(out repository);
+			SdtApplicationSDT client = Client(context);
+			SdtApplicationPermissionSDT permission = new SdtApplicationPermissionSDT(context);
+			permission.gxTpr_Name = "orders_read";
+			bool success;
+			GXBaseCollection<SdtErrorSDT> errors;
+			new applicationaddpermission(context).execute(client.gxTpr_Id, permission, out success, out errors);
+			Assert.Empty(errors);
+			SdtUserRepository admin = new SdtUserRepository(context);
+			admin.Load(usergetbylogin.Find(context, repository.gxTpr_Repnamespace, "local", Admin).gxTpr_Userguid, repository.gxTpr_Repid);
+			SdtPermissionSDT given = new SdtPermissionSDT(context);
+			given.gxTpr_Applicationid = client.gxTpr_Id;
+			given.gxTpr_Name = "orders_read";
+			new roleaddpermission(context).execute(admin.gxTpr_Userrepmainroleid, given, out success, out errors);
+			Assert.Empty(errors);
+
+			GxResult result;
+			string token = (string)Grant(context, client.gxTpr_Clientid, out result)["access_token"];
+			bool sessionOk, permissionOk;
+			Assert.Null(provider.checkaccesstokenprm(new GxContext(), token, "orders_read", out sessionOk, out permissionOk));
+			Assert.True(sessionOk && permissionOk);
+			result = provider.checkaccesstokenprm(new GxContext(), token, "orders_write", out sessionOk, out permissionOk);
+			Assert.True(sessionOk && !permissionOk);
+			Assert.Equal("89", result.Code);
+
+			// The web session of the grant is the host's session: checked with and without the permission.
+			bool ok;
+			provider.checksession(context, "http://127.0.0.1/orders", out ok);
+			Assert.True(ok);
+			provider.checksessionprm(context, "/orders?id=1", "orders_read", out ok, out permissionOk);
+			Assert.True(ok && permissionOk);
+			provider.checksessionprm(context, "/orders?id=1", "orders_write", out ok, out permissionOk);
+			Assert.True(ok && !permissionOk);
+			provider.oauthlogout(context);
+			provider.checksession(context, "http://127.0.0.1/orders", out ok);
+			Assert.False(ok);
+		}
+
+		[Fact]
+		public void DeviceLogin_GivesAnAnonymousToken_WhereTheRepositoryGivesAnonymousSessions()
+		{
+			SdtRepository repository;
+			GxContext context = Connected(out repository, create => create.gxTpr_Giveanonymoussession = true);
+			string clientId = Client(context).gxTpr_Clientid;
+			OutData outData;
+			bool flag;
+			Assert.Null(provider.logindevice(context, clientId, Secret, out outData, out flag));
+			Assert.Equal(repository.gxTpr_Repanouserguid, (string)JObject.Parse(outData.JsonString)["user_guid"]);
+
+			context = Connected(out repository);
+			clientId = Client(context).gxTpr_Clientid;
+			Assert.Equal("90", provider.logindevice(context, clientId, Secret, out outData, out flag).Code);
+			Assert.False(flag);
+		}
+
+		[Fact]
+		public void NativeToken_OfAnOAuth20Provider_LogsItsUserIn_MadeOnce()
+		{
+			SdtRepository repository;
+			string clientId;
+			GxContext context = WithClient(out repository, out clientId);
+			using (Providers.OAuth20Provider server = new Providers.OAuth20Provider("native-token", "{\"sub\":\"u-42\",\"email\":\"ann@example.com\",\"given_name\":\"Ann\"}"))
+			{
+				SdtAuthenticationTypeOauth20SDT type = new SdtAuthenticationTypeOauth20SDT(context);
+				type.gxTpr_Name = "idp";
+				type.gxTpr_Isenable = true;
+				type.gxTpr_Oauth20.gxTpr_Userinfo.gxTpr_Url = server.UserInfoUrl;
+				type.gxTpr_Oauth20.gxTpr_Userinfo.gxTpr_Method = "GET";
+				GXBaseCollection<SdtErrorSDT> errors;
+				new authenticationtypeoauth20api(context).execute("Insert", type, out errors);
+				Assert.Empty(errors);
+
+					string scope = "gam_user_data";
+				OutData outData;
+				bool flag;
+				Assert.Null(provider.externalauthenticationfromsdusingtoken(context, "idp", "native-token", "", clientId, Secret, ref scope, out outData, out flag));
+				string userGuid = (string)JObject.Parse(outData.JsonString)["user_guid"];
+				SdtUser user = usergetbylogin.Find(context, repository.gxTpr_Repnamespace, "idp", "u-42");
+				Assert.Equal(new[] { user.gxTpr_Userguid, "ann@example.com" }, new[] { userGuid, user.gxTpr_Useremail });
+				Assert.Null(provider.externalauthenticationfromsdusingtoken(context, "idp", "native-token", "", clientId, Secret, ref scope, "{\"AuthenticationTypeName\":\"idp\"}", out outData, out flag));
+				Assert.Equal(userGuid, (string)JObject.Parse(outData.JsonString)["user_guid"]);
+
+				GxResult result = provider.externalauthenticationfromsdusingtoken(context, "idp", "stolen", "", clientId, Secret, ref scope, out outData, out flag);
+				Assert.Equal(new[] { "93", "The access token is not valid." }, new[] { result.Code, result.Description });
+			}
+		}
+
+		[Fact]
+		public void RepositoryProcedures_GiveAndValidateTokens_MiniAppAndSTSTokensFromTheSession()
+		{
+			SdtRepository repository;
+			GxContext context = Connected(out repository);
+			SdtApplicationSDT client = Client(context, application =>
+			{
+				application.gxTpr_Miniappenable = true;
+				application.gxTpr_Stsprotocolenable = true;
+			});
+			SdtLoginAdditionalParametersSDT loginParms = new SdtLoginAdditionalParametersSDT(context);
+			SdtOauthAdditionalParametersSDT oauthParms = new SdtOauthAdditionalParametersSDT(context);
+			oauthParms.gxTpr_Clientid = client.gxTpr_Clientid;
+			oauthParms.gxTpr_Clientsecret = Secret;
+			SdtSessionSDT session;
+			SdtOauth20AccessTokenSDT token;
+			GXBaseCollection<SdtErrorSDT> errors;
+			new repositorygetoauthaccesstoken(context).execute(Admin, AdminPassword, loginParms, oauthParms, out session, out token, out errors);
+			Assert.Empty(errors);
+			Assert.Equal(session.gxTpr_Token, token.gxTpr_Access_token);
+			bool success;
+			SdtSessionSDT valid;
+			new repositoryvalidaccesstoken(new GxContext()).execute(token.gxTpr_Access_token, out valid, out success, out errors);
+			Assert.True(success);
+			Assert.Equal(client.gxTpr_Id, valid.gxTpr_Applicationid);
+
+			SdtSessionSDT miniApp;
+			SdtOauth20AccessTokenSDT miniAppToken;
+			new repositorygetminiappaccesstoken(context).execute(client.gxTpr_Clientid, out miniApp, out miniAppToken, out errors);
+			Assert.Empty(errors);
+			Assert.Equal(session.gxTpr_Token, miniApp.gxTpr_Parenttoken);
+			SdtSTSAuthorizationTokenSDT sts;
+			new repositorygetstsauthorizationaccesstoken(context).execute(client.gxTpr_Clientid, "api", out sts, out errors);
+			Assert.Empty(errors);
+			Assert.Equal("api", sts.gxTpr_Scope);
+			string current;
+			new getcurrentsessiontoken(context).execute(out current);
+			Assert.Equal(session.gxTpr_Token, current);
+
+			SdtApplicationSDT plain = Client(context);
+			new repositorygetstsauthorizationaccesstoken(context).execute(plain.gxTpr_Clientid, "api", out sts, out errors);
+			Assert.Equal(gamerrors.ClientNotEnabled, Code(errors));
+		}
+	}
+}

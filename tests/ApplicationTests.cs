@@ -8,8 +8,8 @@ using static EldeRen.Security.Tests.Repositories;
 
 namespace EldeRen.Security.Tests
 {
-	// Applications, their permissions, menus, token types and roles, the current application and navigation; each test
-	// in a repository of its own, the procedures called as GAMApplication calls them.
+	// Applications, their permissions, menus, token types and roles, the current application and navigation, through
+	// the API (GAMApplication, GAMRepository, GAM) as a host joins it; each test in a repository of its own.
 	public class ApplicationTests
 	{
 		// The setting GAM_ApplicationGUID of the tests' App.config.
@@ -17,239 +17,217 @@ namespace EldeRen.Security.Tests
 
 		// A new application of the context's repository with a client id, home and activation objects and an
 		// environment at http://127.0.0.1:8080/shop/ (programs ending in .aspx).
-		static SdtApplicationSDT NewApplication(GxContext context, string name, string guid = "")
+		static GAMApplication NewApplication(GxContext context, string name, string guid = "")
 		{
-			SdtApplicationSDT application = new SdtApplicationSDT(context);
-			application.gxTpr_Guid = guid;
-			application.gxTpr_Name = name;
-			application.gxTpr_Clientid = name + "-client";
-			application.gxTpr_Homeobject = "home";
-			application.gxTpr_Accountactivationobject = "activate?x=1";
-			application.gxTpr_Environment.gxTpr_Host = "127.0.0.1";
-			application.gxTpr_Environment.gxTpr_Port = 8080;
-			application.gxTpr_Environment.gxTpr_Virtualdirectory = "shop";
-			application.gxTpr_Environment.gxTpr_Programextension = "aspx";
-			application.gxTpr_Properties.Add(new SdtPropertySDT(context) { gxTpr_Id = "Color", gxTpr_Value = "blue" });
-			GXBaseCollection<SdtErrorSDT> errors;
-			new applicationapi(context).execute("Insert", application, out errors);
-			Assert.Empty(errors);
+			GAMApplication application = new GAMApplication(context);
+			application.GUID = guid;
+			application.Name = name;
+			application.ClientID = name + "-client";
+			application.HomeObject = "home";
+			application.AccountActivationObject = "activate?x=1";
+			GAMApplicationEnvironment environment = application.Environment;
+			environment.Host = "127.0.0.1";
+			environment.Port = 8080;
+			environment.VirtualDirectory = "shop";
+			environment.ProgramExtension = "aspx";
+			application.AddProperty(new GAMProperty(context) { Id = "Color", Value = "blue" });
+			application.Save();
+			Assert.Empty(application.GetErrors());
 			return application;
 		}
 
-		static SdtApplicationPermissionSDT AddPermission(GxContext context, long applicationId, string name, out GXBaseCollection<SdtErrorSDT> errors)
+		static GAMApplicationPermission AddPermission(GAMApplication application, string name, out List<GAMError> errors)
 		{
-			SdtApplicationPermissionSDT permission = new SdtApplicationPermissionSDT(context);
-			permission.gxTpr_Name = name;
-			permission.gxTpr_Resource = name + "list";
-			bool success;
-			new applicationaddpermission(context).execute(applicationId, permission, out success, out errors);
-			Assert.Equal(errors.Count == 0, success);
+			GAMApplicationPermission permission = new GAMApplicationPermission(application.Context);
+			permission.Name = name;
+			permission.Resource = name + "list";
+			Assert.Equal(application.AddPermission(permission, out errors), errors.Count == 0);
 			return permission;
 		}
 
-		static List<string> Names(GXBaseCollection<SdtApplicationPermissionSDT> permissions)
+		static List<string> Names(List<GAMApplicationPermission> permissions)
 		{
-			return permissions.ConvertAll(p => p.gxTpr_Name);
+			return permissions.ConvertAll(p => p.Name);
 		}
 
 		[Fact]
 		public void Application_SavedWithItsSettings_FoundByGuidAndClientId_CopiedAndDeletedWithWhatItHolds()
 		{
-			SdtRepository repository;
-			GxContext context = Connected(out repository);
-			SdtApplicationSDT shop = NewApplication(context, "shop");
-			GXBaseCollection<SdtErrorSDT> errors;
-			AddPermission(context, shop.gxTpr_Id, "orders", out errors);
+			GAMRepository repository;
+			GxContext context = Api(out repository);
+			GAMApplication shop = NewApplication(context, "shop");
+			List<GAMError> errors;
+			AddPermission(shop, "orders", out errors);
 
-			SdtApplicationSDT loaded = new SdtApplicationSDT(context) { gxTpr_Id = shop.gxTpr_Id };
-			new applicationapi(context).execute("Display", loaded, out errors);
-			Assert.Empty(errors);
+			GAMApplication loaded = new GAMApplication(context);
+			loaded.Load(shop.Id);
+			Assert.Empty(loaded.GetErrors());
 			Assert.Equal(new[] { "shop", "home", "127.0.0.1", "blue" },
-				new[] { loaded.gxTpr_Name, loaded.gxTpr_Homeobject, loaded.gxTpr_Environment.gxTpr_Host, loaded.gxTpr_Properties.Item(1).gxTpr_Value });
-			loaded.gxTpr_Name = "store";
-			new applicationapi(context).execute("Update", loaded, out errors);
+				new[] { loaded.Name, loaded.HomeObject, loaded.Environment.Host, loaded.GetProperty(1).Value });
+			loaded.Name = "store";
+			loaded.Save();
+			Assert.Empty(loaded.GetErrors());
+
+			GAMApplication found = repository.GetApplicationByGUID(shop.GUID, out errors);
+			Assert.Equal(new[] { "store", "home" }, new[] { found.Name, found.HomeObject });
+			Assert.Equal(shop.Id, new GAMApplication(context).GetByClientId("shop-client", out errors).Id);
+			Assert.Equal(shop.Id, repository.GetApplicationByClientId("shop-client", out errors).Id);
+			Assert.Contains(repository.GetApplications(new GAMApplicationFilter(context), out errors), a => a.Id == shop.Id);
+
+			GAMApplication copy;
+			Assert.True(loaded.SaveAs(repository.Id, out copy, out errors));
+			Assert.NotEqual(shop.Id, copy.Id);
+			Assert.NotEqual(shop.GUID, copy.GUID);
+			Assert.Equal(new[] { "store", "home", "", "shop" }, new[] { copy.Name, copy.HomeObject, copy.ClientID, copy.Environment.VirtualDirectory });
+			copy.GetPermissionByName("orders", out errors);
 			Assert.Empty(errors);
 
-			SdtApplicationSDT found;
-			new applicationgetbyguid(context).execute(shop.gxTpr_Guid, out found, out errors);
-			Assert.Equal(new[] { "store", "home" }, new[] { found.gxTpr_Name, found.gxTpr_Homeobject });
-			new applicationgetbyclientid(context).execute("shop-client", out found, out errors);
-			Assert.Equal(shop.gxTpr_Id, found.gxTpr_Id);
-
-			bool success;
-			SdtApplicationSDT copy;
-			new applicationsaveas(context).execute(shop.gxTpr_Id, repository.gxTpr_Repid, out copy, out success, out errors);
-			Assert.True(success);
-			Assert.NotEqual(shop.gxTpr_Id, copy.gxTpr_Id);
-			Assert.NotEqual(shop.gxTpr_Guid, copy.gxTpr_Guid);
-			Assert.Equal(new[] { "store", "home", "", "shop" }, new[] { copy.gxTpr_Name, copy.gxTpr_Homeobject, copy.gxTpr_Clientid, copy.gxTpr_Environment.gxTpr_Virtualdirectory });
-			SdtApplicationPermissionSDT permission;
-			new applicationgetpermissionbyname(context).execute(copy.gxTpr_Id, "orders", out permission, out errors);
-			Assert.Empty(errors);
-
-			new applicationapi(context).execute("Delete", shop, out errors);
-			Assert.Empty(errors);
-			new applicationgetbyguid(context).execute(shop.gxTpr_Guid, out found, out errors);
+			shop.Delete();
+			Assert.Empty(shop.GetErrors());
+			new GAMApplication(context).GetByGUID(shop.GUID, out errors);
 			Assert.Equal(gamerrors.ApplicationNotFound, Code(errors));
-			Assert.Empty(applicationapi.Of<SdtAppPermission>(context, shop.gxTpr_Id, "AppId"));
+			Assert.Empty(applicationapi.Of<SdtAppPermission>(context, shop.Id, "AppId"));
 		}
 
 		[Fact]
 		public void CurrentApplication_IsTheOneTheSettingNames_AndNavigationRedirectsToItsObjects()
 		{
-			SdtRepository repository;
-			GxContext context = Connected(out repository);
-			string guid, clientId;
-			new getcurrentapplicationguid(context).execute(out guid);
-			Assert.Equal("", guid);
-			SdtApplicationSDT shop = NewApplication(context, "shop", ApplicationGuid);
-			Assert.Empty(Login(context, Admin, AdminPassword));
-			new getcurrentapplicationguid(context).execute(out guid);
-			new getcurrentapplicationclientid(context).execute(out clientId);
-			Assert.Equal(new[] { shop.gxTpr_Guid, "shop-client" }, new[] { guid, clientId });
+			GAMRepository repository;
+			GxContext context = Api(out repository);
+			GAMApplication current = new GAMApplication(context);
+			Assert.Equal("", current.GetGUID());
+			GAMApplication shop = NewApplication(context, "shop", ApplicationGuid);
+			Assert.Empty(ApiLogin(context, Admin, AdminPassword));
+			Assert.Equal(new[] { shop.GUID, "shop-client" }, new[] { current.GetGUID(), current.GetClientID() });
 
-			new applicationgohome(context).execute();
+			current.GoHome();
 			Assert.Equal("http://127.0.0.1:8080/shop/home.aspx", context.GetRedirect());
-			string url;
-			new repositoryapplicationgetaccountactivationurl(context).execute(shop.gxTpr_Guid, out url);
-			Assert.Equal("http://127.0.0.1:8080/shop/activate.aspx?x=1", url);
-			shop.gxTpr_Isbaseapplication = true;
-			shop.gxTpr_Homeobject = "backend";
-			GXBaseCollection<SdtErrorSDT> errors;
-			new applicationapi(context).execute("Update", shop, out errors);
-			new gamgobackendhome(context).execute();
+			repository.ApplicationGoHome(shop.GUID);
+			Assert.Equal("http://127.0.0.1:8080/shop/home.aspx", context.GetRedirect());
+			Assert.Equal("http://127.0.0.1:8080/shop/activate.aspx?x=1", repository.ApplicationGetAccountActivationURL(shop.GUID));
+			shop.Load(shop.Id);
+			shop.IsBaseApplication = true;
+			shop.HomeObject = "backend";
+			shop.Save();
+			new GAM(context).GoBackendHome();
 			Assert.Equal("http://127.0.0.1:8080/shop/backend.aspx", context.GetRedirect());
 		}
 
 		[Fact]
 		public void Permissions_FoundUpdatedAndNested_DuplicateNamesAndCyclesRefused()
 		{
-			SdtRepository repository;
-			GxContext context = Connected(out repository);
-			long app = NewApplication(context, "shop").gxTpr_Id;
-			GXBaseCollection<SdtErrorSDT> errors;
-			SdtApplicationPermissionSDT orders = AddPermission(context, app, "orders", out errors);
-			SdtApplicationPermissionSDT view = AddPermission(context, app, "orders_view", out errors);
-			SdtApplicationPermissionSDT edit = AddPermission(context, app, "orders_edit", out errors);
-			AddPermission(context, app, "Orders", out errors);
+			GAMRepository repository;
+			GxContext context = Api(out repository);
+			GAMApplication app = NewApplication(context, "shop");
+			List<GAMError> errors;
+			GAMApplicationPermission orders = AddPermission(app, "orders", out errors);
+			GAMApplicationPermission view = AddPermission(app, "orders_view", out errors);
+			GAMApplicationPermission edit = AddPermission(app, "orders_edit", out errors);
+			AddPermission(app, "Orders", out errors);
 			Assert.Equal(gamerrors.DuplicateValue, Code(errors));
 
-			bool success;
-			new applicationpermissionaddchild(context).execute(app, orders.gxTpr_Guid, view.gxTpr_Guid, out success, out errors);
-			new applicationpermissionaddchild(context).execute(app, view.gxTpr_Guid, edit.gxTpr_Guid, out success, out errors);
-			Assert.True(success);
-			new applicationpermissionaddchild(context).execute(app, edit.gxTpr_Guid, orders.gxTpr_Guid, out success, out errors);
+			app.AddPermissionChild(orders.GUID, view.GUID, out errors);
+			Assert.True(app.AddPermissionChild(view.GUID, edit.GUID, out errors));
+			app.AddPermissionChild(edit.GUID, orders.GUID, out errors);
 			Assert.Equal(gamerrors.PermissionCycle, Code(errors));
-			new applicationpermissionaddchild(context).execute(app, edit.gxTpr_Guid, edit.gxTpr_Guid, out success, out errors);
+			app.AddPermissionChild(edit.GUID, edit.GUID, out errors);
 			Assert.Equal(gamerrors.PermissionCycle, Code(errors));
 
-			SdtApplicationPermissionFilterSDT filter = new SdtApplicationPermissionFilterSDT(context);
-			GXBaseCollection<SdtApplicationPermissionSDT> found;
-			new applicationgetpermissionchildren(context).execute(app, orders.gxTpr_Guid, filter, out found, out errors);
+			GAMApplicationPermissionFilter filter = new GAMApplicationPermissionFilter(context);
+			List<GAMApplicationPermission> found = app.GetPermissionChildren(orders.GUID, filter, out errors);
 			Assert.Equal(new[] { "orders_view" }, Names(found));
-			Assert.True(found.Item(1).gxTpr_Isparent);
-			new applicationgetunassignedpermissiontoparent(context).execute(app, edit.gxTpr_Guid, filter, out found, out errors);
-			Assert.Empty(found);
-			filter.gxTpr_Name = "orders_";
-			new applicationgetpermissions(context).execute(app, filter, out found, out errors);
-			Assert.Equal(new[] { "orders_edit", "orders_view" }, Names(found));
+			Assert.True(found[0].IsParent);
+			Assert.Empty(app.GetUnassignedPermissionToParent(edit.GUID, filter, out errors));
+			filter.Name = "orders_";
+			Assert.Equal(new[] { "orders_edit", "orders_view" }, Names(app.GetPermissions(filter, out errors)));
 
-			view.gxTpr_Description = "See the orders";
-			new applicationupdatepermission(context).execute(app, view, out success, out errors);
-			SdtApplicationPermissionSDT read;
-			new applicationgetpermissionbyguid(context).execute(app, view.gxTpr_Guid, out read, out errors);
-			Assert.Equal("See the orders", read.gxTpr_Description);
-			new applicationdeletepermission(context).execute(app, view, out success, out errors);
-			Assert.True(success);
-			Assert.Empty(applicationpermissionaddchild.Links(context, app));
-			new applicationgetpermissionbyname(context).execute(app, "orders_view", out read, out errors);
+			view.Description = "See the orders";
+			app.UpdatePermission(view, out errors);
+			Assert.Equal("See the orders", app.GetPermissionByGUID(view.GUID, out errors).Description);
+			Assert.True(app.DeletePermission(view, out errors));
+			Assert.Empty(applicationpermissionaddchild.Links(context, app.Id));
+			app.GetPermissionByName("orders_view", out errors);
 			Assert.Equal(gamerrors.PermissionNotFound, Code(errors));
 		}
 
 		[Fact]
 		public void MenuOptions_AddedThroughTheMenu_MoveUpAtTheTopChangesNothing()
 		{
-			SdtRepository repository;
-			GxContext context = Connected(out repository);
-			SdtApplicationSDT shop = NewApplication(context, "shop");
-			SdtApplicationMenuSDT main = new SdtApplicationMenuSDT(context) { gxTpr_Name = "main" };
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new applicationaddmenu(context).execute(shop, main, out success, out errors);
-			Assert.True(success);
-			GAMApplicationMenu menu = new GAMApplicationMenu(context, main);
-			List<GAMError> apiErrors;
+			GAMRepository repository;
+			GxContext context = Api(out repository);
+			GAMApplication shop = NewApplication(context, "shop");
+			GAMApplicationMenu menu = new GAMApplicationMenu(context) { Name = "main" };
+			List<GAMError> errors;
+			Assert.True(shop.AddMenu(menu, out errors));
 			foreach (string name in new[] { "first", "second", "third" })
-				Assert.True(menu.AddMenuOption(shop.gxTpr_Id, new GAMApplicationMenuOption(context) { Name = name, Icon = name + ".png" }, out apiErrors));
+				Assert.True(menu.AddMenuOption(shop.Id, new GAMApplicationMenuOption(context) { Name = name, Icon = name + ".png" }, out errors));
 
-			List<GAMApplicationMenuOption> options = menu.GetMenuOptions(shop.gxTpr_Id, new GAMApplicationMenuOptionFilter(context), out apiErrors);
+			List<GAMApplicationMenuOption> options = menu.GetMenuOptions(shop.Id, new GAMApplicationMenuOptionFilter(context), out errors);
 			Assert.Equal(new[] { "first", "second", "third" }, options.ConvertAll(o => o.Name));
 			Assert.Equal("second.png", options[1].Icon);
-			options[0].MoveUp(repository.gxTpr_Repid, shop.gxTpr_Id, main.gxTpr_Id, out apiErrors);
-			Assert.Empty(apiErrors);
-			Assert.Equal(new[] { "first", "second", "third" }, menu.GetMenuOptions(shop.gxTpr_Id, new GAMApplicationMenuOptionFilter(context), out apiErrors).ConvertAll(o => o.Name));
-			options[0].MoveDown(repository.gxTpr_Repid, shop.gxTpr_Id, main.gxTpr_Id, out apiErrors);
-			options[2].MoveUp(repository.gxTpr_Repid, shop.gxTpr_Id, main.gxTpr_Id, out apiErrors);
-			Assert.Equal(new[] { "second", "third", "first" }, menu.GetMenuOptions(shop.gxTpr_Id, new GAMApplicationMenuOptionFilter(context), out apiErrors).ConvertAll(o => o.Name));
+			options[0].MoveUp(repository.Id, shop.Id, menu.Id, out errors);
+			Assert.Empty(errors);
+			Assert.Equal(new[] { "first", "second", "third" }, menu.GetMenuOptions(shop.Id, new GAMApplicationMenuOptionFilter(context), out errors).ConvertAll(o => o.Name));
+			options[0].MoveDown(repository.Id, shop.Id, menu.Id, out errors);
+			options[2].MoveUp(repository.Id, shop.Id, menu.Id, out errors);
+			Assert.Equal(new[] { "second", "third", "first" }, shop.GetMenuOptions(menu.Id, new GAMApplicationMenuOptionFilter(context), out errors).ConvertAll(o => o.Name));
 
-			GAMApplicationMenuOption byGuid = menu.GetMenuOptionByGUID(shop.gxTpr_Id, options[1].GUID, out apiErrors);
+			GAMApplicationMenuOption byGuid = menu.GetMenuOptionByGUID(shop.Id, options[1].GUID, out errors);
 			Assert.Equal("second", byGuid.Name);
-			Assert.True(menu.DeleteMenuOption(shop.gxTpr_Id, byGuid, out apiErrors));
-			menu.GetMenuOptionByID(shop.gxTpr_Id, byGuid.Id, out apiErrors);
-			Assert.Equal(gamerrors.MenuOptionNotFound, apiErrors[0].Code);
+			Assert.True(menu.DeleteMenuOption(shop.Id, byGuid, out errors));
+			menu.GetMenuOptionByID(shop.Id, byGuid.Id, out errors);
+			Assert.Equal(gamerrors.MenuOptionNotFound, Code(errors));
+			Assert.Equal("main", shop.GetMenuByGUID(menu.GUID, out errors).Name);
+			Assert.True(shop.DeleteMenu(menu, out errors));
+			Assert.Empty(shop.GetMenus(new GAMApplicationMenuFilter(context), out errors));
 		}
 
 		[Fact]
 		public void UserMenu_HidesAnOptionForWantOfAPermission_ShowsItOnceTheUsersRoleHasIt()
 		{
-			SdtRepository repository;
-			GxContext context = Connected(out repository);
-			SdtApplicationSDT shop = NewApplication(context, "shop");
-			GXBaseCollection<SdtErrorSDT> errors;
-			SdtApplicationPermissionSDT orders = AddPermission(context, shop.gxTpr_Id, "orders", out errors);
-			SdtApplicationMenuSDT main = new SdtApplicationMenuSDT(context) { gxTpr_Name = "main" };
-			SdtApplicationMenuSDT sub = new SdtApplicationMenuSDT(context) { gxTpr_Name = "more" };
-			bool success;
-			new applicationaddmenu(context).execute(shop, main, out success, out errors);
-			new applicationaddmenu(context).execute(shop, sub, out success, out errors);
-			SdtApplicationMenuOptionSDT[] options = {
-				new SdtApplicationMenuOptionSDT(context) { gxTpr_Name = "start", gxTpr_Resource = "start" },
-				new SdtApplicationMenuOptionSDT(context) { gxTpr_Name = "orders", gxTpr_Permissionresourceguid = orders.gxTpr_Guid },
-				new SdtApplicationMenuOptionSDT(context) { gxTpr_Name = "more", gxTpr_Submenuid = sub.gxTpr_Id }};
-			foreach (SdtApplicationMenuOptionSDT option in options)
-				new applicationaddmenuoption(context).execute(shop, main.gxTpr_Id, option, out success, out errors);
-			new applicationaddmenuoption(context).execute(shop, sub.gxTpr_Id, new SdtApplicationMenuOptionSDT(context) { gxTpr_Name = "help" }, out success, out errors);
-			shop.gxTpr_Mainmenuid = main.gxTpr_Id;
-			new applicationapi(context).execute("Update", shop, out errors);
-			Assert.Empty(Login(context, Admin, AdminPassword));
+			GAMRepository repository;
+			GxContext context = Api(out repository);
+			GAMApplication shop = NewApplication(context, "shop");
+			List<GAMError> errors;
+			GAMApplicationPermission orders = AddPermission(shop, "orders", out errors);
+			GAMApplicationMenu main = new GAMApplicationMenu(context) { Name = "main" };
+			GAMApplicationMenu sub = new GAMApplicationMenu(context) { Name = "more" };
+			shop.AddMenu(main, out errors);
+			shop.AddMenu(sub, out errors);
+			GAMApplicationMenuOption[] options = {
+				new GAMApplicationMenuOption(context) { Name = "start", Resource = "start" },
+				new GAMApplicationMenuOption(context) { Name = "orders", PermissionResourceGUID = orders.GUID },
+				new GAMApplicationMenuOption(context) { Name = "more", SubMenuId = sub.Id }};
+			foreach (GAMApplicationMenuOption option in options)
+				shop.AddMenuOption(main.Id, option, out errors);
+			shop.AddMenuOption(sub.Id, new GAMApplicationMenuOption(context) { Name = "help" }, out errors);
+			shop.Load(shop.Id);
+			shop.MainMenuId = main.Id;
+			shop.Save();
 
-			SdtMenuAdditionalParametersSDT parms = new SdtMenuAdditionalParametersSDT(context);
-			SdtMenuOptionListSDT tree;
-			new applicationgetusermainmenu(context).execute(shop, parms, out tree, out errors);
+			GAMMenuAdditionalParameters parms = new GAMMenuAdditionalParameters(context);
+			GAMMenuOptionList tree = shop.GetUserMainMenu(parms, out errors);
 			Assert.Empty(errors);
-			Assert.Equal(new[] { "start", "more" }, tree.gxTpr_Nodes.ConvertAll(n => n.gxTpr_Name));
-			Assert.Equal("help", tree.gxTpr_Nodes.Item(2).gxTpr_Nodes.Item(1).gxTpr_Name);
-			bool allowed;
-			new applicationcheckpermission(context).execute(shop, "orders", out allowed);
-			Assert.False(allowed);
+			Assert.Equal(new[] { "start", "more" }, tree.Nodes.ConvertAll(n => n.Name));
+			Assert.Equal("help", tree.Nodes[1].Nodes[0].Name);
+			Assert.False(shop.CheckPermission("orders"));
 
-			SdtRole administrator = getallroles.Of(context, repository.gxTpr_Repid).Find(r => r.gxTpr_Rolename == "Administrator");
-			new roleaddpermission(context).execute(administrator.gxTpr_Roleid, new SdtPermissionSDT(context) { gxTpr_Applicationid = shop.gxTpr_Id, gxTpr_Guid = orders.gxTpr_Guid }, out success, out errors);
+			GAMRole administrator = new GAMRole(context).GetByName("Administrator", out errors);
+			administrator.AddPermission(new GAMPermission(context) { ApplicationId = shop.Id, GUID = orders.GUID }, out errors);
 			Assert.Empty(errors);
-			new applicationgetusermenubyguid(context).execute(shop, main.gxTpr_Guid, parms, out tree, out errors);
-			Assert.Equal(new[] { "start", "orders", "more" }, tree.gxTpr_Nodes.ConvertAll(n => n.gxTpr_Name));
-			Assert.Equal("orderslist", tree.gxTpr_Nodes.Item(2).gxTpr_Link);
-			new applicationcheckpermission(context).execute(shop, "orders", out allowed);
-			Assert.True(allowed);
+			tree = shop.GetUserMenuByGUID(main.GUID, parms, out errors);
+			Assert.Equal(new[] { "start", "orders", "more" }, tree.Nodes.ConvertAll(n => n.Name));
+			Assert.Equal("orderslist", tree.Nodes[1].Link);
+			Assert.True(shop.CheckPermission("orders"));
 		}
 
 		[Fact]
 		public void TokenType_SavedLoadedAndDeletedThroughTheApiObject()
 		{
-			SdtRepository repository;
-			GxContext context = Connected(out repository);
-			SdtApplicationSDT shop = NewApplication(context, "shop");
-			GAMApplicationToken token = new GAMApplicationToken(context) { Name = "ticket", ApplicationId = shop.gxTpr_Id };
+			GAMRepository repository;
+			GxContext context = Api(out repository);
+			GAMApplication shop = NewApplication(context, "shop");
+			GAMApplicationToken token = new GAMApplicationToken(context) { Name = "ticket", ApplicationId = shop.Id };
 			token.AddElement(new GAMApplicationTokenElement(context) { Name = "number", Order = 1 });
 			token.Save();
 			Assert.True(token.Success());
@@ -262,39 +240,32 @@ namespace EldeRen.Security.Tests
 			Assert.True(loaded.Success());
 			GAMApplicationToken gone = new GAMApplicationToken(context);
 			gone.Load(token.GUID);
-			Assert.Equal(gamerrors.RecordNotFound, gone.GetErrors()[0].Code);
+			Assert.Equal(gamerrors.RecordNotFound, Code(gone.GetErrors()));
 		}
 
 		[Fact]
 		public void RolesAndClient_RolesListedAndRemoved_ARevokedClientIsRefusedUntilAuthorized()
 		{
-			SdtRepository repository;
-			GxContext context = Connected(out repository);
-			repository.gxTpr_Repallowoauthaccess = true;
-			repository.Update();
-			SdtApplicationSDT shop = NewApplication(context, "shop");
-			SdtRole administrator = getallroles.Of(context, repository.gxTpr_Repid).Find(r => r.gxTpr_Rolename == "Administrator");
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new applicationaddrolebyid(context).execute(shop.gxTpr_Id, administrator.gxTpr_Roleid, out success, out errors);
-			Assert.True(success);
-			GXBaseCollection<SdtRoleSDT> roles;
-			new applicationgetroles(context).execute(shop, out roles, out errors);
-			Assert.Equal(new[] { "Administrator" }, roles.ConvertAll(r => r.gxTpr_Name));
-			new applicationdeleterolebyid(context).execute(shop.gxTpr_Id, administrator.gxTpr_Roleid, out success, out errors);
-			new applicationdeleterolebyid(context).execute(shop.gxTpr_Id, administrator.gxTpr_Roleid, out success, out errors);
+			GAMRepository repository;
+			GxContext context = Api(out repository, c => c.AllowOauthAccess = true);
+			GAMApplication shop = NewApplication(context, "shop");
+			List<GAMError> errors;
+			GAMRole administrator = new GAMRole(context).GetByName("Administrator", out errors);
+			Assert.True(shop.AddRoleById(administrator.Id, out errors));
+			Assert.Equal(new[] { "Administrator" }, shop.GetRoles(out errors).ConvertAll(r => r.Name));
+			shop.DeleteRoleById(administrator.Id, out errors);
+			shop.DeleteRoleById(administrator.Id, out errors);
 			Assert.Equal(gamerrors.ApplicationRoleNotFound, Code(errors));
 
-			new applicationsetclientsecret(context).execute(shop, "s3cret", out success, out errors);
-			Assert.True(success);
-			new applicationrevokeclient(context).execute(shop, out success, out errors);
-			errors = new GXBaseCollection<SdtErrorSDT>();
-			Assert.Null(gamoauthauthentication.Client(context, "shop-client", "s3cret", errors));
-			Assert.Equal(gamerrors.ClientRevoked, Code(errors));
-			new applicationauthorizeclient(context).execute(shop, out success, out errors);
-			errors = new GXBaseCollection<SdtErrorSDT>();
-			Assert.NotNull(gamoauthauthentication.Client(context, "shop-client", "s3cret", errors));
-			Assert.Empty(errors);
+			Assert.True(shop.SetClientSecret("s3cret", out errors));
+			shop.RevokeClient(out errors);
+			GXBaseCollection<SdtErrorSDT> found = new GXBaseCollection<SdtErrorSDT>();
+			Assert.Null(gamoauthauthentication.Client(context, "shop-client", "s3cret", found));
+			Assert.Equal(gamerrors.ClientRevoked, Code(found));
+			shop.AuthorizeClient(out errors);
+			found = new GXBaseCollection<SdtErrorSDT>();
+			Assert.NotNull(gamoauthauthentication.Client(context, "shop-client", "s3cret", found));
+			Assert.Empty(found);
 		}
 	}
 }

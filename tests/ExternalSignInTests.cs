@@ -100,11 +100,8 @@ namespace EldeRen.Security.Tests
 				type.gxTpr_Apple.gxTpr_Siteurl = Callback;
 				Save(context, type, "apple");
 
-				SdtLoginAdditionalParametersSDT parms = new SdtLoginAdditionalParametersSDT(context);
-				parms.gxTpr_Authenticationtypename = "apple";
-				bool success;
-				GXBaseCollection<SdtErrorSDT> errors;
-				new login(context).execute("", "", parms, out success, out errors);
+				System.Collections.Generic.List<GAMError> errors;
+				Assert.False(new GAMRepository(context).Login("", "", new GAMLoginAdditionalParameters(context) { AuthenticationTypeName = "apple" }, out errors));
 				Assert.Empty(errors);
 				new GAMRepository(context).InputExternalAuthentication(Follow(context));
 				Assert.Equal("g-1", Signed(context).gxTpr_User.gxTpr_Name);

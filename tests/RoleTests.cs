@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using EldeRen.Application;
 using EldeRen.Security.API;
 using EldeRen.Utils;
@@ -6,261 +7,210 @@ using Xunit;
 
 namespace EldeRen.Security.Tests
 {
-	// Roles, their child roles and permissions, and the permission checks, through the procedures as GAMRole.cs and
-	// GAMRepository.cs call them; each test in a repository of its own.
+	// Roles, their child roles and permissions, and the permission checks, through the API (GAMRole, GAMRepository)
+	// as a host joins it; each test in a repository of its own.
 	public class RoleTests
 	{
-		static SdtRoleSDT NewRole(GxContext context, string name)
+		static GAMRole NewRole(GxContext context, string name)
 		{
-			SdtRoleSDT role = new SdtRoleSDT(context);
-			role.gxTpr_Name = name;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new roleapi(context).execute("Insert", role, out errors);
-			Assert.Empty(errors);
+			GAMRole role = new GAMRole(context);
+			role.Name = name;
+			role.Save();
+			Assert.Empty(role.GetErrors());
 			return role;
 		}
 
 		// A new application of the repository with one permission of that name; the permission's GUID comes out.
-		static long NewPermission(GxContext context, SdtRepository repository, string name, out string guid)
+		static long NewPermission(GxContext context, string name, out string guid)
 		{
-			SdtApplication application = new SdtApplication(context);
-			application.gxTpr_Repid = repository.gxTpr_Repid;
-			application.gxTpr_Appname = "App " + name;
-			application.Insert();
+			GAMApplication application = new GAMApplication(context);
+			application.Name = "App " + name;
+			application.Save();
 			Assert.True(application.Success());
-			SdtAppPermission permission = new SdtAppPermission(context);
-			permission.gxTpr_Repid = repository.gxTpr_Repid;
-			permission.gxTpr_Appid = application.gxTpr_Appid;
-			permission.gxTpr_Appprmname = name;
-			permission.Insert();
-			Assert.True(permission.Success());
-			guid = permission.gxTpr_Appprmguid;
-			return application.gxTpr_Appid;
+			GAMApplicationPermission permission = new GAMApplicationPermission(context);
+			permission.Name = name;
+			List<GAMError> errors;
+			Assert.True(application.AddPermission(permission, out errors));
+			guid = permission.GUID;
+			return application.Id;
 		}
 
-		static SdtPermissionSDT Permission(GxContext context, long applicationId, string guid, string type)
+		static GAMPermission Permission(GxContext context, long applicationId, string guid, string type)
 		{
-			SdtPermissionSDT permission = new SdtPermissionSDT(context);
-			permission.gxTpr_Applicationid = applicationId;
-			permission.gxTpr_Guid = guid;
-			permission.gxTpr_Type = type;
+			GAMPermission permission = new GAMPermission(context);
+			permission.ApplicationId = applicationId;
+			permission.GUID = guid;
+			permission.Type = type;
 			return permission;
 		}
 
-		static void Give(GxContext context, long roleId, SdtPermissionSDT permission)
+		static void Give(GAMRole role, GAMPermission permission)
 		{
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new roleaddpermission(context).execute(roleId, permission, out success, out errors);
+			List<GAMError> errors;
+			Assert.True(role.AddPermission(permission, out errors));
 			Assert.Empty(errors);
-			Assert.True(success);
 		}
 
-		static void AddChild(GxContext context, long parentId, long childId)
+		static void AddChild(GAMRole parent, GAMRole child)
 		{
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors = new GXBaseCollection<SdtErrorSDT>();
-			new roleaddrolebyid(context).execute(parentId, childId, out success, ref errors);
+			List<GAMError> errors = new List<GAMError>();
+			Assert.True(parent.AddRoleById(child.Id, ref errors));
 			Assert.Empty(errors);
-			Assert.True(success);
 		}
 
 		[Fact]
 		public void RolesAreSavedFoundListedAndDeleted()
 		{
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository);
-			SdtRoleSDT role = NewRole(context, "Editors");
-			role.gxTpr_Externalid = "ext-editors";
-			role.gxTpr_Description = "They edit";
-			SdtPropertySDT property = new SdtPropertySDT(context);
-			property.gxTpr_Id = "level";
-			property.gxTpr_Value = "2";
-			role.gxTpr_Properties.Add(property);
-			GXBaseCollection<SdtErrorSDT> errors;
-			new roleapi(context).execute("Update", role, out errors);
-			Assert.Empty(errors);
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository);
+			GAMRole role = new GAMRole(context);
+			role.Load(NewRole(context, "Editors").Id);
+			role.ExternalId = "ext-editors";
+			role.Description = "They edit";
+			GAMProperty property = new GAMProperty(context);
+			property.Id = "level";
+			property.Value = "2";
+			role.AddProperty(property);
+			role.Save();
+			Assert.Empty(role.GetErrors());
 
-			SdtRoleSDT found;
-			new rolegetbyname(context).execute("editors", out found, out errors);
-			Assert.Equal(role.gxTpr_Id, found.gxTpr_Id);
-			new getrolebyexternalid(context).execute("ext-editors", out found, out errors);
-			Assert.Equal("They edit", found.gxTpr_Description);
-			new getrolebyguid(context).execute(role.gxTpr_Guid, out found, out errors);
-			Assert.Equal("2", ((SdtPropertySDT)found.gxTpr_Properties.Item(1)).gxTpr_Value);
+			List<GAMError> errors;
+			Assert.Equal(role.Id, new GAMRole(context).GetByName("editors", out errors).Id);
+			Assert.Equal("They edit", repository.GetRoleByExternalId("ext-editors", out errors).Description);
+			Assert.Equal("2", repository.GetRoleByGUID(role.GUID, out errors).GetProperty(1).Value);
 
 			NewRole(context, "Editors chief");
-			SdtRoleFilterSDT filter = new SdtRoleFilterSDT(context);
-			filter.gxTpr_Name = "edit";
-			GXBaseCollection<SdtRoleSDT> roles;
-			new getallroles(context).execute(filter, out roles, out errors);
-			Assert.Equal(2, roles.Count);
-			int count;
-			new repositorygetrolescount(context).execute(out count);
-			Assert.Equal(3, count);
+			GAMRoleFilter filter = new GAMRoleFilter(context);
+			filter.Name = "edit";
+			Assert.Equal(2, repository.GetRoles(filter, out errors).Count);
+			Assert.Equal(3, repository.GetRolesCount());
 
-			SdtRoleSDT copy;
-			bool success;
-			new rolesaveas(context).execute(role.gxTpr_Id, out copy, out success, out errors);
-			Assert.True(success);
-			Assert.Equal("Editors (copy)", copy.gxTpr_Name);
-			Assert.NotEqual(role.gxTpr_Guid, copy.gxTpr_Guid);
+			GAMRole copy;
+			Assert.True(role.SaveAs(out copy, out errors));
+			Assert.Equal("Editors (copy)", copy.Name);
+			Assert.NotEqual(role.GUID, copy.GUID);
 
 			// A second role of the same name is refused; a deleted role is unknown afterwards.
-			SdtRoleSDT twin = new SdtRoleSDT(context);
-			twin.gxTpr_Name = "EDITORS";
-			new roleapi(context).execute("Insert", twin, out errors);
-			Assert.Equal(gamerrors.DuplicateValue, Repositories.Code(errors));
-			new roleapi(context).execute("Delete", role, out errors);
-			Assert.Empty(errors);
-			new roleapi(context).execute("Display", role, out errors);
+			GAMRole twin = new GAMRole(context);
+			twin.Name = "EDITORS";
+			twin.Save();
+			Assert.Equal(gamerrors.DuplicateValue, Repositories.Code(twin.GetErrors()));
+			role.Delete();
+			Assert.Empty(role.GetErrors());
+			new GAMRole(context).GetByGUID(role.GUID, out errors);
 			Assert.Equal(gamerrors.RoleNotFound, Repositories.Code(errors));
-			new rolegetbyguid(context).execute(role.gxTpr_Guid, out found, out errors);
-			Assert.Equal(gamerrors.RoleNotFound, Repositories.Code(errors));
+			GAMRole shown = new GAMRole(context);
+			shown.Load(role.Id);
+			Assert.Equal(gamerrors.RoleNotFound, Repositories.Code(shown.GetErrors()));
 		}
 
 		[Fact]
 		public void ChildRolesNestAndACycleIsRefused()
 		{
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository);
-			SdtRoleSDT top = NewRole(context, "Top");
-			SdtRoleSDT middle = NewRole(context, "Middle");
-			SdtRoleSDT bottom = NewRole(context, "Bottom");
-			AddChild(context, top.gxTpr_Id, middle.gxTpr_Id);
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors = new GXBaseCollection<SdtErrorSDT>();
-			new roleaddrolebyrole(context).execute(middle.gxTpr_Id, bottom, out success, ref errors);
-			Assert.True(success);
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository);
+			GAMRole top = NewRole(context, "Top");
+			GAMRole middle = NewRole(context, "Middle");
+			GAMRole bottom = NewRole(context, "Bottom");
+			AddChild(top, middle);
+			List<GAMError> errors = new List<GAMError>();
+			Assert.True(middle.AddRole(bottom, ref errors));
 
-			SdtRoleFilterSDT filter = new SdtRoleFilterSDT(context);
-			GXBaseCollection<SdtRoleSDT> roles;
-			new rolegetchildren(context).execute(top.gxTpr_Id, filter, out roles, ref errors);
-			Assert.Equal("Middle", ((SdtRoleSDT)roles.Item(1)).gxTpr_Name);
-			new rolegetallchildren(context).execute(top.gxTpr_Id, filter, out roles, ref errors);
-			Assert.Equal(2, roles.Count);
-			int count;
-			new repositorygetrolerolescount(context).execute(top.gxTpr_Id, out count);
-			Assert.Equal(1, count);
+			GAMRoleFilter filter = new GAMRoleFilter(context);
+			Assert.Equal("Middle", top.GetChildren(filter, ref errors)[0].Name);
+			Assert.Equal(2, top.GetAllChildren(filter, ref errors).Count);
+			Assert.Equal(1, repository.GetRoleRolesCount(top.Id));
 
 			// Bottom cannot take Top (it would be below itself), nor itself; only the Administrator role is left to give it.
-			new roleaddrolebyid(context).execute(bottom.gxTpr_Id, top.gxTpr_Id, out success, ref errors);
-			Assert.False(success);
+			Assert.False(bottom.AddRoleById(top.Id, ref errors));
 			Assert.Equal(gamerrors.RoleCycle, Repositories.Code(errors));
-			errors = new GXBaseCollection<SdtErrorSDT>();
-			new roleaddrolebyid(context).execute(bottom.gxTpr_Id, bottom.gxTpr_Id, out success, ref errors);
+			errors = new List<GAMError>();
+			bottom.AddRoleById(bottom.Id, ref errors);
 			Assert.Equal(gamerrors.RoleCycle, Repositories.Code(errors));
-			new rolegetunassignedroles(context).execute(bottom.gxTpr_Id, filter, out roles, out errors);
-			Assert.Equal("Administrator", ((SdtRoleSDT)Assert.Single(roles)).gxTpr_Name);
+			Assert.Equal("Administrator", Assert.Single(bottom.GetUnassignedRoles(filter, out errors)).Name);
 
-			errors = new GXBaseCollection<SdtErrorSDT>();
-			new roledeleterolebyrole(context).execute(middle.gxTpr_Id, bottom, out success, ref errors);
-			Assert.True(success);
-			new roledeleterolebyid(context).execute(middle.gxTpr_Id, bottom.gxTpr_Id, out success, ref errors);
+			errors = new List<GAMError>();
+			Assert.True(middle.DeleteRole(bottom, ref errors));
+			middle.DeleteRoleById(bottom.Id, ref errors);
 			Assert.Equal(gamerrors.RecordNotFound, Repositories.Code(errors));
-			errors = new GXBaseCollection<SdtErrorSDT>();
-			new rolegetallchildren(context).execute(404, filter, out roles, ref errors);
+			errors = new List<GAMError>();
+			GAMRole unknown = new GAMRole(context);
+			unknown.Id = 404;
+			unknown.GetAllChildren(filter, ref errors);
 			Assert.Equal(gamerrors.RoleNotFound, Repositories.Code(errors));
 		}
 
 		[Fact]
 		public void RolePermissionsAreGivenListedChangedAndTaken()
 		{
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository);
-			SdtRoleSDT role = NewRole(context, "Clerks");
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository);
+			GAMRole role = NewRole(context, "Clerks");
 			string readGuid, writeGuid;
-			long readApp = NewPermission(context, repository, "read", out readGuid);
-			long writeApp = NewPermission(context, repository, "write", out writeGuid);
-			Give(context, role.gxTpr_Id, Permission(context, readApp, readGuid, ""));
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new roleaddpermission(context).execute(role.gxTpr_Id, Permission(context, readApp, readGuid, ""), out success, out errors);
+			long readApp = NewPermission(context, "read", out readGuid);
+			long writeApp = NewPermission(context, "write", out writeGuid);
+			Give(role, Permission(context, readApp, readGuid, ""));
+			List<GAMError> errors;
+			role.AddPermission(Permission(context, readApp, readGuid, ""), out errors);
 			Assert.Equal(gamerrors.DuplicateRecord, Repositories.Code(errors));
-			new roleaddpermission(context).execute(role.gxTpr_Id, Permission(context, readApp, "no-such-guid", ""), out success, out errors);
+			role.AddPermission(Permission(context, readApp, "no-such-guid", ""), out errors);
 			Assert.Equal(gamerrors.PermissionNotFound, Repositories.Code(errors));
 
-			SdtPermissionFilterSDT filter = new SdtPermissionFilterSDT(context);
-			GXBaseCollection<SdtPermissionSDT> permissions;
-			new rolegetpermissions(context).execute(role.gxTpr_Id, filter, out permissions, out errors);
-			SdtPermissionSDT given = (SdtPermissionSDT)Assert.Single(permissions);
-			Assert.Equal("read", given.gxTpr_Name);
-			Assert.Equal(repositorycheckpermissionbyuser.Allow, given.gxTpr_Type);
-			new rolegetunassignedpermissions(context).execute(role.gxTpr_Id, filter, out permissions, out errors);
-			Assert.Equal("write", ((SdtPermissionSDT)Assert.Single(permissions)).gxTpr_Name);
-			GXBaseCollection<SdtApplicationSDT> applications;
-			new rolegetapplicationwithpermission(context).execute(role.gxTpr_Id, out applications, out errors);
-			Assert.Equal(readApp, ((SdtApplicationSDT)Assert.Single(applications)).gxTpr_Id);
+			GAMPermissionFilter filter = new GAMPermissionFilter(context);
+			GAMPermission given = Assert.Single(role.GetPermissions(filter, out errors));
+			Assert.Equal("read", given.Name);
+			Assert.Equal(repositorycheckpermissionbyuser.Allow, given.Type);
+			Assert.Equal("write", Assert.Single(role.GetUnassignedPermissions(filter, out errors)).Name);
+			Assert.Equal(readApp, Assert.Single(role.GetApplicationsWithPermission(out errors)).Id);
 
-			new roleupdatepermission(context).execute(role.gxTpr_Id, Permission(context, readApp, readGuid, repositorycheckpermissionbyuser.Deny), out success, out errors);
-			Assert.True(success);
-			filter.gxTpr_Accesstype = repositorycheckpermissionbyuser.Deny;
-			new rolegetpermissions(context).execute(role.gxTpr_Id, filter, out permissions, out errors);
-			Assert.Single(permissions);
+			Assert.True(role.UpdatePermission(Permission(context, readApp, readGuid, repositorycheckpermissionbyuser.Deny), out errors));
+			filter.AccessType = repositorycheckpermissionbyuser.Deny;
+			Assert.Single(role.GetPermissions(filter, out errors));
 
-			Give(context, role.gxTpr_Id, Permission(context, writeApp, writeGuid, ""));
-			new roledeletepermission(context).execute(role.gxTpr_Id, Permission(context, readApp, readGuid, ""), out success, out errors);
-			Assert.True(success);
-			new roledeletepermissionbyid(context).execute(role.gxTpr_Id, writeApp, writeGuid, out success, out errors);
-			Assert.True(success);
-			new roledeletepermissionbyid(context).execute(role.gxTpr_Id, writeApp, writeGuid, out success, out errors);
+			Give(role, Permission(context, writeApp, writeGuid, ""));
+			Assert.True(role.DeletePermission(Permission(context, readApp, readGuid, ""), out errors));
+			Assert.True(role.DeletePermissionById(writeApp, writeGuid, out errors));
+			role.DeletePermissionById(writeApp, writeGuid, out errors);
 			Assert.Equal(gamerrors.PermissionNotFound, Repositories.Code(errors));
 		}
 
 		[Fact]
 		public void PermissionsComeThroughChildRolesAndADenyWins()
 		{
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository);
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository);
 			string readGuid, writeGuid;
-			long readApp = NewPermission(context, repository, "read", out readGuid);
-			long writeApp = NewPermission(context, repository, "write", out writeGuid);
-			SdtRoleSDT readers = NewRole(context, "Readers");
-			SdtRoleSDT writers = NewRole(context, "Writers");
-			Give(context, readers.gxTpr_Id, Permission(context, readApp, readGuid, ""));
-			Give(context, writers.gxTpr_Id, Permission(context, writeApp, writeGuid, repositorycheckpermissionbyuser.Deny));
-			GXBaseCollection<SdtErrorSDT> errors;
-			SdtRoleSDT administrator;
-			new rolegetbyname(context).execute("Administrator", out administrator, out errors);
-			Give(context, administrator.gxTpr_Id, Permission(context, writeApp, writeGuid, ""));
+			long readApp = NewPermission(context, "read", out readGuid);
+			long writeApp = NewPermission(context, "write", out writeGuid);
+			GAMRole readers = NewRole(context, "Readers");
+			GAMRole writers = NewRole(context, "Writers");
+			Give(readers, Permission(context, readApp, readGuid, ""));
+			Give(writers, Permission(context, writeApp, writeGuid, repositorycheckpermissionbyuser.Deny));
+			List<GAMError> errors;
+			GAMRole administrator = new GAMRole(context).GetByName("Administrator", out errors);
+			Give(administrator, Permission(context, writeApp, writeGuid, ""));
 
-			bool has;
-			new repositorycheckpermission(context).execute("read", out has);
-			Assert.False(has);
-			Assert.Empty(Repositories.Login(context, Repositories.Admin, Repositories.AdminPassword));
-			new repositorycheckpermission(context).execute("read", out has);
-			Assert.False(has);
-			new repositorycheckpermission(context).execute("write", out has);
-			Assert.True(has);
+			GxContext outsider = new GxContext();
+			Assert.True(new GAM(outsider).SetConnectionByRepositoryGUID(repository.GUID, out errors));
+			Assert.False(new GAMRepository(outsider).CheckPermission("write"));
+			Assert.False(new GAMRepository(outsider).IsGAMAdministrator(out errors));
+			Assert.Equal(gamerrors.SessionNotFound, Repositories.Code(errors));
+
+			Assert.False(repository.CheckPermission("read"));
+			Assert.True(repository.CheckPermission("write"));
+			Assert.True(repository.IsGAMAdministrator(out errors));
 
 			// Readers and Writers below Administrator: read comes through Readers, Writers' deny takes write away.
-			AddChild(context, administrator.gxTpr_Id, readers.gxTpr_Id);
-			AddChild(context, readers.gxTpr_Id, writers.gxTpr_Id);
-			new repositorycheckpermission(context).execute("read", out has);
-			Assert.True(has);
-			new repositorycheckpermission(context).execute("write", out has);
-			Assert.False(has);
-			new repositorycheckpermission(context).execute("delete", out has);
-			Assert.False(has);
+			AddChild(administrator, readers);
+			AddChild(readers, writers);
+			Assert.True(repository.CheckPermission("read"));
+			Assert.False(repository.CheckPermission("write"));
+			Assert.False(repository.CheckPermission("delete"));
 
-			SdtUserSDT admin;
-			new getcurrentuser(context).execute(out admin);
-			new repositorycheckpermissionbyuser(context).execute(admin, readApp, "read", out has);
-			Assert.True(has);
-			new repositorycheckpermissionbyuser(context).execute(admin, writeApp, "read", out has);
-			Assert.False(has);
-			GXBaseCollection<SdtUserSDT> users;
-			new rolegetusers(context).execute(administrator, out users, out errors);
-			Assert.Equal(admin.gxTpr_Guid, ((SdtUserSDT)Assert.Single(users)).gxTpr_Guid);
-
-			bool isAdministrator;
-			new repositoryisgamadministrator(context).execute(out isAdministrator, out errors);
-			Assert.True(isAdministrator);
-			GxContext outsider = new GxContext();
-			Repositories.Connect(outsider, repository);
-			new repositoryisgamadministrator(outsider).execute(out isAdministrator, out errors);
-			Assert.False(isAdministrator);
-			Assert.Equal(gamerrors.SessionNotFound, Repositories.Code(errors));
+			GAMUser admin = new GAMUser(context).Get();
+			Assert.True(repository.CheckPermissionByUser(admin, readApp, "read"));
+			Assert.False(repository.CheckPermissionByUser(admin, writeApp, "read"));
+			Assert.Equal(admin.GUID, Assert.Single(administrator.GetUsers(out errors)).GUID);
 		}
 	}
 }

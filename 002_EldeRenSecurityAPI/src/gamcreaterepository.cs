@@ -101,7 +101,8 @@ namespace EldeRen.Security.API
 
          if (create.gxTpr_Creategamapplication)
          {
-            SdtApplication application = Application(create.gxTpr_Application);
+            SdtApplication application = new SdtApplication(context);
+            applicationapi.FromSdt(create.gxTpr_Application, application);
             application.gxTpr_Repid = repId;
             Insert(application, errors);
          }
@@ -256,55 +257,6 @@ namespace EldeRen.Security.API
               && RoleStored(repId, (long?)r["AppRoleRoleId"] ?? 0), repId, errors);
          if (create.gxTpr_Copyapplicationrolepermissions)
             Copy(() => new SdtRoleAppPrm(context), r => ofApplication(r) && RoleStored(repId, (long?)r["RoleId"] ?? 0), repId, errors);
-      }
-
-      /// <summary>
-      /// The API's application as a record (the members with a counterpart, descriptions and properties).
-      /// </summary>
-      private SdtApplication Application(SdtApplicationSDT sdt)
-      {
-         SdtApplication application = new SdtApplication(context);
-         application.gxTpr_Appguid = sdt.gxTpr_Guid;
-         application.gxTpr_Appver = sdt.gxTpr_Version;
-         application.gxTpr_Appname = sdt.gxTpr_Name;
-         application.gxTpr_Appdsc = sdt.gxTpr_Description;
-         application.gxTpr_Appcomname = sdt.gxTpr_Companyname;
-         application.gxTpr_Appcopyright = sdt.gxTpr_Copyright;
-         application.gxTpr_Appretmnuoptwithoutprm = sdt.gxTpr_Returnmenuoptionswithoutpermission;
-         application.gxTpr_Appaccessreqprm = sdt.gxTpr_Accessrequirespermission;
-         application.gxTpr_Apporder = sdt.gxTpr_Order;
-         application.gxTpr_Appisbaseapplication = sdt.gxTpr_Isbaseapplication;
-         application.gxTpr_Appbaseappid = sdt.gxTpr_Applicationbase;
-         application.gxTpr_Appparappid = sdt.gxTpr_Applicationparent;
-         application.gxTpr_Apptype = sdt.gxTpr_Type;
-         application.gxTpr_Appcliid = sdt.gxTpr_Clientid;
-         application.gxTpr_Appclisecret = sdt.gxTpr_Clientsecret;
-         application.gxTpr_Appclirevoked = sdt.gxTpr_Clientrevoked;
-         application.gxTpr_Appcliaccessuniquebyuser = sdt.gxTpr_Clientaccessuniquebyuser;
-         application.gxTpr_Appcliallowremoteauth = sdt.gxTpr_Clientallowremoteauthentication;
-         application.gxTpr_Appcliallowgetuserroles = sdt.gxTpr_Clientallowgetuserroles;
-         application.gxTpr_Appcliallowgetuseradditionaldata = sdt.gxTpr_Clientallowgetuseradditionaldata;
-         application.gxTpr_Appclilocalloginurl = sdt.gxTpr_Clientlocalloginurl;
-         application.gxTpr_Appcliimageurl = sdt.gxTpr_Clientimageurl;
-         application.gxTpr_Appclienckey = sdt.gxTpr_Clientencryptionkey;
-         application.gxTpr_Appcliautoreganomymoususer = sdt.gxTpr_Clientautoregisteranomymoususer;
-         foreach (SdtDescriptionSDT description in sdt.gxTpr_Descriptions)
-         {
-            SdtApplication_Language line = new SdtApplication_Language(context);
-            line.gxTpr_Applngid = description.gxTpr_Language;
-            line.gxTpr_Appnamelng = description.gxTpr_Name;
-            line.gxTpr_Appdsclng = description.gxTpr_Text;
-            application.gxTpr_Lng.Add(line, 0);
-         }
-         foreach (SdtPropertySDT property in sdt.gxTpr_Properties)
-         {
-            SdtApplication_Property line = new SdtApplication_Property(context);
-            line.gxTpr_Apppropid = property.gxTpr_Id;
-            line.gxTpr_Appproptoken = property.gxTpr_Token;
-            line.gxTpr_Apppropvalue = property.gxTpr_Value;
-            application.gxTpr_Prop.Add(line, 0);
-         }
-         return application;
       }
 
       /// <summary>

@@ -59,14 +59,10 @@ namespace EldeRen.Security.API
       /// </summary>
       public static SdtRepository Current(IGxContext context, GXBaseCollection<SdtErrorSDT> errors)
       {
-         int repositoryId;
-         new getcurrentrepositoryid(context).execute(out repositoryId);
-         SdtRepository repository = new SdtRepository(context);
-         repository.Load(repositoryId);
-         if (repository.Success())
-            return repository;
-         gamerrors.Add(context, errors, gamerrors.RepositoryNotFound);
-         return null;
+         SdtRepository repository = getcurrentrepository.Stored(context);
+         if (repository == null)
+            gamerrors.Add(context, errors, gamerrors.RepositoryNotFound);
+         return repository;
       }
 
       /// <summary>

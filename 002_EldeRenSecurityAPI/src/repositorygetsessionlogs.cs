@@ -111,33 +111,18 @@ namespace EldeRen.Security.API
             && Is(log.gxTpr_Applicationdata, filter.gxTpr_Applicationdata) && Is(log.gxTpr_Refreshtoken, filter.gxTpr_Refreshtoken)
             && (filter.gxTpr_Loginretrycount == 0 || log.gxTpr_Loginretrycount == filter.gxTpr_Loginretrycount)
             && (filter.gxTpr_Applicationid == 0 || log.gxTpr_Applicationid == filter.gxTpr_Applicationid)
-            && Flag(filter.gxTpr_Anonymous, log.gxTpr_Isanonymous)
-            && Flag(filter.gxTpr_Successfulauthentication, !log.gxTpr_Isanonymous && log.gxTpr_Logindate != DateTime.MinValue)
-            && Within(log.gxTpr_Date, filter.gxTpr_Datefrom, filter.gxTpr_Dateto)
-            && Within(log.gxTpr_Lastaccess, filter.gxTpr_Lastaccessfrom, filter.gxTpr_Lastaccessto)
-            && Within(log.gxTpr_Logindate, filter.gxTpr_Authenticateddatefrom, filter.gxTpr_Authenticateddateto)
-            && Within(log.gxTpr_Ended, filter.gxTpr_Endedfrom, filter.gxTpr_Endedto)
-            && Within(log.gxTpr_Expires, filter.gxTpr_Tokenexpiresfrom, filter.gxTpr_Tokenexpiresto);
+            && getallusers.Flag(filter.gxTpr_Anonymous, log.gxTpr_Isanonymous)
+            && getallusers.Flag(filter.gxTpr_Successfulauthentication, !log.gxTpr_Isanonymous && log.gxTpr_Logindate != DateTime.MinValue)
+            && getallusers.Within(log.gxTpr_Date, filter.gxTpr_Datefrom, filter.gxTpr_Dateto)
+            && getallusers.Within(log.gxTpr_Lastaccess, filter.gxTpr_Lastaccessfrom, filter.gxTpr_Lastaccessto)
+            && getallusers.Within(log.gxTpr_Logindate, filter.gxTpr_Authenticateddatefrom, filter.gxTpr_Authenticateddateto)
+            && getallusers.Within(log.gxTpr_Ended, filter.gxTpr_Endedfrom, filter.gxTpr_Endedto)
+            && getallusers.Within(log.gxTpr_Expires, filter.gxTpr_Tokenexpiresfrom, filter.gxTpr_Tokenexpiresto);
       }
 
       static bool Is(string value, string wanted)
       {
          return string.IsNullOrEmpty(wanted) || string.Equals((value ?? "").Trim(), wanted.Trim(), StringComparison.OrdinalIgnoreCase);
-      }
-
-      static bool Flag(string wanted, bool value)
-      {
-         switch ((wanted ?? "").Trim().ToLowerInvariant())
-         {
-            case "true": case "y": case "1": return value;
-            case "false": case "n": case "0": return !value;
-            default: return true;
-         }
-      }
-
-      static bool Within(DateTime value, DateTime from, DateTime to)
-      {
-         return (from == DateTime.MinValue || value >= from) && (to == DateTime.MinValue || value <= to);
       }
    }
 }

@@ -112,7 +112,7 @@ namespace EldeRen.Security.Example
 
 		// Runs a job with the current repository's mail pointed at a stand-in SMTP server (port: setting
 		// Example_SmtpPort, 0 a free one), then prints the mail it received.
-		static void WithMail(Action job)
+		static void WithMail(Action<EldeRen.Smtp.SmtpServer> job)
 		{
 			using (EldeRen.Smtp.SmtpServer server = new EldeRen.Smtp.SmtpServer(int.Parse(ConfigurationManager.GetValue("Example_SmtpPort") ?? "0")))
 			{
@@ -122,7 +122,7 @@ namespace EldeRen.Security.Example
 				repository.Email.ServerTimeout = 5;
 				repository.Email.ServerSenderAddress = "security@example.com";
 				Gam.UpdateRepository(repository, out e);
-				job();
+				job(server);
 				foreach (EldeRen.Smtp.SmtpMessage mail in server.Messages)
 					Console.WriteLine("mail to " + string.Join(",", mail.To) + ": " + mail.Subject + "\n" + mail.Body);
 			}
@@ -142,8 +142,9 @@ namespace EldeRen.Security.Example
 				case "list": Show("repositories", Gam.GetAllRepositories(new GAMRepositoryFilter(ctx), out e), e); break;
 				case "show":
 					Show("repository", repository, e);
-					repository.Load(repository.GetId());
-					Show("loaded", repository);
+					repository.Load(repository.Id);
+					Show("loaded", repository, repository.GetErrors());
+					Show("current repository's id", Repo.GetId());
 					break;
 				case "rename":
 					repository.Name = a[2];
@@ -239,14 +240,16 @@ namespace EldeRen.Security.Example
 			Show("server last clearing the cache", Gam.GetServerURLLastClearCache());
 		}
 
-		// 6. user save JSON | update GUID JSON | show GUID | delete GUID | get LOGIN | external ID | undelete LOGIN
-		//    | purge LOGIN | list [ORDER] | attribute LOGIN ID [VALUE] | remove-attribute LOGIN ID
+		// 6. user save JSON | update GUID JSON | show GUID | delete GUID | get LOGIN | external ID | undelete GUID
+		//    | purge GUID | list [ORDER] | attribute LOGIN ID [VALUE] | remove-attribute LOGIN ID
 		//    | multi LOGIN ID VALUEID [VALUE] | add-attribute JSON (to a new user's attributes, then prints them)
 		static void User(string[] a)
 		{
 			if (Record(typeof(GAMUser), a))
 				return;
-			GAMUser user = a[0] == "list" || a[0] == "external" ? null : UserOf(a[1]);
+			GAMUser user = a[0] == "list" || a[0] == "external" ? null : a[0] == "undelete" || a[0] == "purge" ? new GAMUser(ctx) : UserOf(a[1]);
+			if (a[0] == "undelete" || a[0] == "purge")
+				user.Load(a[1]);
 			GAMUserFilter filter = new GAMUserFilter(ctx);
 			switch (a[0])
 			{
@@ -288,11 +291,11 @@ namespace EldeRen.Security.Example
 			}
 		}
 
-		// 7. userrole list LOGIN | add LOGIN ROLEID | addguid LOGIN GUID | delete LOGIN ROLEID | clear LOGIN
-		//    | main LOGIN ROLEID | check LOGIN ROLENAME | application LOGIN APPID
+		// 7. userrole list LOGIN | add|addid|delete|deleterole LOGIN ROLEID | addguid LOGIN GUID | clear LOGIN
+		//    | main LOGIN ROLEID | check ROLENAME (the logged-in user) | application LOGIN APPID
 		static void UserRole(string[] a)
 		{
-			GAMUser user = UserOf(a[1]);
+			GAMUser user = a[0] == "check" ? new GAMUser(ctx) : UserOf(a[1]);
 			long id;
 			long.TryParse(a[2], out id);
 			switch (a[0])
@@ -302,30 +305,26 @@ namespace EldeRen.Security.Example
 					Show("all roles", user.GetAllRoles(out e), e);
 					Show("unassigned", user.GetUnassignedRoles(new GAMRoleFilter(ctx), out e), e);
 					break;
-				case "add":
-					GAMRole role = new GAMRole(ctx);
-					role.Load(id);
-					Show("added", user.AddRole(role, out e), e);
-					break;
+				case "add": Show("added", user.AddRole(RoleOf(a[2]), out e), e); break;
 				case "addid": Show("added", user.AddRoleById(id, out e), e); break;
 				case "addguid": Show("added", user.AddRoleByGUID(a[2], out e), e); break;
 				case "delete": Show("deleted", user.DeleteRoleById(id, out e), e); break;
-				case "deleterole": Show("deleted", user.DeleteRole(new GAMRole(ctx) { Id = id }, out e), e); break;
+				case "deleterole": Show("deleted", user.DeleteRole(RoleOf(a[2]), out e), e); break;
 				case "clear": Show("deleted all", user.DeleteAllRoles()); break;
 				case "main":
 					Show("assigned", user.ValidateAssignedRoleId(id));
 					Show("main role set", user.SetMainRoleById(id, out e), e);
 					break;
 				case "check":
-					GAMRole named = new GAMRole(ctx).GetByName(a[2], out e);
-					Show("user has it", user.CheckRole(a[2]));
+					GAMRole named = new GAMRole(ctx).GetByName(a[1], out e);
+					Show("user has it", user.CheckRole(a[1]));
 					Show("by id", user.CheckRoleById(named.Id));
 					Show("by GUID", user.CheckRoleByGUID(named.GUID));
 					Show("by external id", user.CheckRoleByExternalId(named.ExternalId));
-					Show("current user has it", Repo.CheckRole(a[2]));
-					Show("current by id", Repo.CheckRoleById(named.Id));
-					Show("current by GUID", Repo.CheckRoleByGUID(named.GUID));
-					Show("current by external id", Repo.CheckRoleByExternalId(named.ExternalId));
+					Show("repository: user has it", Repo.CheckRole(a[1]));
+					Show("repository: by id", Repo.CheckRoleById(named.Id));
+					Show("repository: by GUID", Repo.CheckRoleByGUID(named.GUID));
+					Show("repository: by external id", Repo.CheckRoleByExternalId(named.ExternalId));
 					break;
 				case "application":
 					Show("application roles", user.GetApplicationRoles(id, out e), e);
@@ -356,29 +355,35 @@ namespace EldeRen.Security.Example
 
 		// 9. password set LOGIN NEW | change LOGIN OLD NEW | yours OLD NEW (the logged-in user) | recover LOGIN
 		//    | key LOGIN NEW (recovers by key and changes by it) | question LOGIN QUESTIONID ANSWER NEW
-		//    | mail LOGIN URL (recovery mail to a stand-in server) | pending | pendingchange OLD NEW
+		//    | mail LOGIN URL (recovery mail to a stand-in server) | pending LOGIN OLD NEW (a login refused until the user
+		//    changes the password, then the change, which logs in)
 		static void Password(string[] a)
 		{
-			GAMUser user = a[0] == "yours" || a[0].StartsWith("pending") ? null : UserOf(a[1]);
+			GAMUser user = a[0] == "yours" ? null : UserOf(a[1]);
 			switch (a[0])
 			{
 				case "set": Show("set", user.SetPassword(a[2], out e), e); break;
 				case "change": Show("changed", user.ChangePassword(a[2], a[3], out e), e); break;
 				case "yours": Show("changed", new GAMUser(ctx).ChangeYourPassword(a[1], a[2], out e), e); break;
-				case "recover": Show("recovery key", user.RecoverPassword(out e), e); break;
+				case "recover": WithMail(server => Show("recovery key", user.RecoverPassword(out e), e)); break;
 				case "key":
 					string key = user.RecoverPasswordByKey(out e);
 					Show("recovery key", key, e);
-					Show("changed", new GAMUser(ctx).ChangePasswordByKey(key, a[2], out e), e);
+					Show("changed", user.ChangePasswordByKey(key, a[2], out e), e);
 					break;
 				case "question": Show("changed", user.ChangePasswordByQuestion(int.Parse(a[2]), a[3], a[4], out e), e); break;
-				case "mail": WithMail(() => { user.SendEmailToRecoverPassword(Repo.GetApplicationByGUID(ConfigurationManager.GetValue("GAM_ApplicationGUID"), out e), a[2], out e); Show("sent", e.Count == 0, e); }); break;
-				case "pending": Show("user to change the password", Repo.GetUserToChangePassword()); break;
-				case "pendingchange": Show("changed", Repo.UpdateUserToChangePassword(a[1], a[2], out e), e); break;
+				case "mail": WithMail(server => { user.SendEmailToRecoverPassword(Repo.GetApplicationByGUID(ConfigurationManager.GetValue("GAM_ApplicationGUID"), out e), a[2], out e); Show("sent", e.Count == 0, e); }); break;
+				case "pending":
+					Show("logged in", Repo.Login(a[1], a[2], new GAMLoginAdditionalParameters(ctx), out e), e);
+					Show("user to change the password", Repo.GetUserToChangePassword());
+					Show("changed", Repo.UpdateUserToChangePassword(a[2], a[3], out e), e);
+					Show("session", new GAMSession(ctx).Get(out e), e);
+					break;
 			}
 		}
 
-		// 10. activation key LOGIN | newkey LOGIN | mail LOGIN URL | activate KEY | canregister | complete JSON
+		// 10. activation key LOGIN | newkey LOGIN | mail LOGIN URL | activate KEY | canregister (completing a user's data:
+		//     external)
 		static void Activation(string[] a)
 		{
 			switch (a[0])
@@ -387,14 +392,10 @@ namespace EldeRen.Security.Example
 				case "newkey": Show("new activation key", UserOf(a[1]).GetNewActivationKey(out e), e); break;
 				case "mail":
 					GAMUser user = UserOf(a[1]);
-					WithMail(() => { user.SendEmailToActivateAccount(Repo.GetApplicationByGUID(ConfigurationManager.GetValue("GAM_ApplicationGUID"), out e), a[2], out e); Show("sent", e.Count == 0, e); });
+					WithMail(server => { user.SendEmailToActivateAccount(Repo.GetApplicationByGUID(ConfigurationManager.GetValue("GAM_ApplicationGUID"), out e), a[2], out e); Show("sent", e.Count == 0, e); });
 					break;
 				case "activate": Show("activated", Repo.ActivateUser(a[1], false, out e), e); break;
 				case "canregister": Show("can register", Repo.CanRegisterUser(out e), e); break;
-				case "complete":
-					Show("user to complete", Repo.GetUserByKeyToCompleteUserData(out e), e);
-					Show("completed", Repo.UpdateUserByKeyToCompleteUserData(Read<GAMUser>(a[1]), out e), e);
-					break;
 			}
 		}
 
@@ -546,6 +547,13 @@ namespace EldeRen.Security.Example
 			}
 		}
 
+		static GAMRole RoleOf(string id)
+		{
+			GAMRole role = new GAMRole(ctx);
+			role.Load(long.Parse(id));
+			return role;
+		}
+
 		static GAMApplication AppOf(string id)
 		{
 			GAMApplication application = new GAMApplication(ctx);
@@ -554,7 +562,7 @@ namespace EldeRen.Security.Example
 		}
 
 		// 17. application save JSON | update ID JSON | show ID | delete ID | get ID | list | current | saveas ID REPOID
-		//     | secret ID SECRET | authorize ID | revoke ID | roles ID | addrole ID ROLEID | deleterole ID ROLEID
+		//     | secret ID SECRET | authorize ID | revoke ID | roles ID | addrole|addroleid|deleterole|deleteroleid ID ROLEID
 		//     | clearroles ID | check PERMISSION (of the current application)
 		static void Application(string[] a)
 		{
@@ -587,10 +595,10 @@ namespace EldeRen.Security.Example
 					Show("roles", application.GetRoles(out e), e);
 					Show("all roles", application.GetAllRoles(out e), e);
 					break;
-				case "addrole": Show("added", application.AddRoleById(long.Parse(a[2]), out e), e); break;
-				case "addrolejson": Show("added", application.AddRole(Read<GAMRole>(a[2]), out e), e); break;
-				case "deleterole": Show("deleted", application.DeleteRoleById(long.Parse(a[2]), out e), e); break;
-				case "deleterolejson": Show("deleted", application.DeleteRole(Read<GAMRole>(a[2]), out e), e); break;
+				case "addrole": Show("added", application.AddRole(RoleOf(a[2]), out e), e); break;
+				case "addroleid": Show("added", application.AddRoleById(long.Parse(a[2]), out e), e); break;
+				case "deleterole": Show("deleted", application.DeleteRole(RoleOf(a[2]), out e), e); break;
+				case "deleteroleid": Show("deleted", application.DeleteRoleById(long.Parse(a[2]), out e), e); break;
 				case "clearroles": Show("deleted all", application.DeleteAllRoles()); break;
 				case "check": Show("permitted", new GAMApplication(ctx).Get().CheckPermission(a[1])); break;
 			}
@@ -628,7 +636,7 @@ namespace EldeRen.Security.Example
 
 		// 19. menu list APPID | show APPID MENUID | add APPID JSON | update APPID JSON | delete APPID MENUID | clear APPID
 		//     | options APPID MENUID | addoption APPID MENUID JSON | updateoption APPID MENUID JSON
-		//     | deleteoption APPID MENUID OPTIONID | clearoptions APPID MENUID | up|down APPID MENUID OPTIONID
+		//     | deleteoption APPID MENUID OPTIONID | option APPID MENUID OPTIONID | clearoptions APPID MENUID | up|down APPID MENUID OPTIONID
 		//     | user APPID [MENUID] (the logged-in user's menu)
 		static void Menu(string[] a)
 		{
@@ -637,7 +645,7 @@ namespace EldeRen.Security.Example
 			long.TryParse(a[2], out menu);
 			GAMApplicationMenuOptionFilter filter = new GAMApplicationMenuOptionFilter(ctx);
 			GAMMenuAdditionalParameters parms = new GAMMenuAdditionalParameters(ctx);
-			GAMApplicationMenuOption option = a[3] == "" || a[0].EndsWith("json") ? null : application.GetMenuOption(menu, long.Parse(a[3]), out e);
+			GAMApplicationMenuOption option = a[3] == "" || a[0] == "addoption" || a[0] == "updateoption" ? null : application.GetMenuOption(menu, long.Parse(a[3]), out e);
 			switch (a[0])
 			{
 				case "list": Show("menus", application.GetMenus(new GAMApplicationMenuFilter(ctx), out e), e); break;
@@ -654,8 +662,8 @@ namespace EldeRen.Security.Example
 				case "delete": Show("deleted", application.DeleteMenu(application.GetMenu(menu, out e), out e), e); break;
 				case "clear": Show("deleted all", application.DeleteAllMenus()); break;
 				case "options": Show("options", application.GetMenuOptions(menu, filter, out e), e); break;
-				case "addoptionjson": Show("added", application.AddMenuOption(menu, Read<GAMApplicationMenuOption>(a[3]), out e), e); break;
-				case "updateoptionjson": Show("updated", application.UpdateMenuOption(menu, Read<GAMApplicationMenuOption>(a[3]), out e), e); break;
+				case "addoption": Show("added", application.AddMenuOption(menu, Read<GAMApplicationMenuOption>(a[3]), out e), e); break;
+				case "updateoption": Show("updated", application.UpdateMenuOption(menu, Read<GAMApplicationMenuOption>(a[3]), out e), e); break;
 				case "deleteoption": Show("deleted", application.DeleteMenuOption(menu, option, out e), e); break;
 				case "clearoptions": Show("deleted all", application.DeleteAllMenuOptions(menu)); break;
 				case "option":
@@ -769,7 +777,7 @@ namespace EldeRen.Security.Example
 					Show("subject", subject, e);
 					Show("body", body);
 					break;
-				case "local": Show("default type set to local", Repo.SetDefaultAuthenticationTypeAsLocal(out e), e); break;
+				case "local": Show("default type set to local", Repo.Get().SetDefaultAuthenticationTypeAsLocal(out e), e); break;
 			}
 		}
 
@@ -865,12 +873,139 @@ namespace EldeRen.Security.Example
 			Show("logout", status);
 			GAMSession session;
 			GAMLoginAdditionalParameters login = new GAMLoginAdditionalParameters(ctx);
-			GAMOauth20AccessToken access = Repo.GetOAuthAccessToken(a[2], a[3], login, new GAMOauthAdditionalParameters(ctx) { ClientId = a[0], ClientSecret = a[1], Scope = scope }, out e);
+			GAMOauth20AccessToken access = Repo.GetOAuthAccessToken(a[2], a[3], login, new GAMOauthAdditionalParameters(ctx) { ClientId = a[0], ClientSecret = a[1], Scope = scope }, out session, out e);
 			Show("OAuth access token", access, e);
 			Show("valid", Repo.ValidAccessToken(access.access_token, out session, out e), e);
 			Repo.Login(a[2], a[3], login, out e);
 			Show("STS token", Repo.GetSTSAuthorizationAccessToken(a[0], scope, out e), e);
 			Show("mini-app token", Repo.GetMiniAppAccessToken(a[0], out session, out e), e);
+		}
+
+		// 28. external google|facebook|apple|wechat|twitter|oauth20|gamremote [JSON]: a sign-in through a stand-in provider
+		//     that the job starts (the setting GAM_<Kind>URL, or the type's addresses, set to it), under a type named
+		//     after the kind; JSON completes the user's required data when the sign-in asks for it.
+		//     external remote QUERY STATE: this repository as the remote server of a client application (QUERY: the
+		//     client's request, e.g. client_id=...&redirect_uri=...&state=...)
+		static void External(string[] a)
+		{
+			if (a[0] == "remote")
+			{
+				((GxContext)ctx).RequestQuery = a[1];
+				Show("remote authentication", Repo.IsRemoteAuthentication(a[2]));
+				((GxContext)ctx).RequestQuery = "";
+				Show("client", Repo.GetRemoteApplication(a[2], out e), e);
+				Show("initial properties", Repo.GetGAMRemoteInitialProperties(a[2]));
+				Repo.RedirectToRemoteAuthentication(a[2]);
+				Show("redirect", ctx.GetRedirect());
+				Show("last errors", Repo.GetLastErrors());
+				return;
+			}
+			string kind = a[0] == "oauth20" ? "Oauth20" : a[0] == "gamremote" ? "GAMRemote" : a[0] == "wechat" ? "WeChat" : char.ToUpper(a[0][0]) + a[0].Substring(1);
+			string callback = "http://127.0.0.1/callback", person = "{\"sub\":\"p-1\",\"id\":\"p-1\",\"GUID\":\"p-1\",\"openid\":\"p-1\",\"email\":\"pat@example.com\",\"EMail\":\"pat@example.com\",\"given_name\":\"Pat\"}";
+			using (Providers.Provider provider = kind == "Twitter" ? (Providers.Provider)new Providers.OAuth10Provider("example", "example-secret", "p-1", "pat", "pw")
+				: new Providers.OAuth20Provider("token-p", person, "example", "example-secret"))
+			{
+				ConfigurationManager.SetValue("GAM_" + kind + "URL", provider.BaseUrl);
+				string settings = kind == "Twitter" ? "{\"ConsumerKey\":\"example\",\"ConsumerSecret\":\"example-secret\",\"CallbackURL\":\"" + callback + "\"}"
+					: kind == "Oauth20" ? "{\"ClientId_Value\":\"example\",\"ClientSecret_Value\":\"example-secret\",\"RedirectURL_Value\":\"" + callback + "\",\"Authorize\":{\"URL\":\"" + provider.BaseUrl
+						+ "authorize\"},\"Token\":{\"URL\":\"" + provider.BaseUrl + "token\"},\"UserInfo\":{\"URL\":\"" + provider.BaseUrl + "userinfo\",\"ResponseUserExternalId_Name\":\"id\"}}"
+					: "{\"ClientId\":\"example\",\"ClientSecret\":\"example-secret\",\"SiteURL\":\"" + callback + "\",\"RemoteServerURL\":\"" + provider.BaseUrl + "\"}";
+				Record(typeof(GAM).Assembly.GetType("EldeRen.Security.GAMAuthenticationType" + kind), new[] { "save", "{\"Name\":\"" + a[0] + "\",\"IsEnable\":true,\"" + (kind == "Oauth20" ? "OAuth20" : kind) + "\":" + settings + "}" });
+				switch (kind)
+				{
+					case "Google": Repo.LoginGoogle(); break;
+					case "Facebook": Repo.LoginFacebook(); break;
+					case "Twitter": Repo.LoginTwitter(); break;
+					case "Oauth20": Repo.LoginOauth20(a[0]); break;
+					case "GAMRemote": Repo.LoginGAMRemote(); break;
+					default: Repo.Login("", "", new GAMLoginAdditionalParameters(ctx) { AuthenticationTypeName = a[0] }, out e); break;
+				}
+				Show("redirect", ctx.GetRedirect());
+				// the user's browser at the provider's page, which sends it back to the callback with the answer
+				System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(ctx.GetRedirect());
+				request.AllowAutoRedirect = false;
+				using (System.Net.WebResponse answer = request.GetResponse())
+					Repo.InputExternalAuthentication(new Uri(answer.Headers["Location"]).Query);
+				Show("last errors", Repo.GetLastErrors());
+				if (a[1] != "")
+				{
+					GAMUser waiting = Repo.GetUserByKeyToCompleteUserData(out e);
+					waiting.FromJsonString(Json(a[1]));
+					Show("completed", Repo.UpdateUserByKeyToCompleteUserData(waiting, out e), e);
+				}
+				Show("session", new GAMSession(ctx).Get(out e), e);
+			}
+		}
+
+		// 29. otp [login USER PASSWORD OTPTYPE]: what the repository enables; a login by a one-time code sent by mail (to a
+		//     stand-in SMTP server), its code read from the mail
+		static void Otp(string[] a)
+		{
+			Show("one-time password enabled", Repo.IsOneTimePasswordEnabled());
+			Show("two-factor authentication enabled", Repo.IsTwoFactorAuthenticationEnabled());
+			Show("authenticator enabled", Repo.IsTOTPAuthenticatorEnabled());
+			if (a[0] != "login")
+				return;
+			WithMail(server =>
+			{
+				GAMLoginAdditionalParameters parms = new GAMLoginAdditionalParameters(ctx) { AuthenticationTypeName = a[3] };
+				Show("first step", Repo.Login(a[1], a[2], parms, out e), e);
+				string type;
+				bool twoFactor;
+				Show("user waiting for the code", Repo.GetUserToOTPAuthentication(out type, out twoFactor, out e), e);
+				Show("type, two-factor", type + ", " + twoFactor);
+				string code = server.Messages.Count == 0 ? "" : System.Text.RegularExpressions.Regex.Matches(server.Messages.Last().Body, @"\b[0-9A-Z]{4,}\b").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value).LastOrDefault();
+				parms.OTPStep = 2;
+				parms.AuthenticationTypeName = type;
+				Show("code " + code, Repo.Login(a[1], code, parms, out e), e);
+				Show("session", new GAMSession(ctx).Get(out e), e);
+			});
+		}
+
+		// 30. domainsecurity (after -l in mode Server: gives the cookie; in mode Client: logs its user in)
+		static void DomainSecurity(string[] a)
+		{
+			string guid;
+			Show("valid", Repo.ValidIntegratedSecurityByDomain(out guid, out e), e);
+			Show("user GUID", guid);
+			Show("cookie GAMIntSecByDomain", ctx.GetCookie("GAMIntSecByDomain"));
+		}
+
+		// 31. navigate home APPID | repohome GUID | activationurl GUID | backend: prints where the response is sent
+		static void Navigate(string[] a)
+		{
+			switch (a[0])
+			{
+				case "home": AppOf(a[1]).GoHome(); break;
+				case "repohome": Repo.ApplicationGoHome(a[1]); break;
+				case "activationurl": Show("activation URL", Repo.ApplicationGetAccountActivationURL(a[1])); return;
+				case "backend": Gam.GoBackendHome(); break;
+			}
+			Show("redirect", ctx.GetRedirect());
+		}
+
+		// 32. helper EMAIL TEXT
+		static void Helper(string[] a)
+		{
+			GAMHelper helper = new GAMHelper(ctx);
+			string id, publicKey, privateKey;
+			Show("valid e-mail", helper.ValidEmailSyntax(a[0], out e), e);
+			Show("generator language", helper.GetGeneratorLanguage());
+			Show("base URL", helper.GetCurrentApplicationBaseURL());
+			Show("URL of " + a[1], helper.ComposeCurrentApplicationURL(a[1]));
+			Show("password requirements", helper.GetPasswordRequirementText());
+			helper.GenerateKeyPair(out id, out publicKey, out privateKey);
+			Show("key pair " + id, publicKey);
+			Show("SHA-512", helper.GenerateSHA512(a[1]));
+		}
+	}
+
+	// A subscriber (job 22: class EldeRen.Security.Example.EventPrinter, method Heard): prints each event it hears.
+	public class EventPrinter
+	{
+		public void Heard(string eventName, string record)
+		{
+			Console.WriteLine("event " + eventName + ": " + record);
 		}
 	}
 }

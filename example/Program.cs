@@ -14,10 +14,17 @@ namespace EldeRen.Security.Example
 	///   reindex                   rebuilds the full-text index of the stored records
 	///   util OBJECT METHOD ARGS... [+ METHOD ARGS...]  runs methods of one utility object (e.g. GamUtilsEO sha256 abc)
 	/// </summary>
-	public static class Program
+	public static partial class Program
 	{
+		// The jobs through the API (Jobs.cs): sets result when args name one.
+		static partial void RunJob(IGxContext context, string[] args, ref int result);
+
 		public static int Main(string[] args)
 		{
+			int result = -1;
+			RunJob(new GxContext(), args, ref result);
+			if (result >= 0)
+				return result;
 			if (args.Length < 2 && (args.Length == 0 || args[0] != "reindex"))
 			{
 				Console.Error.WriteLine("usage: Security.Example json WRAPPER JSON|@FILE | domain NAME | reindex | util OBJECT METHOD ARGS... [+ METHOD ARGS...]");

@@ -38,7 +38,7 @@ namespace EldeRen.Security.Tests
 
 		static GAMApplicationPermission AddPermission(GAMApplication application, string name, out List<GAMError> errors)
 		{
-			GAMApplicationPermission permission = new GAMApplicationPermission(application.Context);
+			GAMApplicationPermission permission = new GAMApplicationPermission();
 			permission.Name = name;
 			permission.Resource = name + "list";
 			Assert.Equal(application.AddPermission(permission, out errors), errors.Count == 0);

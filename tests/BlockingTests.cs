@@ -1,90 +1,81 @@
 using System;
+using System.Collections.Generic;
 using EldeRen.Application;
 using EldeRen.Security.API;
-using EldeRen.Utils;
 using Xunit;
 
 namespace EldeRen.Security.Tests
 {
-	// Blocking and unblocking users and ending their sessions, through the procedures as GAMUser calls them.
+	// Blocking and unblocking users and ending their sessions, through the API (GAMUser) as a host joins it.
 	public class BlockingTests
 	{
-		static void Block(GxContext context, SdtUserSDT user, bool unblockTimeout, bool killLiveSessions)
+		static void Block(GAMUser user, bool unblockTimeout, bool killLiveSessions)
 		{
-			bool blocked;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new userblockaccess(context).execute(user, unblockTimeout, killLiveSessions, out blocked, out errors);
-			Assert.True(blocked);
+			List<GAMError> errors;
+			Assert.True(user.BlockAccess(unblockTimeout, killLiveSessions, out errors));
 		}
 
 		[Fact]
 		public void ABlockedUserIsRefusedUntilUnblockedAndLosesItsSessions()
 		{
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository);
-			SdtUserSDT ann = PasswordTests.NewUser(context, "ann", "first");
-			Assert.Empty(Repositories.Login(context, "ann", "first"));
-			Block(context, ann, false, true);
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository);
+			GAMUser ann = PasswordTests.NewUser(context, "ann", "first");
+			Assert.Empty(Repositories.ApiLogin(context, "ann", "first"));
+			Block(ann, false, true);
 			Assert.Null(sessionisvalid.Valid(context));
-			Assert.Equal(gamerrors.UserBlocked, Repositories.Code(Repositories.Login(context, "ann", "first")));
-			bool unblocked;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new userunblockaccess(context).execute(ann, out unblocked, out errors);
-			Assert.True(unblocked);
-			Assert.Empty(Repositories.Login(context, "ann", "first"));
+			Assert.Equal(gamerrors.UserBlocked, Repositories.Code(Repositories.ApiLogin(context, "ann", "first")));
+			List<GAMError> errors;
+			Assert.True(ann.UnblockAccess(out errors));
+			Assert.Empty(Repositories.ApiLogin(context, "ann", "first"));
 		}
 
 		[Fact]
 		public void OnlyABlockWithTimeoutEndsWithTheRepositorysTimeout()
 		{
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository, create => create.gxTpr_Gamunblockusertimeout = 10);
-			SdtUserSDT ann = PasswordTests.NewUser(context, "ann", "first");
-			Block(context, ann, false, false);
-			Assert.Equal(gamerrors.UserBlocked, Repositories.Code(Repositories.Login(context, "ann", "first")));
-			Block(context, ann, true, false);
-			Assert.Equal(gamerrors.UserBlocked, Repositories.Code(Repositories.Login(context, "ann", "first")));
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository, create => create.GAMUnblockUserTimeout = 10);
+			GAMUser ann = PasswordTests.NewUser(context, "ann", "first");
+			Block(ann, false, false);
+			Assert.Equal(gamerrors.UserBlocked, Repositories.Code(Repositories.ApiLogin(context, "ann", "first")));
+			Block(ann, true, false);
+			Assert.Equal(gamerrors.UserBlocked, Repositories.Code(Repositories.ApiLogin(context, "ann", "first")));
 			PasswordTests.Change(context, ann, user => user.gxTpr_Userblklastdate = DateTime.Now.AddMinutes(-11));
-			Assert.Empty(Repositories.Login(context, "ann", "first"));
+			Assert.Empty(Repositories.ApiLogin(context, "ann", "first"));
 		}
 
 		[Fact]
 		public void KillSessionsEndsEveryOpenSessionOfTheUserOnly()
 		{
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository);
-			SdtUserSDT ann = PasswordTests.NewUser(context, "ann", "first");
-			GxContext other = new GxContext();
-			Repositories.Connect(other, repository);
-			Assert.Empty(Repositories.Login(context, "ann", "first"));
-			Assert.Empty(Repositories.Login(other, "ann", "first"));
-			GxContext admin = new GxContext();
-			Repositories.Connect(admin, repository);
-			Assert.Empty(Repositories.Login(admin, Repositories.Admin, Repositories.AdminPassword));
-			bool killed;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new userkillsessions(context).execute(ann, out killed, out errors);
-			Assert.True(killed);
-			Assert.Null(sessionisvalid.Valid(context));
-			Assert.Null(sessionisvalid.Valid(other));
+			GAMRepository repository;
+			GxContext admin = Repositories.Api(out repository);
+			GAMUser ann = PasswordTests.NewUser(admin, "ann", "first");
+			GxContext[] contexts = { new GxContext(), new GxContext() };
+			List<GAMError> errors;
+			foreach (GxContext context in contexts)
+			{
+				Assert.True(new GAM(context).SetConnectionByRepositoryGUID(repository.GUID, out errors));
+				Assert.Empty(Repositories.ApiLogin(context, "ann", "first"));
+			}
+			Assert.True(ann.KillSessions(out errors));
+			Assert.Null(sessionisvalid.Valid(contexts[0]));
+			Assert.Null(sessionisvalid.Valid(contexts[1]));
 			Assert.NotNull(sessionisvalid.Valid(admin));
 		}
 
 		[Fact]
 		public void UnblockOTPCodesClearsTheLockedCodes()
 		{
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository);
-			SdtUserSDT ann = PasswordTests.NewUser(context, "ann", "first");
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository);
+			GAMUser ann = PasswordTests.NewUser(context, "ann", "first");
 			PasswordTests.Change(context, ann, user =>
 			{
 				user.gxTpr_Userotpfailedattempts = 3;
 				user.gxTpr_Userotpnumberlocked = 2;
 			});
-			bool unblocked;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new userunblockotpcodes(context).execute(ann, out unblocked, out errors);
-			Assert.True(unblocked);
+			List<GAMError> errors;
+			Assert.True(ann.UnblockOTPCodes(out errors));
 			PasswordTests.Change(context, ann, user => Assert.Equal(0, user.gxTpr_Userotpfailedattempts + user.gxTpr_Userotpnumberlocked));
 		}
 	}

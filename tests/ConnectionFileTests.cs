@@ -7,7 +7,8 @@ using Xunit;
 
 namespace EldeRen.Security.Tests
 {
-	// The connection file, the repository's connections, and the settings kept for all repositories.
+	// The connection file, the repository's connections, and the settings kept for all repositories, through the API
+	// (GAM, GAMRepository, GAMRepositoryConnection) as a host joins it.
 	public class ConnectionFileTests
 	{
 		static GAMRepositoryConnection NewConnection(GxContext context, string user)
@@ -21,154 +22,135 @@ namespace EldeRen.Security.Tests
 			return connection;
 		}
 
+		// Job 4 through the API: GAM's connection file calls, GAMRepositoryConnection's keys.
 		[Fact]
 		public void ConnectionFile_ReadBackWithItsKeyOnly()
 		{
 			System.IO.File.Delete(gamgetconnectionsfromfile.FilePath);
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository);
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository);
+			GAM gam = new GAM(context);
 			GAMRepositoryConnection connection = NewConnection(context, "reader");
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new gamaddconnectiontocurrentfilekey(context).execute(connection.Name, out success, out errors);
-			Assert.True(success);
+			List<GAMError> errors;
+			Assert.True(gam.AddConnectionToCurrentFileKey(connection.Name, out errors));
 			string key;
-			new gamgetconnectionkey(context).execute(out key, out success);
-			Assert.True(success);
-			Assert.Equal(key, Assert.Single(connection.GetKeys(out List<GAMError> keyErrors)).Key);
+			Assert.True(gam.GetConnectionKey(out key));
+			Assert.Equal(key, Assert.Single(connection.GetKeys(out errors)).Key);
 
-			GXBaseCollection<SdtConnectionInfoSDT> connections;
-			new gamgetconnectionsfromfile(context).execute(out connections);
-			SdtConnectionInfoSDT info = connections.Find(c => c.gxTpr_Name == connection.Name);
-			Assert.Equal(repository.gxTpr_Repguid, info.gxTpr_Repositoryguid);
-			Assert.Equal("reader", info.gxTpr_Username);
+			GAMConnectionInfo info = gam.GetConnections().Find(c => c.Name == connection.Name);
+			Assert.Equal(repository.GUID, info.RepositoryGUID);
+			Assert.Equal("reader", info.UserName);
 
 			string xml;
-			new gamgetconnectionxmlfromfilekey(context).execute(connection.Name, key, out xml, out errors);
+			gam.GetConnectionXMLfromFileKey(connection.Name, key, out xml, out errors);
 			Assert.Empty(errors);
 			Assert.Contains("pw-reader", xml);
-			new gamgetconnectionxmlfromfilekey(context).execute(connection.Name, "another key", out xml, out errors);
+			gam.GetConnectionXMLfromFileKey(connection.Name, "another key", out xml, out errors);
 			Assert.Equal(gamerrors.ConnectionKeyNotValid, Repositories.Code(errors));
-			new gamaddconnectiontofilekey(context).execute("another key", connection.Name, out success, out errors);
+			gam.AddConnectionToFileKey("another key", connection.Name, out errors);
 			Assert.Equal(gamerrors.ConnectionKeyNotValid, Repositories.Code(errors));
 
 			// A connection that only the file holds still connects a context.
 			connection.Delete();
 			Assert.True(connection.Success());
 			GxContext other = new GxContext();
-			new setconnection(other).execute(connection.Name, out success, out errors);
-			Assert.True(success);
-			int repositoryId;
-			new getcurrentrepositoryid(other).execute(out repositoryId);
-			Assert.Equal(repository.gxTpr_Repid, repositoryId);
+			Assert.True(new GAM(other).SetConnection(connection.Name, out errors));
+			Assert.Equal(repository.Id, new GAMRepository(other).GetId());
 
-			new gamdeleteconnectionfromcurrentfilekey(context).execute(connection.Name, out success, out errors);
-			Assert.True(success);
-			new gamdeleteconnectionfromfilekey(context).execute(key, connection.Name, out success, out errors);
+			Assert.True(gam.DeleteConnectionFromCurrentFileKey(connection.Name, out errors));
+			gam.DeleteConnectionFromFileKey(key, connection.Name, out errors);
 			Assert.Equal(gamerrors.ConnectionNotFound, Repositories.Code(errors));
-			new setconnection(new GxContext()).execute(connection.Name, out success, out errors);
-			Assert.False(success);
+			Assert.False(new GAM(new GxContext()).SetConnection(connection.Name, out errors));
 		}
 
 		[Fact]
 		public void Connections_ListedAndWrittenForAUser()
 		{
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository);
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository);
 			GAMRepositoryConnection first = NewConnection(context, "first");
 			NewConnection(context, "second");
 
-			SdtRepositoryConnectionFilterSDT filter = new SdtRepositoryConnectionFilterSDT(context);
-			filter.gxTpr_Username = "fir";
-			GXBaseCollection<SdtRepositoryConnectionSDT> found;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new getallrepositoryconnections(context).execute(filter, out found, out errors);
-			Assert.Equal(first.Name, Assert.Single(found).gxTpr_Name);
+			GAMRepositoryConnectionFilter filter = new GAMRepositoryConnectionFilter(context);
+			filter.UserName = "fir";
+			List<GAMError> errors;
+			Assert.Equal(first.Name, Assert.Single(repository.GetConnections(filter, out errors)).Name);
 
 			string xml;
-			bool success;
-			new generaterepositoryconnectionfile(context).execute("second", out xml, out success, out errors);
-			Assert.True(success);
+			Assert.True(repository.GenerateConnectionFile("second", out xml, out errors));
 			Assert.Contains("pw-second", xml);
 			Assert.DoesNotContain("pw-first", xml);
 
-			GXBaseCollection<SdtRepositoryConnectionFileFilterSDT> filters = new GXBaseCollection<SdtRepositoryConnectionFileFilterSDT>();
-			filters.Add(new SdtRepositoryConnectionFileFilterSDT(context) {gxTpr_Guid = repository.gxTpr_Repguid});
-			new gamgetconnectionsfile(context).execute("first", "pw-first", filters, out xml, out success, out errors);
-			Assert.True(success);
+			List<GAMRepositoryConnectionFileFilter> filters = new List<GAMRepositoryConnectionFileFilter>();
+			filters.Add(new GAMRepositoryConnectionFileFilter(context) {GUID = repository.GUID});
+			GAM gam = new GAM(context);
+			Assert.True(gam.GetConnectionsFile("first", "pw-first", filters, out xml, out errors));
 			Assert.Contains(first.Name, xml);
-			new gamgetconnectionsfile(context).execute("first", "wrong", filters, out xml, out success, out errors);
+			gam.GetConnectionsFile("first", "wrong", filters, out xml, out errors);
 			Assert.Equal(gamerrors.ConnectionNotFound, Repositories.Code(errors));
 		}
 
+		// Job 5 through the API: GAM's settings.
 		[Fact]
 		public void Settings_KeptAndEmailCheckedByTheExpression()
 		{
 			GxContext context = new GxContext();
-			bool success;
-			new gamsetenabletracing(context).execute(2, out success);
-			Assert.True(success);
+			GAM gam = new GAM(context);
+			Assert.True(gam.SetEnableTracing(2));
 			short tracing;
-			new gamgetenabletracing(context).execute(out tracing, out success);
+			gam.GetEnableTracing(out tracing);
 			Assert.Equal(2, tracing);
 
-			new gamsetregularexpressiontovalidateemail(context).execute("(", out success);
-			Assert.False(success);
-			new gamsetregularexpressiontovalidateemail(context).execute(@"^[a-z]+@example\.org$", out success);
-			Assert.True(success);
+			Assert.False(gam.SetRegularExpressionToValidateEmail("("));
+			Assert.True(gam.SetRegularExpressionToValidateEmail(@"^[a-z]+@example\.org$"));
 			GAMHelper helper = new GAMHelper(context);
 			List<GAMError> errors;
 			Assert.True(helper.ValidEmailSyntax("ann@example.org", out errors));
 			Assert.False(helper.ValidEmailSyntax("ann@example.com", out errors));
 			Assert.Equal(gamerrors.EmailNotValid, Assert.Single(errors).Code);
-			new gamsetregularexpressiontovalidateemail(context).execute("", out success);
+			gam.SetRegularExpressionToValidateEmail("");
 			Assert.True(helper.ValidEmailSyntax("ann@example.com", out errors));
 			Assert.False(helper.ValidEmailSyntax("ann at example.com", out errors));
 
 			string scope;
-			new gambuilddetailedscope(context).execute(true, false, true, false, false, "custom", out scope, out success);
+			gam.BuildDetailedScope(true, false, true, false, false, "custom", out scope);
 			Assert.Equal("gam_user_data+gam_user_roles+custom", scope);
 
-			GXBaseCollection<SdtErrorSDT> urlErrors;
-			new gamclearcacheserverurl(context).execute("not a url", out success, out urlErrors);
-			Assert.Equal(gamerrors.URLNotValid, Repositories.Code(urlErrors));
-			new gamclearcacheserverurl(context).execute("http://127.0.0.1:8080/app", out success, out urlErrors);
-			string url;
-			new gamgetserverurllastclearcache(context).execute(out url);
-			Assert.Equal("http://127.0.0.1:8080/app", url);
+			gam.ClearCacheServerURL("not a url", out errors);
+			Assert.Equal(gamerrors.URLNotValid, Repositories.Code(errors));
+			gam.ClearCacheServerURL("http://127.0.0.1:8080/app", out errors);
+			Assert.Equal("http://127.0.0.1:8080/app", gam.GetServerURLLastClearCache());
 
 			string name, value, again;
-			new gamgetagentserviceheader(context).execute(1, out name, out value);
-			new gamgetagentserviceheader(context).execute(1, out name, out again);
+			gam.GetAgentServiceHeader(1, out name, out value);
+			gam.GetAgentServiceHeader(1, out name, out again);
 			Assert.Equal("GAMAgentServer", name);
 			Assert.Equal(value, again);
-			new gamgetagentserviceheader(context).execute(9, out name, out value);
+			gam.GetAgentServiceHeader(9, out name, out value);
 			Assert.Equal("", name + value);
 
-			GXBaseCollection<SdtApplicationLanguageSDT> given = new GXBaseCollection<SdtApplicationLanguageSDT>();
-			given.Add(new SdtApplicationLanguageSDT(context) {gxTpr_Culture = "fr-FR"});
-			given.Add(new SdtApplicationLanguageSDT(context) {gxTpr_Culture = "no-such-culture"});
-			GXBaseCollection<SdtApplicationLanguageSDT> languages;
-			new gamgetlanguages(context).execute(given, out languages);
-			Assert.Equal("French (France)", Assert.Single(languages).gxTpr_Name);
+			List<GAMApplicationLanguage> given = new List<GAMApplicationLanguage>();
+			given.Add(new GAMApplicationLanguage(context) {Culture = "fr-FR"});
+			given.Add(new GAMApplicationLanguage(context) {Culture = "no-such-culture"});
+			Assert.Equal("French (France)", Assert.Single(gam.GetLanguages(given)).Name);
 		}
 
 		[Fact]
 		public void EmailTexts_ByLanguageElseThoseTheMailsUse()
 		{
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository);
-			GXBaseCollection<SdtErrorSDT> errors;
-			new repositorysetemailtext(context).execute("UserActivateAccount", "", "Welcome", "Activate it", out errors);
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository);
+			List<GAMError> errors;
+			repository.SetEmailText("UserActivateAccount", "", "Welcome", "Activate it", out errors);
 			Assert.Empty(errors);
 			Assert.Equal("Welcome", gamsendmail.Current(context).gxTpr_Subjectwhenuseractivateaccount);
-			new repositorysetemailtext(context).execute("UserActivateAccount", "es", "Bienvenido", "Actívela", out errors);
+			repository.SetEmailText("UserActivateAccount", "es", "Bienvenido", "Actívela", out errors);
 			string subject, body;
-			new repositorygetemailtext(context).execute("UserActivateAccount", "es", out subject, out body, out errors);
+			repository.GetEmailText("UserActivateAccount", "es", out subject, out body, out errors);
 			Assert.Equal("Bienvenido", subject);
-			new repositorygetemailtext(context).execute("UserActivateAccount", "de", out subject, out body, out errors);
+			repository.GetEmailText("UserActivateAccount", "de", out subject, out body, out errors);
 			Assert.Equal("Activate it", body);
-			new repositorygetemailtext(context).execute("NoSuchMail", "es", out subject, out body, out errors);
+			repository.GetEmailText("NoSuchMail", "es", out subject, out body, out errors);
 			Assert.Equal(gamerrors.EmailTypeNotValid, Repositories.Code(errors));
 		}
 	}

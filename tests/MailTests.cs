@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using EldeRen.Application;
 using EldeRen.Security.API;
 using EldeRen.Smtp;
@@ -25,6 +26,19 @@ namespace EldeRen.Security.Tests
 			sdt.gxTpr_Email.gxTpr_Serversendername = "Security";
 			new repositoryapi(context).execute("Update", sdt, out errors);
 			Assert.Empty(errors);
+		}
+
+		// The same through the API: GAMRepository.Email, saved by GAM.UpdateRepository.
+		internal static void UseServer(GxContext context, GAMRepository repository, int port)
+		{
+			GAMRepositoryEmail email = repository.Email;
+			email.ServerHost = "127.0.0.1";
+			email.ServerPort = (short)port;
+			email.ServerTimeout = 5;
+			email.ServerSenderAddress = "security@example.com";
+			email.ServerSenderName = "Security";
+			List<GAMError> errors;
+			Assert.True(new GAM(context).UpdateRepository(repository, out errors));
 		}
 
 		[Fact]

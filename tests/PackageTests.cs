@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using EldeRen.Application;
@@ -9,7 +10,8 @@ using Xunit;
 
 namespace EldeRen.Security.Tests
 {
-	// Repositories made and updated from a package: a zip of the JSON files that gxdomaindp_gamdatafiles names.
+	// Repositories made and updated from a package (a zip of the JSON files that gxdomaindp_gamdatafiles names),
+	// through the API (GAM.CreateRepositoryFromPackage, GAMRepository.UpdateFromPackage).
 	public class PackageTests
 	{
 		// The package of a repository: its records of each table, as the store keeps them, zipped.
@@ -52,49 +54,48 @@ namespace EldeRen.Security.Tests
 			SdtApplication application = NewApplication(context, source.gxTpr_Repid, "Shop");
 			string zip = Package(context, source);
 
-			SdtImportRepositoryConfigurationSDT import = new SdtImportRepositoryConfigurationSDT(context);
-			import.gxTpr_Packagedirectorypath = zip;
-			import.gxTpr_Repositorycreate.gxTpr_Guid = Guid.NewGuid().ToString();
-			import.gxTpr_Repositorycreate.gxTpr_Name = "Copy " + import.gxTpr_Repositorycreate.gxTpr_Guid;
-			import.gxTpr_Repositorycreate.gxTpr_Namespace = "ns" + Guid.NewGuid().ToString("N");
-			import.gxTpr_Repositorycreate.gxTpr_Administratorusername = "boss";
-			import.gxTpr_Repositorycreate.gxTpr_Administratoruserpassword = "B0ss!";
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new gamcreaterepositoryfrompackage(context).execute(import, out success, out errors);
+			GAMImportRepositoryConfiguration import = new GAMImportRepositoryConfiguration(context);
+			import.PackageDirectoryPath = zip;
+			GAMRepositoryCreate create = import.RepositoryCreate;
+			create.GUID = Guid.NewGuid().ToString();
+			create.Name = "Copy " + create.GUID;
+			create.NameSpace = "ns" + Guid.NewGuid().ToString("N");
+			create.AdministratorUserName = "boss";
+			create.AdministratorUserPassword = "B0ss!";
+			GAM gam = new GAM(context);
+			List<GAMError> errors;
+			Assert.True(gam.CreateRepositoryFromPackage(import, out errors));
 			Assert.Empty(errors);
-			Assert.True(success);
 
 			SdtRepository copy = new SdtRepository(context);
-			copy.Load(getcurrentrepositoryid.IdOf(context, import.gxTpr_Repositorycreate.gxTpr_Guid));
-			Assert.Equal(import.gxTpr_Repositorycreate.gxTpr_Name, copy.gxTpr_Repname);
+			copy.Load(getcurrentrepositoryid.IdOf(context, create.GUID));
+			Assert.Equal(create.Name, copy.gxTpr_Repname);
 			SdtRole copied = new SdtRole(context);
 			copied.Load(copy.gxTpr_Repid, role.gxTpr_Roleid);
 			Assert.Equal("Sales", copied.gxTpr_Rolename);
 			SdtApplication copiedApplication = new SdtApplication(context);
 			copiedApplication.Load(copy.gxTpr_Repid, application.gxTpr_Appid);
 			Assert.Equal(application.gxTpr_Appguid, copiedApplication.gxTpr_Appguid);
-			Repositories.Connect(context, copy);
-			Assert.Empty(Repositories.Login(context, "boss", "B0ss!"));
+			Assert.True(gam.SetConnectionByRepositoryGUID(create.GUID, out errors));
+			Assert.Empty(Repositories.ApiLogin(context, "boss", "B0ss!"));
 
 			// The same package again refreshes the copy: a changed role is put back, a new application chosen by name.
 			copied.gxTpr_Rolename = "Renamed";
 			copied.Update();
 			NewApplication(context, source.gxTpr_Repid, "Desk");
 			string newer = Package(context, source);
-			SdtUpdateRepositoryConfigurationSDT update = new SdtUpdateRepositoryConfigurationSDT(context);
-			update.gxTpr_Packagedirectorypath = newer;
-			update.gxTpr_Importallroles = true;
-			update.gxTpr_Applicationstoimport.Add(new SdtUpdateRepositoryConfigurationSDT_Application(context) {gxTpr_Identifier = "Desk"});
-			SdtRepositorySDT target = new SdtRepositorySDT(context) {gxTpr_Id = copy.gxTpr_Repid};
-			new repositoryupdatefrompackage(context).execute(target, update, out success, out errors);
+			GAMUpdateRepositoryConfiguration update = new GAMUpdateRepositoryConfiguration(context);
+			update.PackageDirectoryPath = newer;
+			update.ImportAllRoles = true;
+			update.Add(new GAMUpdateRepositoryConfigurationApplicationsToImport(context) {Identifier = "Desk"});
+			Assert.True(new GAMRepository(context).Get().UpdateFromPackage(update, out errors));
 			Assert.Empty(errors);
 			copied.Load(copy.gxTpr_Repid, role.gxTpr_Roleid);
 			Assert.Equal("Sales", copied.gxTpr_Rolename);
 			Assert.Contains(gamcreaterepositoryfrompackage.Stored(context, "Application", copy.gxTpr_Repid), a => (string)a["AppName"] == "Desk");
 
-			import.gxTpr_Packagedirectorypath = zip + ".missing";
-			new gamcreaterepositoryfrompackage(context).execute(import, out success, out errors);
+			import.PackageDirectoryPath = zip + ".missing";
+			gam.CreateRepositoryFromPackage(import, out errors);
 			Assert.Equal(gamerrors.PackageNotValid, Repositories.Code(errors));
 			File.Delete(zip);
 			File.Delete(newer);

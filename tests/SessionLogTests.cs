@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Threading;
 using EldeRen.Application;
 using EldeRen.Security.API;
@@ -13,97 +14,74 @@ namespace EldeRen.Security.Tests
 	{
 		static void AddUser(GxContext context, string name)
 		{
-			SdtUserSDT user = new SdtUserSDT(context);
-			user.gxTpr_Name = name;
-			user.gxTpr_Password = AdminPassword;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new userapi(context).execute("Insert", user, out errors);
-			Assert.Empty(errors);
+			PasswordTests.NewUser(context, name, AdminPassword);
 		}
 
-		static GXBaseCollection<SdtSessionLogSDT> Logs(GxContext context, Action<SdtSessionLogFilterSDT> setup, short order = 0)
+		static List<GAMSessionLog> Logs(GxContext context, Action<GAMSessionLogFilter> setup, short order = 0)
 		{
-			SdtSessionLogFilterSDT filter = new SdtSessionLogFilterSDT(context);
+			GAMSessionLogFilter filter = new GAMSessionLogFilter(context);
 			setup(filter);
-			GXBaseCollection<SdtSessionLogSDT> logs;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new repositorygetsessionlogsorderby(context).execute(filter, order, out logs, out errors);
+			List<GAMError> errors;
+			List<GAMSessionLog> logs = new GAMRepository(context).GetSessionLogsOrderBy(filter, order, out errors);
 			Assert.Empty(errors);
 			return logs;
 		}
 
 		static int Alive(GxContext context)
 		{
-			int count;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new repositorygetalivesessioncount(context).execute(out count, out errors);
-			return count;
+			List<GAMError> errors;
+			return new GAMRepository(context).GetAliveSessionCount(out errors);
 		}
 
+		// Job 26 through the API: the repository's session logs listed, ordered, paged and counted.
 		[Fact]
 		public void Logs_AreFilteredOrderedPagedAndCounted()
 		{
-			SdtRepository repository;
-			GxContext context = Connected(out repository);
+			GAMRepository repository;
+			GxContext context = Api(out repository);
 			AddUser(context, "bob");
-			Assert.Empty(Login(context, "bob", AdminPassword));
-			Assert.Empty(Login(context, Admin, AdminPassword));
-			Assert.Empty(Login(context, "bob", AdminPassword));
+			Assert.Empty(ApiLogin(context, "bob", AdminPassword));
+			Assert.Empty(ApiLogin(context, "bob", AdminPassword));
 
-			GXBaseCollection<SdtSessionLogSDT> logs;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new repositorygetsessionlogs(context).execute(new SdtSessionLogFilterSDT(context), out logs, out errors);
-			Assert.Equal(3, logs.Count);
-			Assert.Equal(new[] { "bob", "admin", "bob" }, new[] { logs.Item(1).gxTpr_Authenticatedlogin, logs.Item(2).gxTpr_Authenticatedlogin, logs.Item(3).gxTpr_Authenticatedlogin });
-			Assert.Equal(2, Logs(context, f => f.gxTpr_Login = "bo").Count);
-			logs = Logs(context, f => { f.gxTpr_Start = 2; f.gxTpr_Limit = 1; }, 2);
-			Assert.Equal("bob", Assert.Single(logs).gxTpr_Authenticatedlogin);
-			Assert.Empty(Logs(context, f => f.gxTpr_Anonymous = "true"));
+			List<GAMError> errors;
+			List<GAMSessionLog> logs = repository.GetSessionLogs(new GAMSessionLogFilter(context), out errors);
+			Assert.Equal(new[] { "bob", "bob", "admin" }, logs.ConvertAll(l => l.AuthenticatedLogin));
+			Assert.Equal(2, Logs(context, f => f.Login = "bo").Count);
+			Assert.Equal("bob", Assert.Single(Logs(context, f => { f.Start = 2; f.Limit = 1; }, 2)).AuthenticatedLogin);
+			Assert.Empty(Logs(context, f => f.Anonymous = "true"));
 
-			SdtSessionLogsCountFilterSDT count = new SdtSessionLogsCountFilterSDT(context);
-			count.gxTpr_Login = "bob";
-			count.gxTpr_Isalive = true;
-			int counted;
-			new repositorygetsessionlogscount(context).execute(count, out counted);
+			GAMSessionLogsCountFilter count = new GAMSessionLogsCountFilter(context);
+			count.Login = "bob";
+			count.IsAlive = true;
 			// The default policy keeps one session a user: bob's first one was ended by his second.
-			Assert.Equal(1, counted);
+			Assert.Equal(1, repository.GetSessionLogsCount(count));
 			Assert.Equal(2, Alive(context));
-			int all;
-			new gamgetalivesessioncount(context).execute(out all, out errors);
-			Assert.True(all >= 2);
+			Assert.True(new GAM(context).GetAliveSessionCount(out errors) >= 2);
 		}
 
 		[Fact]
 		public void KilledSession_IsNoLongerValid_NorItsChildren()
 		{
-			SdtRepository repository;
-			GxContext context = Connected(out repository);
+			SdtRepository stored;
+			GxContext context = Connected(out stored);
 			SdtApplicationSDT client = TokenServiceTests.Client(context, application => application.gxTpr_Miniappenable = true);
-			Assert.Empty(Login(context, Admin, AdminPassword));
-			string token;
-			new getcurrentsessiontoken(context).execute(out token);
-			SdtSessionSDT child;
-			SdtOauth20AccessTokenSDT childToken;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new repositorygetminiappaccesstoken(context).execute(client.gxTpr_Clientid, out child, out childToken, out errors);
+			Assert.Empty(ApiLogin(context, Admin, AdminPassword));
+			GAMRepository repository = new GAMRepository(context);
+			string token = new GAMSession(context).GetToken();
+			GAMSession child;
+			List<GAMError> errors;
+			repository.GetMiniAppAccessToken(client.gxTpr_Clientid, out child, out errors);
 			Assert.Empty(errors);
-			GXBaseCollection<SdtSessionLogSDT> children;
-			new sessionloggetchildrenbytoken(context).execute(token, new SdtSessionLogFilterSDT(context), out children, out errors);
-			Assert.Equal(child.gxTpr_Token, Assert.Single(children).gxTpr_Token);
+			GAMSessionLog logs = new GAMSessionLog(context);
+			Assert.Equal(child.Token, Assert.Single(logs.GetChildrenByToken(token, new GAMSessionLogFilter(context), out errors)).Token);
 			Assert.Equal(2, Alive(context));
 
-			bool killed;
-			new sessionlogkillsessions(context).execute(token, out killed, out errors);
-			Assert.True(killed);
-			bool valid;
-			SdtSessionSDT session;
-			new sessionisvalid(context).execute(out session, out valid, out errors);
-			Assert.False(valid);
+			Assert.True(logs.KillSession(token, out errors));
+			GAMSession session;
+			Assert.False(new GAMSession(context).IsValid(out session, out errors));
 			Assert.Equal(0, Alive(context));
-			SdtSessionLogSDT log;
-			new sessionloggetbytoken(context).execute(child.gxTpr_Token, out log, out errors);
-			Assert.Equal(login.Ended, log.gxTpr_Status);
-			new sessionlogkillsessions(context).execute(token, out killed, out errors);
+			Assert.Equal(login.Ended, logs.GetByToken(child.Token, out errors).Status);
+			logs.KillSession(token, out errors);
 			Assert.Equal(gamerrors.SessionNotFound, Code(errors));
 		}
 
@@ -126,19 +104,17 @@ namespace EldeRen.Security.Tests
 			AddUser(context, "bob");
 			Assert.Empty(Login(context, "bob", AdminPassword));
 
-			SdtProcessSessionLogFilterSDT process = new SdtProcessSessionLogFilterSDT(context);
-			process.gxTpr_Repositoryid = repository.gxTpr_Repid;
-			bool success;
-			new gamupdateexpiredsessionlog(context).execute(process, out success, out errors);
-			Assert.True(success);
-			Assert.Equal(gamupdateexpiredsessionlog.Expired, Assert.Single(Logs(context, f => f.gxTpr_Token = expiring.gxTpr_Token)).gxTpr_Status);
-			Assert.Equal(login.Active, Assert.Single(Logs(context, f => f.gxTpr_Status = login.Active)).gxTpr_Status);
+			GAMProcessSessionLogFilter process = new GAMProcessSessionLogFilter(context);
+			process.RepositoryId = repository.gxTpr_Repid;
+			GAM gam = new GAM(context);
+			List<GAMError> failures;
+			Assert.True(gam.UpdateExpiredSessionLog(process, out failures));
+			Assert.Equal(gamupdateexpiredsessionlog.Expired, Assert.Single(Logs(context, f => f.Token = expiring.gxTpr_Token)).Status);
+			Assert.Equal(login.Active, Assert.Single(Logs(context, f => f.Status = login.Active)).Status);
 
-			new gamcleansessionlog(context).execute(process, out success, out errors);
-			Assert.True(success);
-			SdtSessionLogSDT log;
-			new sessionloggetbytoken(context).execute(expiring.gxTpr_Token, out log, out errors);
-			Assert.Equal(gamerrors.SessionLogNotFound, Code(errors));
+			Assert.True(gam.CleanSessionLog(process, out failures));
+			new GAMSessionLog(context).GetByToken(expiring.gxTpr_Token, out failures);
+			Assert.Equal(gamerrors.SessionLogNotFound, Code(failures));
 			Assert.Single(Logs(context, f => { }));
 		}
 	}

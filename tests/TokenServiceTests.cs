@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Threading;
 using EldeRen.Application;
 using EldeRen.Security.API;
@@ -253,8 +254,9 @@ namespace EldeRen.Security.Tests
 			}
 		}
 
+		// Job 27's GAMRepository calls as a host joins them.
 		[Fact]
-		public void RepositoryProcedures_GiveAndValidateTokens_MiniAppAndSTSTokensFromTheSession()
+		public void Repository_GivesAndValidatesTokens_MiniAppAndSTSTokensFromTheSession()
 		{
 			SdtRepository repository;
 			GxContext context = Connected(out repository);
@@ -263,37 +265,31 @@ namespace EldeRen.Security.Tests
 				application.gxTpr_Miniappenable = true;
 				application.gxTpr_Stsprotocolenable = true;
 			});
-			SdtLoginAdditionalParametersSDT loginParms = new SdtLoginAdditionalParametersSDT(context);
-			SdtOauthAdditionalParametersSDT oauthParms = new SdtOauthAdditionalParametersSDT(context);
-			oauthParms.gxTpr_Clientid = client.gxTpr_Clientid;
-			oauthParms.gxTpr_Clientsecret = Secret;
-			SdtSessionSDT session;
-			SdtOauth20AccessTokenSDT token;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new repositorygetoauthaccesstoken(context).execute(Admin, AdminPassword, loginParms, oauthParms, out session, out token, out errors);
+			GAMRepository api = new GAMRepository(context);
+			GAMOauthAdditionalParameters oauthParms = new GAMOauthAdditionalParameters(context);
+			oauthParms.ClientId = client.gxTpr_Clientid;
+			oauthParms.ClientSecret = Secret;
+			GAMSession session;
+			List<GAMError> errors;
+			GAMOauth20AccessToken token = api.GetOAuthAccessToken(Admin, AdminPassword, new GAMLoginAdditionalParameters(context), oauthParms, out session, out errors);
 			Assert.Empty(errors);
-			Assert.Equal(session.gxTpr_Token, token.gxTpr_Access_token);
-			bool success;
-			SdtSessionSDT valid;
-			new repositoryvalidaccesstoken(new GxContext()).execute(token.gxTpr_Access_token, out valid, out success, out errors);
-			Assert.True(success);
-			Assert.Equal(client.gxTpr_Id, valid.gxTpr_Applicationid);
+			Assert.Equal(session.Token, token.access_token);
+			GAMSession valid;
+			GxContext host = new GxContext();
+			Assert.True(new GAMRepository(host).ValidAccessToken(token.access_token, out valid, out errors));
+			Assert.Equal(client.gxTpr_Id, valid.ApplicationId);
 
-			SdtSessionSDT miniApp;
-			SdtOauth20AccessTokenSDT miniAppToken;
-			new repositorygetminiappaccesstoken(context).execute(client.gxTpr_Clientid, out miniApp, out miniAppToken, out errors);
+			GAMSession miniApp;
+			api.GetMiniAppAccessToken(client.gxTpr_Clientid, out miniApp, out errors);
 			Assert.Empty(errors);
-			Assert.Equal(session.gxTpr_Token, miniApp.gxTpr_Parenttoken);
-			SdtSTSAuthorizationTokenSDT sts;
-			new repositorygetstsauthorizationaccesstoken(context).execute(client.gxTpr_Clientid, "api", out sts, out errors);
+			Assert.Equal(session.Token, miniApp.ParentToken);
+			GAMSTSAuthorizationToken sts = api.GetSTSAuthorizationAccessToken(client.gxTpr_Clientid, "api", out errors);
 			Assert.Empty(errors);
-			Assert.Equal("api", sts.gxTpr_Scope);
-			string current;
-			new getcurrentsessiontoken(context).execute(out current);
-			Assert.Equal(session.gxTpr_Token, current);
+			Assert.Equal("api", sts.scope);
+			Assert.Equal(session.Token, new GAMSession(context).GetToken());
 
 			SdtApplicationSDT plain = Client(context);
-			new repositorygetstsauthorizationaccesstoken(context).execute(plain.gxTpr_Clientid, "api", out sts, out errors);
+			api.GetSTSAuthorizationAccessToken(plain.gxTpr_Clientid, "api", out errors);
 			Assert.Equal(gamerrors.ClientNotEnabled, Code(errors));
 		}
 	}

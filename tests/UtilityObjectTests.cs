@@ -92,7 +92,7 @@ namespace EldeRen.Security.Tests
 		}
 
 		// The code of the key at the step, by RFC 6238 (HMAC-SHA1, 6 digits).
-		static string Code(string key, long step)
+		internal static string Code(string key, long step)
 		{
 			string alphabet = "ABCDEFGHIJKLMNOPQRSTUVWXYZ234567";
 			byte[] secret = new byte[key.Length * 5 / 8];

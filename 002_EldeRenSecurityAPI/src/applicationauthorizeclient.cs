@@ -19,7 +19,7 @@ namespace EldeRen.Security.API
       public void execute(SdtApplicationSDT application, out bool success, out GXBaseCollection<SdtErrorSDT> errors)
       {
          errors = new GXBaseCollection<SdtErrorSDT>();
-         success = applicationsetclientsecret.Change(application, a => a.gxTpr_Appclirevoked = DateTime.MinValue, errors);
+         success = applicationsetclientsecret.Change(context, application, a => a.gxTpr_Appclirevoked = DateTime.MinValue, errors);
       }
    }
 }

@@ -25,15 +25,15 @@ namespace EldeRen.Security.API
             success = false;
             return;
          }
-         success = Change(application, a => a.gxTpr_Appclisecret = ClientSecret, errors);
+         success = Change(context, application, a => a.gxTpr_Appclisecret = ClientSecret, errors);
       }
 
       /// <summary>
       /// Changes the stored application of the sdt's id and reads it back into the sdt.
       /// </summary>
-      public static bool Change(SdtApplicationSDT sdt, Action<SdtApplication> change, GXBaseCollection<SdtErrorSDT> errors)
+      public static bool Change(IGxContext context, SdtApplicationSDT sdt, Action<SdtApplication> change, GXBaseCollection<SdtErrorSDT> errors)
       {
-         SdtApplication application = applicationapi.Require(sdt.context, sdt.gxTpr_Id, errors);
+         SdtApplication application = applicationapi.Require(context, sdt.gxTpr_Id, errors);
          if (application == null)
             return false;
          change(application);

@@ -147,8 +147,8 @@ namespace EldeRen.Security.API
             description.gxTpr_Text = line.gxTpr_Repdsclng;
             sdt.gxTpr_Descriptions.Add(description);
          }
-         sdt.gxTpr_Email = gamsendmail.Settings(sdt.context, repository.gxTpr_Repid);
-         repositoryvalidintegratedsecuritybydomain.Settings(sdt.context, repository.gxTpr_Repid, sdt);
+         sdt.gxTpr_Email = gamsendmail.Settings(repository.context, repository.gxTpr_Repid);
+         repositoryvalidintegratedsecuritybydomain.Settings(repository.context, repository.gxTpr_Repid, sdt);
          sdt.gxTpr_Properties.Clear();
          foreach (SdtRepository_Property line in repository.gxTpr_Prop)
          {

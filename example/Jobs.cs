@@ -29,7 +29,8 @@ namespace EldeRen.Security.Example
 			{ "domainsecurity", DomainSecurity }, { "navigate", Navigate }, { "helper", Helper },
 		};
 
-		static partial void RunJob(IGxContext context, string[] args, ref int result)
+		// Runs the job that args name (after the options), else gives -1.
+		static int Job(IGxContext context, string[] args)
 		{
 			ctx = context;
 			int i = 0;
@@ -39,16 +40,14 @@ namespace EldeRen.Security.Example
 				if (!ok)
 				{
 					Show(args[i], false, e);
-					result = 1;
-					return;
+					return 1;
 				}
 			}
 			Action<string[]> job;
-			if (i < args.Length && jobs.TryGetValue(args[i], out job))
-			{
-				job(args.Skip(i + 1).Concat(Enumerable.Repeat("", 8)).ToArray());
-				result = 0;
-			}
+			if (i >= args.Length || !jobs.TryGetValue(args[i], out job))
+				return -1;
+			job(args.Skip(i + 1).Concat(Enumerable.Repeat("", 8)).ToArray());
+			return 0;
 		}
 
 		// Prints what came back: a label, the value (an API object as its JSON, a list one item a line), the errors.
@@ -128,14 +127,14 @@ namespace EldeRen.Security.Example
 			}
 		}
 
-		// 1. repository new NAME ADMIN PASSWORD | list | show GUID | rename GUID NAME | delete GUID
+		// 1. repository new NAME ADMIN PASSWORD [NAMESPACE (an existing one, shared)] | list | show GUID | rename GUID NAME | delete GUID
 		static void Repository(string[] a)
 		{
 			GAMRepository repository = a[1] == "" ? null : Repo.GetByGUID(a[1], out e);
 			switch (a[0])
 			{
 				case "new":
-					GAMRepositoryCreate create = new GAMRepositoryCreate(ctx) { GUID = Guid.NewGuid().ToString(), Name = a[1], NameSpace = a[1].ToLowerInvariant(), AdministratorUserName = a[2], AdministratorUserPassword = a[3] };
+					GAMRepositoryCreate create = new GAMRepositoryCreate(ctx) { GUID = Guid.NewGuid().ToString(), Name = a[1], NameSpace = a[4] != "" ? a[4] : a[1].ToLowerInvariant(), AllowUseExistingNamespace = a[4] != "", AdministratorUserName = a[2], AdministratorUserPassword = a[3] };
 					Show("created", Gam.CreateRepository(create, false, out e), e);
 					Show("GUID", create.GUID);
 					break;
@@ -291,13 +290,14 @@ namespace EldeRen.Security.Example
 			}
 		}
 
-		// 7. userrole list LOGIN | add|addid|delete|deleterole LOGIN ROLEID | addguid LOGIN GUID | clear LOGIN
-		//    | main LOGIN ROLEID | check ROLENAME (the logged-in user) | application LOGIN APPID
+		// 7. userrole list LOGIN | add|addid|delete|deleterole|main LOGIN ROLE (its id or name) | addguid LOGIN GUID
+		//    | clear LOGIN | check ROLENAME (the logged-in user) | application LOGIN APPID
 		static void UserRole(string[] a)
 		{
 			GAMUser user = a[0] == "check" ? new GAMUser(ctx) : UserOf(a[1]);
-			long id;
-			long.TryParse(a[2], out id);
+			long id = a[0] == "check" || a[0] == "list" || a[0] == "clear" || a[0] == "application" ? 0 : RoleOf(a[2]).Id;
+			if (a[0] == "application")
+				id = long.Parse(a[2]);
 			switch (a[0])
 			{
 				case "list":
@@ -333,7 +333,8 @@ namespace EldeRen.Security.Example
 			}
 		}
 
-		// 8. userpermission list LOGIN | add LOGIN JSON | update LOGIN JSON | delete LOGIN APPID GUID | clear LOGIN
+		// 8. userpermission list LOGIN | add LOGIN JSON | update LOGIN JSON | delete LOGIN APPID GUID
+		//    | deletepermission LOGIN JSON | clear LOGIN
 		static void UserPermission(string[] a)
 		{
 			GAMUser user = UserOf(a[1]);
@@ -400,7 +401,7 @@ namespace EldeRen.Security.Example
 		}
 
 		// 11. block block LOGIN [timeout] | unblock LOGIN | unblockotp LOGIN | kill LOGIN | enable LOGIN [ROLEID]
-		//     | disable LOGIN | repositories LOGIN | gamenable REPOID LOGIN ROLEID | gamdisable REPOID LOGIN
+		//     | disable LOGIN | repositories LOGIN | gamenable REPOID LOGIN ROLE | gamdisable REPOID LOGIN
 		static void Block(string[] a)
 		{
 			GAMUser user = UserOf(a[0].StartsWith("gam") ? a[2] : a[1]);
@@ -413,7 +414,7 @@ namespace EldeRen.Security.Example
 				case "enable": Show("enabled", user.RepositoryEnable(out e), e); break;
 				case "disable": Show("disabled", user.RepositoryDisable(out e), e); break;
 				case "repositories": Show("repositories", user.GetRepositories(new GAMUserRepositoryFilter(ctx), out e), e); break;
-				case "gamenable": Show("enabled", Gam.RepositoryUserEnable(int.Parse(a[1]), user, long.Parse(a[3]), out e), e); break;
+				case "gamenable": Show("enabled", Gam.RepositoryUserEnable(int.Parse(a[1]), user, RoleOf(a[3]).Id, out e), e); break;
 				case "gamdisable": Show("disabled", Gam.RepositoryUserDisable(int.Parse(a[1]), user, out e), e); break;
 			}
 			Show("user", UserOf(a[0].StartsWith("gam") ? a[2] : a[1]));
@@ -478,17 +479,14 @@ namespace EldeRen.Security.Example
 			Show("applications", user.GetGUIDAllApplications(out e), e);
 		}
 
-		// 15. role save JSON | update ID JSON | show ID | delete ID | get NAME | list | saveas ID
-		//     | children ID | addchild ID CHILDID | deletechild ID CHILDID | users ID
+		// 15. role save JSON | update ID JSON | show ID | delete ID | get NAME | list | saveas ROLE
+		//     | children ROLE | addchild ROLE CHILD | deletechild ROLE CHILD | users ROLE (ROLE: its id or name)
 		static void Role(string[] a)
 		{
 			if (Record(typeof(GAMRole), a))
 				return;
-			GAMRole role = new GAMRole(ctx);
+			GAMRole role = a[0] == "get" || a[0] == "list" ? new GAMRole(ctx) : RoleOf(a[1]);
 			GAMRoleFilter filter = new GAMRoleFilter(ctx);
-			long id = 0;
-			if (long.TryParse(a[1], out id))
-				role.Load(id);
 			switch (a[0])
 			{
 				case "get":
@@ -513,15 +511,15 @@ namespace EldeRen.Security.Example
 					Show("children", role.GetChildren(filter, ref e), e);
 					Show("all children", role.GetAllChildren(filter, ref e), e);
 					Show("unassigned", role.GetUnassignedRoles(filter, out e), e);
-					Show("count", Repo.GetRoleRolesCount(id));
+					Show("count", Repo.GetRoleRolesCount(role.Id));
 					break;
 				case "addchild":
 					e = new List<GAMError>();
-					Show("added", role.AddRoleById(long.Parse(a[2]), ref e), e);
+					Show("added", role.AddRoleById(RoleOf(a[2]).Id, ref e), e);
 					break;
 				case "deletechild":
 					e = new List<GAMError>();
-					Show("deleted", role.DeleteRoleById(long.Parse(a[2]), ref e), e);
+					Show("deleted", role.DeleteRoleById(RoleOf(a[2]).Id, ref e), e);
 					break;
 				case "users":
 					Show("users", role.GetUsers(out e), e);
@@ -530,11 +528,10 @@ namespace EldeRen.Security.Example
 			}
 		}
 
-		// 16. rolepermission list ROLEID | add ROLEID JSON | update ROLEID JSON | delete ROLEID APPID GUID
+		// 16. rolepermission list ROLE | add ROLE JSON | update ROLE JSON | delete ROLE APPID GUID
 		static void RolePermission(string[] a)
 		{
-			GAMRole role = new GAMRole(ctx);
-			role.Load(long.Parse(a[1]));
+			GAMRole role = RoleOf(a[1]);
 			switch (a[0])
 			{
 				case "list":
@@ -547,11 +544,15 @@ namespace EldeRen.Security.Example
 			}
 		}
 
-		static GAMRole RoleOf(string id)
+		// A role by its id or its name.
+		static GAMRole RoleOf(string role)
 		{
-			GAMRole role = new GAMRole(ctx);
-			role.Load(long.Parse(id));
-			return role;
+			long id;
+			GAMRole found = new GAMRole(ctx);
+			if (!long.TryParse(role, out id))
+				return found.GetByName(role, out e);
+			found.Load(id);
+			return found;
 		}
 
 		static GAMApplication AppOf(string id)
@@ -562,7 +563,7 @@ namespace EldeRen.Security.Example
 		}
 
 		// 17. application save JSON | update ID JSON | show ID | delete ID | get ID | list | current | saveas ID REPOID
-		//     | secret ID SECRET | authorize ID | revoke ID | roles ID | addrole|addroleid|deleterole|deleteroleid ID ROLEID
+		//     | secret ID SECRET | authorize ID | revoke ID | roles ID | addrole|addroleid|deleterole|deleteroleid ID ROLE
 		//     | clearroles ID | check PERMISSION (of the current application)
 		static void Application(string[] a)
 		{
@@ -596,9 +597,9 @@ namespace EldeRen.Security.Example
 					Show("all roles", application.GetAllRoles(out e), e);
 					break;
 				case "addrole": Show("added", application.AddRole(RoleOf(a[2]), out e), e); break;
-				case "addroleid": Show("added", application.AddRoleById(long.Parse(a[2]), out e), e); break;
+				case "addroleid": Show("added", application.AddRoleById(RoleOf(a[2]).Id, out e), e); break;
 				case "deleterole": Show("deleted", application.DeleteRole(RoleOf(a[2]), out e), e); break;
-				case "deleteroleid": Show("deleted", application.DeleteRoleById(long.Parse(a[2]), out e), e); break;
+				case "deleteroleid": Show("deleted", application.DeleteRoleById(RoleOf(a[2]).Id, out e), e); break;
 				case "clearroles": Show("deleted all", application.DeleteAllRoles()); break;
 				case "check": Show("permitted", new GAMApplication(ctx).Get().CheckPermission(a[1])); break;
 			}
@@ -855,19 +856,27 @@ namespace EldeRen.Security.Example
 			OutData data;
 			string url, scope = "gam_user_data", user;
 			bool ok, prm;
-			Show("password grant", Text(provider.oauthauthentication(ctx, "password", a[2], a[3], a[0], a[1], scope, out data, out url, out ok)) + " " + ok);
-			string token = Convert.ToString(data["access_token"]), refresh = Convert.ToString(data["refresh_token"]);
-			Show("access token", token);
-			Show("token check", Text(provider.checkaccesstoken(ctx, token, out ok)) + " " + ok);
-			Show("token and permission check", Text(provider.checkaccesstokenprm(ctx, token, a[4], out ok, out prm)) + " " + ok + " " + prm);
+			GxResult result = provider.oauthauthentication(ctx, "password", a[2], a[3], a[0], a[1], scope, out data, out url, out ok);
+			Show("password grant", Outcome(result, ok) + " " + data.JsonString);
+			Newtonsoft.Json.Linq.JObject answer = Newtonsoft.Json.Linq.JObject.Parse(data.JsonString ?? "{}");
+			string token = (string)answer["access_token"], refresh = (string)answer["refresh_token"];
+			Show("token check", Outcome(provider.checkaccesstoken(ctx, token, out ok), ok));
+			result = provider.checkaccesstokenprm(ctx, token, a[4], out ok, out prm);
+			Show("token and permission check", Outcome(result, ok) + ", permission " + prm);
 			provider.checksession(ctx, "", out ok);
 			Show("session check", ok);
 			provider.checksessionprm(ctx, "", a[4], out ok, out prm);
-			Show("session and permission check", ok + " " + prm);
+			Show("session and permission check", ok + ", permission " + prm);
 			provider.oauthgetuser(ctx, out user, out ok);
 			Show("user of the token", user);
-			Show("refresh", Text(provider.refreshtoken(ctx, a[0], a[1], refresh, out data, out ok)) + " " + ok);
-			Show("device login", Text(provider.logindevice(ctx, a[0], a[1], out data, out ok)) + " " + ok);
+			Show("refresh", Outcome(provider.refreshtoken(ctx, a[0], a[1], refresh, out data, out ok), ok) + " " + data.JsonString);
+			Show("device login", Outcome(provider.logindevice(ctx, a[0], a[1], out data, out ok), ok) + " " + data.JsonString);
+			// a device's token of an OAuth 2.0 provider (a stand-in), checked at the user information URL of the type "native"
+			using (Providers.OAuth20Provider idp = new Providers.OAuth20Provider("token-p", Person))
+			{
+				Record(typeof(GAMAuthenticationTypeOauth20), new[] { "update", "native", "{\"Name\":\"native\",\"IsEnable\":true,\"OAuth20\":{\"UserInfo\":{\"URL\":\"" + idp.UserInfoUrl + "\",\"Method\":\"GET\"}}}" });
+				Show("external token", Outcome(provider.externalauthenticationfromsdusingtoken(ctx, "native", "token-p", "", a[0], a[1], ref scope, out data, out ok), ok) + " " + data.JsonString);
+			}
 			short status;
 			provider.oauthlogout(ctx, out url, out status);
 			Show("logout", status);
@@ -881,9 +890,18 @@ namespace EldeRen.Security.Example
 			Show("mini-app token", Repo.GetMiniAppAccessToken(a[0], out session, out e), e);
 		}
 
-		// 28. external google|facebook|apple|wechat|twitter|oauth20|gamremote [JSON]: a sign-in through a stand-in provider
-		//     that the job starts (the setting GAM_<Kind>URL, or the type's addresses, set to it), under a type named
-		//     after the kind; JSON completes the user's required data when the sign-in asks for it.
+		// The user of the stand-in providers (p-1, under each provider's name of the id).
+		const string Person = "{\"sub\":\"p-1\",\"id\":\"p-1\",\"GUID\":\"p-1\",\"openid\":\"p-1\",\"email\":\"pat@example.com\",\"EMail\":\"pat@example.com\",\"given_name\":\"Pat\"}";
+
+		static string Outcome(GxResult result, bool ok)
+		{
+			return (ok ? "ok" : "refused") + (result == null ? "" : " " + result.Code + " " + result.Description);
+		}
+
+		// 28. external google|facebook|apple|wechat|twitter|oauth20|gamremote|saml20|webservice|custom [JSON]: a sign-in
+		//     through a stand-in provider that the job starts (the setting GAM_<Kind>URL, or the type's addresses, set to
+		//     it; custom: the class LoginChecker), under a type named after the kind (webservice and custom: the user pat,
+		//     password pw); JSON completes the user's required data when the sign-in asks for it.
 		//     external remote QUERY STATE: this repository as the remote server of a client application (QUERY: the
 		//     client's request, e.g. client_id=...&redirect_uri=...&state=...)
 		static void External(string[] a)
@@ -900,17 +918,24 @@ namespace EldeRen.Security.Example
 				Show("last errors", Repo.GetLastErrors());
 				return;
 			}
-			string kind = a[0] == "oauth20" ? "Oauth20" : a[0] == "gamremote" ? "GAMRemote" : a[0] == "wechat" ? "WeChat" : char.ToUpper(a[0][0]) + a[0].Substring(1);
-			string callback = "http://127.0.0.1/callback", person = "{\"sub\":\"p-1\",\"id\":\"p-1\",\"GUID\":\"p-1\",\"openid\":\"p-1\",\"email\":\"pat@example.com\",\"EMail\":\"pat@example.com\",\"given_name\":\"Pat\"}";
+			string kind = a[0] == "oauth20" ? "Oauth20" : a[0] == "gamremote" ? "GAMRemote" : a[0] == "wechat" ? "WeChat" : a[0] == "webservice" ? "WebService" : char.ToUpper(a[0][0]) + a[0].Substring(1);
+			string callback = "http://127.0.0.1/callback";
 			using (Providers.Provider provider = kind == "Twitter" ? (Providers.Provider)new Providers.OAuth10Provider("example", "example-secret", "p-1", "pat", "pw")
-				: new Providers.OAuth20Provider("token-p", person, "example", "example-secret"))
+				: kind == "Saml20" ? new Providers.Saml20Provider("p-1", new Dictionary<string, string> { { "email", "pat@example.com" } })
+				: kind == "WebService" ? new Providers.LoginService("pat", "pw", "{\"Code\":\"p-1\",\"EMail\":\"pat@example.com\"}")
+				: kind == "Custom" ? null : new Providers.OAuth20Provider("token-p", Person, "example", "example-secret"))
 			{
-				ConfigurationManager.SetValue("GAM_" + kind + "URL", provider.BaseUrl);
+				ConfigurationManager.SetValue("GAM_" + kind + "URL", provider?.BaseUrl);
+				Providers.Saml20Provider idp = provider as Providers.Saml20Provider;
 				string settings = kind == "Twitter" ? "{\"ConsumerKey\":\"example\",\"ConsumerSecret\":\"example-secret\",\"CallbackURL\":\"" + callback + "\"}"
 					: kind == "Oauth20" ? "{\"ClientId_Value\":\"example\",\"ClientSecret_Value\":\"example-secret\",\"RedirectURL_Value\":\"" + callback + "\",\"Authorize\":{\"URL\":\"" + provider.BaseUrl
 						+ "authorize\"},\"Token\":{\"URL\":\"" + provider.BaseUrl + "token\"},\"UserInfo\":{\"URL\":\"" + provider.BaseUrl + "userinfo\",\"ResponseUserExternalId_Name\":\"id\"}}"
+					: idp != null ? "{\"ServiceProviderEntityId\":\"example\",\"IdentityProviderEntityId\":\"" + idp.EntityId + "\",\"LocalSiteURL\":\"" + callback + "\",\"SamlEndpointLocation\":\""
+						+ idp.BaseUrl + "sso\",\"KeyStoreFilePathTrustCred\":\"" + idp.TrustedKeyPath + "\"}"
+					: kind == "WebService" ? "{\"Name\":\"login\",\"Server\":{\"Name\":\"127.0.0.1\",\"Port\":" + new Uri(provider.BaseUrl).Port + "}}"
+					: kind == "Custom" ? "{\"Package\":\"EldeRen.Security.Example\",\"ClassName\":\"LoginChecker\",\"Method\":\"Check\"}"
 					: "{\"ClientId\":\"example\",\"ClientSecret\":\"example-secret\",\"SiteURL\":\"" + callback + "\",\"RemoteServerURL\":\"" + provider.BaseUrl + "\"}";
-				Record(typeof(GAM).Assembly.GetType("EldeRen.Security.GAMAuthenticationType" + kind), new[] { "save", "{\"Name\":\"" + a[0] + "\",\"IsEnable\":true,\"" + (kind == "Oauth20" ? "OAuth20" : kind) + "\":" + settings + "}" });
+				Record(typeof(GAM).Assembly.GetType("EldeRen.Security.GAMAuthenticationType" + kind), new[] { "update", a[0], "{\"Name\":\"" + a[0] + "\",\"IsEnable\":true,\"" + (kind == "Oauth20" ? "OAuth20" : kind) + "\":" + settings + "}" });
 				switch (kind)
 				{
 					case "Google": Repo.LoginGoogle(); break;
@@ -918,14 +943,25 @@ namespace EldeRen.Security.Example
 					case "Twitter": Repo.LoginTwitter(); break;
 					case "Oauth20": Repo.LoginOauth20(a[0]); break;
 					case "GAMRemote": Repo.LoginGAMRemote(); break;
+					case "WebService":
+					case "Custom": Show("logged in", Repo.Login("pat", "pw", new GAMLoginAdditionalParameters(ctx) { AuthenticationTypeName = a[0] }, out e), e); break;
 					default: Repo.Login("", "", new GAMLoginAdditionalParameters(ctx) { AuthenticationTypeName = a[0] }, out e); break;
 				}
+				Repo.ClearLastErrors();
 				Show("redirect", ctx.GetRedirect());
-				// the user's browser at the provider's page, which sends it back to the callback with the answer
-				System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(ctx.GetRedirect());
-				request.AllowAutoRedirect = false;
-				using (System.Net.WebResponse answer = request.GetResponse())
-					Repo.InputExternalAuthentication(new Uri(answer.Headers["Location"]).Query);
+				// the user's browser at the provider's page, which sends it back to the callback with the answer (SAML: its
+				// page's form posts it)
+				if (ctx.GetRedirect() != "")
+				{
+					System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(ctx.GetRedirect());
+					request.AllowAutoRedirect = false;
+					using (System.Net.WebResponse answer = request.GetResponse())
+					{
+						string form = string.Join("&", System.Text.RegularExpressions.Regex.Matches(new StreamReader(answer.GetResponseStream()).ReadToEnd(), "name=\"([^\"]*)\" value=\"([^\"]*)\"")
+							.Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value + "=" + Uri.EscapeDataString(System.Net.WebUtility.HtmlDecode(m.Groups[2].Value))));
+						Repo.InputExternalAuthentication(answer.Headers["Location"] != null ? new Uri(answer.Headers["Location"]).Query : form);
+					}
+				}
 				Show("last errors", Repo.GetLastErrors());
 				if (a[1] != "")
 				{
@@ -962,13 +998,36 @@ namespace EldeRen.Security.Example
 			});
 		}
 
-		// 30. domainsecurity (after -l in mode Server: gives the cookie; in mode Client: logs its user in)
+		// 30. domainsecurity [DOMAIN [CLIENTGUID]] (after -l): with DOMAIN, turns integrated security by domain on in mode
+		//     Server here (a new JWT secret and key); the repository gives the session's user the cookie. CLIENTGUID: a
+		//     repository of the same name space, turned on in mode Client; another application of the domain (a context
+		//     of its own with only the cookie) connects to it, where the cookie logs the user in.
 		static void DomainSecurity(string[] a)
 		{
-			string guid;
+			string guid, secret = Guid.NewGuid().ToString("N"), key = Guid.NewGuid().ToString("N");
+			Action<GAMRepository, string> turnOn = (repository, mode) =>
+			{
+				repository.IntegratedSecurityByDomainEnable = true;
+				repository.IntegratedSecurityByDomainMode = mode;
+				repository.IntegratedSecurityByDomainName = a[0];
+				repository.IntegratedSecurityByDomainJWTSecret = secret;
+				repository.IntegratedSecurityByDomainEncryptionKey = key;
+				Show(mode + " mode set", Gam.UpdateRepository(repository, out e), e);
+			};
+			if (a[0] != "")
+				turnOn(Repo.Get(), "Server");
 			Show("valid", Repo.ValidIntegratedSecurityByDomain(out guid, out e), e);
 			Show("user GUID", guid);
 			Show("cookie GAMIntSecByDomain", ctx.GetCookie("GAMIntSecByDomain"));
+			if (a[1] == "")
+				return;
+			string cookie = ctx.GetCookie("GAMIntSecByDomain");
+			turnOn(Repo.GetByGUID(a[1], out e), "Client");
+			ctx = new GxContext();
+			ctx.SetCookie("GAMIntSecByDomain", cookie, DateTime.Now.AddDays(1));
+			Show("connected to the client", Gam.SetConnectionByRepositoryGUID(a[1], out e), e);
+			Show("valid there", Repo.ValidIntegratedSecurityByDomain(out guid, out e), e);
+			Show("session", new GAMSession(ctx).Get(out e), e);
 		}
 
 		// 31. navigate home APPID | repohome GUID | activationurl GUID | backend: prints where the response is sent
@@ -997,6 +1056,18 @@ namespace EldeRen.Security.Example
 			helper.GenerateKeyPair(out id, out publicKey, out privateKey);
 			Show("key pair " + id, publicKey);
 			Show("SHA-512", helper.GenerateSHA512(a[1]));
+		}
+	}
+
+	// The custom authentication type's class (job 28: package EldeRen.Security.Example, class LoginChecker, method Check):
+	// GAMWSLoginInSDT's JSON in, GAMWSLoginOutSDT's out; it knows the user pat (password pw).
+	public class LoginChecker
+	{
+		public string Check(string input)
+		{
+			Newtonsoft.Json.Linq.JObject login = Newtonsoft.Json.Linq.JObject.Parse(input);
+			return (string)login["GAMUsrLogin"] == "pat" && (string)login["GAMUsrPwd"] == "pw"
+				? "{\"WSStatus\":1,\"User\":{\"Code\":\"p-1\",\"EMail\":\"pat@example.com\"}}" : "{\"WSStatus\":2,\"WSMessage\":\"Wrong user or password.\"}";
 		}
 	}
 

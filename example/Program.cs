@@ -13,24 +13,22 @@ namespace EldeRen.Security.Example
 	///   domain NAME               prints a domain's values and descriptions (e.g. gxdomainapimode)
 	///   reindex                   rebuilds the full-text index of the stored records
 	///   util OBJECT METHOD ARGS... [+ METHOD ARGS...]  runs methods of one utility object (e.g. GamUtilsEO sha256 abc)
+	///   [-r GUID] [-l LOGIN PASSWORD] JOB ARGS...      a job of the API (Jobs.cs), e.g. user list
 	/// </summary>
 	public static partial class Program
 	{
-		// The jobs through the API (Jobs.cs): sets result when args name one.
-		static partial void RunJob(IGxContext context, string[] args, ref int result);
-
 		public static int Main(string[] args)
 		{
-			int result = -1;
-			RunJob(new GxContext(), args, ref result);
+			IGxContext context = new GxContext();
+			int result = Job(context, args);
 			if (result >= 0)
 				return result;
 			if (args.Length < 2 && (args.Length == 0 || args[0] != "reindex"))
 			{
-				Console.Error.WriteLine("usage: Security.Example json WRAPPER JSON|@FILE | domain NAME | reindex | util OBJECT METHOD ARGS... [+ METHOD ARGS...]");
+				Console.Error.WriteLine("usage: Security.Example json WRAPPER JSON|@FILE | domain NAME | reindex | util OBJECT METHOD ARGS... [+ METHOD ARGS...]"
+					+ " | [-r REPOSITORYGUID] [-l LOGIN PASSWORD] JOB ARGS... (JOB: " + string.Join(", ", jobs.Keys) + ")");
 				return 2;
 			}
-			IGxContext context = new GxContext();
 			switch (args[0])
 			{
 				case "json":

@@ -14,10 +14,9 @@ namespace EldeRen.Security.Tests
 		public void TheActivationMailCarriesTheKeyThatActivatesOnce()
 		{
 			GAMRepository repository;
-			GxContext context = Repositories.Api(out repository);
-			repository.UserActivationMethod = "U";
+			// The administrator of a repository whose users wait for activation logs in all the same.
+			GxContext context = Repositories.Api(out repository, create => create.UserActivationMethod = "U");
 			List<GAMError> errors;
-			Assert.True(new GAM(context).UpdateRepository(repository, out errors));
 			GAMUser ann = PasswordTests.NewUser(context, "ann", "first");
 			Assert.Equal(gamerrors.UserInactive, Repositories.Code(Repositories.ApiLogin(context, "ann", "first")));
 			string key = ann.GetActivationKey(out errors);

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace EldeRen.Security.Tests
 {
-	// Authentication types through their API objects and the procedures of GAMRepository and GAMAuthenticationType.
+	// Authentication types through their API objects and GAMRepository, as a host joins them.
 	public class AuthenticationTypeTests
 	{
 		static GAMAuthenticationTypeGoogle Google(GxContext context, string name, bool enabled)
@@ -86,35 +86,27 @@ namespace EldeRen.Security.Tests
 			Google(context, "google", true);
 			Google(context, "google-off", false);
 
-			SdtAuthenticationTypeFilterSDT filter = new SdtAuthenticationTypeFilterSDT(context);
-			filter.gxTpr_Type = "Google";
-			GXBaseCollection<SdtAuthenticationTypeSDT> all;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new getallauthenticationtypes(context).execute(filter, out all, out errors);
-			Assert.Equal(new[] { "google", "google-off" }, all.Select(t => t.gxTpr_Name));
-			filter.gxTpr_Isenable = "false";
-			new getallauthenticationtypes(context).execute(filter, out all, out errors);
-			Assert.Equal(new[] { "google-off" }, all.Select(t => t.gxTpr_Name));
-			filter = new SdtAuthenticationTypeFilterSDT(context);
-			filter.gxTpr_Isidentityprovider = "false";
-			new getallauthenticationtypes(context).execute(filter, out all, out errors);
-			Assert.Equal(new[] { "local" }, all.Select(t => t.gxTpr_Name));
+			GAMRepository api = new GAMRepository(context);
+			GAMAuthenticationTypeFilter filter = new GAMAuthenticationTypeFilter(context);
+			filter.Type = "Google";
+			List<GAMError> errors;
+			Assert.Equal(new[] { "google", "google-off" }, api.GetAuthenticationTypes(filter, out errors).Select(t => t.Name));
+			filter.IsEnable = "false";
+			Assert.Equal(new[] { "google-off" }, api.GetAuthenticationTypes(filter, out errors).Select(t => t.Name));
+			filter = new GAMAuthenticationTypeFilter(context);
+			filter.IsIdentityProvider = "false";
+			Assert.Equal(new[] { "local" }, api.GetAuthenticationTypes(filter, out errors).Select(t => t.Name));
 
-			GXBaseCollection<SdtAuthenticationTypeSimpleSDT> enabled;
-			new repositorygetenabledauthenticationtypes(context).execute("es", out enabled, out errors);
-			Assert.Equal(new[] { "google", "local" }, enabled.Select(t => t.gxTpr_Name));
-			Assert.Equal("Acceso con Google", enabled.Item(1).gxTpr_Description);
-			Assert.True(enabled.Item(1).gxTpr_Redirtoauthenticate);
-			Assert.True(enabled.Item(2).gxTpr_Needuserpassword);
+			List<GAMAuthenticationTypeSimple> enabled = api.GetEnabledAuthenticationTypes("es", out errors);
+			Assert.Equal(new[] { "google", "local" }, enabled.Select(t => t.Name));
+			Assert.Equal("Acceso con Google", enabled[0].Description);
+			Assert.True(enabled[0].RedirToAuthenticate);
+			Assert.True(enabled[1].NeedUserPassword);
 
-			SdtAuthenticationTypeSimpleSDT one;
-			new repositorygetenabledauthenticationtypebyname(context).execute("google-off", "", out one, out errors);
+			api.GetEnabledAuthenticationTypeByName("google-off", "", out errors);
 			Assert.Equal(gamerrors.AuthenticationTypeDisabled, Repositories.Code(errors));
-			bool can;
-			new repositorycanauthenticatewith(context).execute("Facebook", out can);
-			Assert.False(can);
-			new repositorycanauthenticatewith(context).execute("Google", out can);
-			Assert.True(can);
+			Assert.False(api.CanAuthenticateWith("Facebook"));
+			Assert.True(api.CanAuthenticateWith("Google"));
 		}
 
 		// Login takes the type named, refusing one that is unknown or disabled; a user is found under that type.
@@ -168,15 +160,13 @@ namespace EldeRen.Security.Tests
 			SdtRepository server;
 			GxContext first = Repositories.Connected(out server);
 			string userGuid;
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new repositoryvalidintegratedsecuritybydomain(first).execute(out userGuid, out success, out errors);
+			List<GAMError> errors;
+			new GAMRepository(first).ValidIntegratedSecurityByDomain(out userGuid, out errors);
 			Assert.Equal(gamerrors.IntegratedSecurityNotEnabled, Repositories.Code(errors));
 			IntegratedSecurity(first, server, "Server");
 			OneTimePasswordTests.GiveEmail(first, server);
-			Assert.Empty(Repositories.Login(first, Repositories.Admin, Repositories.AdminPassword));
-			new repositoryvalidintegratedsecuritybydomain(first).execute(out userGuid, out success, out errors);
-			Assert.True(success);
+			Assert.Empty(Repositories.ApiLogin(first, Repositories.Admin, Repositories.AdminPassword));
+			Assert.True(new GAMRepository(first).ValidIntegratedSecurityByDomain(out userGuid, out errors));
 			string cookie = first.GetCookie("GAMIntSecByDomain");
 
 			SdtRepository client;
@@ -184,15 +174,13 @@ namespace EldeRen.Security.Tests
 			IntegratedSecurity(second, client, "Client");
 			second.SetCookie("GAMIntSecByDomain", cookie.Substring(0, cookie.Length - 2), System.DateTime.MaxValue);
 			string taken;
-			new repositoryvalidintegratedsecuritybydomain(second).execute(out taken, out success, out errors);
+			GAMRepository api = new GAMRepository(second);
+			api.ValidIntegratedSecurityByDomain(out taken, out errors);
 			Assert.Equal(gamerrors.IntegratedSecurityNotValid, Repositories.Code(errors));
 			second.SetCookie("GAMIntSecByDomain", cookie, System.DateTime.MaxValue);
-			new repositoryvalidintegratedsecuritybydomain(second).execute(out taken, out success, out errors);
-			Assert.True(success);
+			Assert.True(api.ValidIntegratedSecurityByDomain(out taken, out errors));
 			Assert.Equal(userGuid, taken);
-			string current;
-			new getcurrentuserguid(second).execute(out current);
-			Assert.Equal(userGuid, current);
+			Assert.Equal(userGuid, new GAMUser(second).GetId());
 		}
 
 		// An Apple key (P-256) as Apple gives it, made for this test.

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Net.Http;
 using EldeRen.Application;
 using EldeRen.Security.API;
@@ -7,8 +8,8 @@ using Xunit;
 
 namespace EldeRen.Security.Tests
 {
-	// Sign-in through outside providers (the stand-ins of stubs/Providers), through the procedures as GAMRepository
-	// calls them: the redirect to the provider, the provider's answer (its page sends the user back to the callback),
+	// Sign-in through outside providers (the stand-ins of stubs/Providers), through GAMRepository as a host calls
+	// it: the redirect to the provider, the provider's answer (its page sends the user back to the callback),
 	// the local user and its session; and the remote authentication of this repository's own sign-in page.
 	public class ExternalSignInTests
 	{
@@ -125,13 +126,12 @@ namespace EldeRen.Security.Tests
 				type.gxTpr_Saml20.gxTpr_Localsiteurl = Callback;
 				type.gxTpr_Saml20.gxTpr_Keystorefilepathtrustcred = idp.TrustedKeyPath;
 				Save(context, type, "saml");
-				SdtLoginAdditionalParametersSDT parms = new SdtLoginAdditionalParametersSDT(context);
-				parms.gxTpr_Authenticationtypename = "saml";
+				GAMLoginAdditionalParameters parms = new GAMLoginAdditionalParameters(context);
+				parms.AuthenticationTypeName = "saml";
 				for (int i = 0; i < 2; i++)
 				{
-					bool success;
-					GXBaseCollection<SdtErrorSDT> errors;
-					new login(context).execute("", "", parms, out success, out errors);
+					List<GAMError> errors;
+					new GAMRepository(context).Login("", "", parms, out errors);
 					string page;
 					using (HttpClient client = new HttpClient())
 						page = client.GetStringAsync(context.GetRedirect()).Result;
@@ -167,16 +167,13 @@ namespace EldeRen.Security.Tests
 				custom.gxTpr_Custom.gxTpr_Classname = typeof(CustomLogin).Name;
 				custom.gxTpr_Custom.gxTpr_Method = "check";
 				Save(context, custom, "custom");
-				SdtLoginAdditionalParametersSDT parms = new SdtLoginAdditionalParametersSDT(context);
-				bool success;
-				GXBaseCollection<SdtErrorSDT> errors;
+				GAMLoginAdditionalParameters parms = new GAMLoginAdditionalParameters(context);
 				foreach (string type in new[] { "ws", "custom" })
 				{
-					parms.gxTpr_Authenticationtypename = type;
-					new login(context).execute("bo", "wrong", parms, out success, out errors);
-					Assert.Equal("Wrong user or password.", errors.Item(1).gxTpr_Message);
-					new login(context).execute("bo", "pw", parms, out success, out errors);
-					Assert.True(success);
+					parms.AuthenticationTypeName = type;
+					Assert.Equal("Wrong user or password.", Assert.Single(Repositories.ApiLogin(context, "bo", "wrong", parms)).Message);
+					Assert.Single(LastErrors(context));
+					Assert.Empty(Repositories.ApiLogin(context, "bo", "pw", parms));
 					Assert.Equal(new[] { type, "bo-1" }, new[] { Signed(context).gxTpr_Authenticationtypename, Signed(context).gxTpr_User.gxTpr_Name });
 				}
 			}
@@ -255,12 +252,9 @@ namespace EldeRen.Security.Tests
 				rest.gxTpr_Gamremoterest.gxTpr_Clientsecret = "rsecret";
 				rest.gxTpr_Gamremoterest.gxTpr_Remoteserverurl = remote.BaseUrl;
 				Save(context, rest, "rest");
-				SdtLoginAdditionalParametersSDT parms = new SdtLoginAdditionalParametersSDT(context);
-				parms.gxTpr_Authenticationtypename = "rest";
-				bool success;
-				GXBaseCollection<SdtErrorSDT> errors;
-				new login(context).execute("bo", "pw", parms, out success, out errors);
-				Assert.True(success);
+				GAMLoginAdditionalParameters parms = new GAMLoginAdditionalParameters(context);
+				parms.AuthenticationTypeName = "rest";
+				Assert.Empty(Repositories.ApiLogin(context, "bo", "pw", parms));
 				Assert.Equal("rest", Signed(context).gxTpr_Authenticationtypename);
 			}
 		}

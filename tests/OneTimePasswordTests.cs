@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using EldeRen.Application;
 using EldeRen.Security.API;
@@ -43,16 +44,13 @@ namespace EldeRen.Security.Tests
 			Assert.True(admin.Success());
 		}
 
-		static GXBaseCollection<SdtErrorSDT> Login(GxContext context, string type, string password, short step = 0)
+		// GAMRepository.Login of the administrator with the type and step given.
+		static List<GAMError> Login(GxContext context, string type, string password, short step = 0)
 		{
-			SdtLoginAdditionalParametersSDT parms = new SdtLoginAdditionalParametersSDT(context);
-			parms.gxTpr_Authenticationtypename = type;
-			parms.gxTpr_Otpstep = step;
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new login(context).execute(Repositories.Admin, password, parms, out success, out errors);
-			Assert.Equal(errors.Count == 0, success);
-			return errors;
+			GAMLoginAdditionalParameters parms = new GAMLoginAdditionalParameters(context);
+			parms.AuthenticationTypeName = type;
+			parms.OTPStep = step;
+			return Repositories.ApiLogin(context, Repositories.Admin, password, parms);
 		}
 
 		static string LastCode(SmtpServer server)
@@ -79,22 +77,20 @@ namespace EldeRen.Security.Tests
 			using (SmtpServer server = new SmtpServer())
 			{
 				GxContext context = Connected(server, true);
-				bool enabled;
-				new repositoryisonetimepasswordenabled(context).execute(out enabled);
-				Assert.True(enabled);
+				GAMRepository repository = new GAMRepository(context);
+				Assert.True(repository.IsOneTimePasswordEnabled());
 				Assert.Equal(gamerrors.OneTimePasswordSent, Repositories.Code(Login(context, "code", "")));
 				string code = LastCode(server);
 				Assert.Equal("admin@example.com", Assert.Single(server.Messages).To[0]);
 
 				string typeName;
 				bool twoFactor;
-				SdtUserSDT user;
-				GXBaseCollection<SdtErrorSDT> errors;
-				new repositorygetusertootpauthentication(context).execute(out typeName, out twoFactor, out user, out errors);
+				List<GAMError> errors;
+				GAMUser user = repository.GetUserToOTPAuthentication(out typeName, out twoFactor, out errors);
 				Assert.Empty(errors);
 				Assert.Equal("code", typeName);
 				Assert.False(twoFactor);
-				Assert.Equal(Repositories.Admin, user.gxTpr_Name);
+				Assert.Equal(Repositories.Admin, user.Name);
 
 				Assert.Equal(gamerrors.OneTimePasswordNotValid, Repositories.Code(Login(context, "code", "00000000" == code ? "11111111" : "00000000", 2)));
 				Assert.False(LoggedIn(context));
@@ -119,9 +115,8 @@ namespace EldeRen.Security.Tests
 				local.TwoFactorAuthentication.ForceForAllUsers = true;
 				local.Save();
 				Assert.True(local.Success());
-				bool enabled;
-				new repositoryistwofactorauthenticationenabled(context).execute(out enabled);
-				Assert.True(enabled);
+				GAMRepository repository = new GAMRepository(context);
+				Assert.True(repository.IsTwoFactorAuthenticationEnabled());
 
 				Assert.Equal(gamerrors.WrongPassword, Repositories.Code(Login(context, "local", "wrong")));
 				Assert.Empty(server.Messages);
@@ -131,9 +126,8 @@ namespace EldeRen.Security.Tests
 
 				string typeName;
 				bool twoFactor;
-				SdtUserSDT user;
-				GXBaseCollection<SdtErrorSDT> errors;
-				new repositorygetusertootpauthentication(context).execute(out typeName, out twoFactor, out user, out errors);
+				List<GAMError> errors;
+				repository.GetUserToOTPAuthentication(out typeName, out twoFactor, out errors);
 				Assert.True(twoFactor);
 				Assert.Empty(Login(context, typeName, LastCode(server), 2));
 				Assert.True(LoggedIn(context));

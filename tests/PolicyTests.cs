@@ -6,14 +6,14 @@ using Xunit;
 
 namespace EldeRen.Security.Tests
 {
-	// Security policies and event subscriptions of a repository.
+	// Security policies and event subscriptions of a repository, through the API as a host joins it.
 	public class PolicyTests
 	{
 		[Fact]
 		public void Policy_SavedLoadedCopiedListedAndDeleted()
 		{
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository);
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository);
 			GAMSecurityPolicy policy = new GAMSecurityPolicy(context);
 			policy.Name = "Strict";
 			policy.MinimumLengthPassword = 12;
@@ -43,14 +43,11 @@ namespace EldeRen.Security.Tests
 			Assert.Equal("Copy of Strict", copy.Name);
 			Assert.Equal(12, copy.MinimumLengthPassword);
 
-			SdtSecurityPolicyFilterSDT filter = new SdtSecurityPolicyFilterSDT(context);
-			filter.gxTpr_Name = "copy";
-			GXBaseCollection<SdtSecurityPolicySDT> found;
-			GXBaseCollection<SdtErrorSDT> listErrors;
-			new getallsecuritypolicies(context).execute(filter, out found, out listErrors);
-			Assert.Equal(copy.Id, Assert.Single(found).gxTpr_Id);
-			new getallsecuritypolicies(context).execute(new SdtSecurityPolicyFilterSDT(context), out found, out listErrors);
-			Assert.Equal(3, found.Count);
+			GAMSecurityPolicyFilter filter = new GAMSecurityPolicyFilter(context);
+			filter.Name = "copy";
+			Assert.Equal(copy.Id, Assert.Single(repository.GetSecurityPolicies(filter, out errors)).Id);
+			Assert.Equal(3, repository.GetSecurityPolicies(new GAMSecurityPolicyFilter(context), out errors).Count);
+			Assert.Equal(12, repository.GetSecurityPolicyByGUID(copy.GUID, out errors).MinimumLengthPassword);
 
 			copy.Delete();
 			Assert.True(copy.Success());
@@ -61,19 +58,18 @@ namespace EldeRen.Security.Tests
 		[Fact]
 		public void Policy_OfTheRepositoryIsNotDeleted()
 		{
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository);
-			SdtSecurityPolicySDT current;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new repositorygetsecuritypolicy(context).execute(out current, out errors);
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository);
+			List<GAMError> errors;
+			GAMSecurityPolicy current = repository.GetSecurityPolicy(out errors);
 			Assert.Empty(errors);
-			Assert.Equal(repository.gxTpr_Repdefsecpolid, current.gxTpr_Id);
+			Assert.Equal(repository.DefaultSecurityPolicyId, current.Id);
 
 			GAMSecurityPolicy policy = new GAMSecurityPolicy(context);
-			policy.Load(current.gxTpr_Id);
+			policy.Load(current.Id);
 			policy.Delete();
 			Assert.Equal(gamerrors.SecurityPolicyInUse, Assert.Single(policy.GetErrors()).Code);
-			policy.Load(current.gxTpr_Id);
+			policy.Load(current.Id);
 			Assert.True(policy.Success());
 		}
 
@@ -103,8 +99,8 @@ namespace EldeRen.Security.Tests
 		[Fact]
 		public void Subscription_SavedListedUnsubscribedAndSubscribed()
 		{
-			SdtRepository repository;
-			GxContext context = Repositories.Connected(out repository);
+			GAMRepository repository;
+			GxContext context = Repositories.Api(out repository);
 			GAMEventSubscription subscription = new GAMEventSubscription(context);
 			subscription.Description = "Audit";
 			subscription.Event = "Role-Insert";
@@ -120,28 +116,21 @@ namespace EldeRen.Security.Tests
 			Assert.Equal("Inserted", loaded.MethodName);
 
 			RoleListener.Heard.Clear();
-			SdtRole role = new SdtRole(context) {gxTpr_Repid = repository.gxTpr_Repid, gxTpr_Rolename = "Auditor"};
-			role.Insert();
+			new GAMRole(context) {Name = "Auditor"}.Save();
 			Assert.Contains("Role-Insert Auditor", RoleListener.Heard);
 
-			bool success;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new repositoryunsubscribeevent(context).execute(subscription.Id, out success, out errors);
-			Assert.True(success);
-			new SdtRole(context) {gxTpr_Repid = repository.gxTpr_Repid, gxTpr_Rolename = "Reader"}.Insert();
+			List<GAMError> errors;
+			Assert.True(repository.UnsubscribeEvent(subscription.Id, out errors));
+			new GAMRole(context) {Name = "Reader"}.Save();
 			Assert.Single(RoleListener.Heard);
-			SdtEventSubscriptionFilterSDT filter = new SdtEventSubscriptionFilterSDT(context);
-			filter.gxTpr_Status = "I";
-			GXBaseCollection<SdtEventSubscriptionSDT> found;
-			new getalleventsubscriptions(context).execute(filter, out found, out errors);
-			Assert.Equal(subscription.Id, Assert.Single(found).gxTpr_Id);
+			GAMEventSubscriptionFilter filter = new GAMEventSubscriptionFilter(context);
+			filter.Status = "I";
+			Assert.Equal(subscription.Id, Assert.Single(repository.GetEventSubscriptions(filter, out errors)).Id);
 
-			new repositorysubscribeevent(context).execute(subscription.Id, out success, out errors);
-			new getalleventsubscriptions(context).execute(filter, out found, out errors);
-			Assert.Empty(found);
+			repository.SubscribeEvent(subscription.Id, out errors);
+			Assert.Empty(repository.GetEventSubscriptions(filter, out errors));
 
-			new repositorysubscribeevent(context).execute("no such subscription", out success, out errors);
-			Assert.False(success);
+			Assert.False(repository.SubscribeEvent("no such subscription", out errors));
 			Assert.Equal(gamerrors.RecordNotFound, Repositories.Code(errors));
 			loaded.Status = "X";
 			loaded.Save();

@@ -91,16 +91,14 @@ namespace EldeRen.Security.Tests
 		{
 			SdtRepository repository;
 			GxContext context = Connected(out repository);
-			Assert.Equal(gamerrors.UserNotFound, Code(Login(context, "bob", "S3cret!")));
-			Assert.Equal(gamerrors.WrongPassword, Code(Login(context, "admin", "wrong")));
-			Assert.Equal(gamerrors.WrongPassword, Code(Login(context, "admin", "wrong")));
-			Assert.Equal(gamerrors.UserBlocked, Code(Login(context, "admin", "S3cret!")));
+			Assert.Equal(gamerrors.UserNotFound, Code(ApiLogin(context, "bob", "S3cret!")));
+			Assert.Equal(gamerrors.WrongPassword, Code(ApiLogin(context, "admin", "wrong")));
+			Assert.Equal(gamerrors.WrongPassword, Code(ApiLogin(context, "admin", "wrong")));
+			Assert.Equal(gamerrors.UserBlocked, Code(ApiLogin(context, "admin", "S3cret!")));
 			Assert.True(usergetbylogin.Find(context, repository.gxTpr_Repnamespace, "local", "admin").gxTpr_Userisblk);
-			bool valid;
-			SdtSessionSDT session;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new sessionisvalid(context).execute(out session, out valid, out errors);
-			Assert.False(valid);
+			GAMSession session;
+			List<GAMError> errors;
+			Assert.False(new GAMSession(context).IsValid(out session, out errors));
 		}
 
 		[Fact]
@@ -108,19 +106,16 @@ namespace EldeRen.Security.Tests
 		{
 			SdtRepository repository;
 			GxContext first = Connected(out repository);
-			Assert.Empty(Login(first, "admin", "S3cret!"));
+			Assert.Empty(ApiLogin(first, "admin", "S3cret!"));
 			GxContext second = new GxContext();
 			Connect(second, repository);
-			Assert.Empty(Login(second, "admin", "S3cret!"));
+			Assert.Empty(ApiLogin(second, "admin", "S3cret!"));
 
-			SdtSessionSDT session;
-			bool valid;
-			GXBaseCollection<SdtErrorSDT> errors;
-			new sessionisvalid(first).execute(out session, out valid, out errors);
-			Assert.False(valid);
-			Assert.True(session.gxTpr_Endedbyotherlogin);
-			new sessionisvalid(second).execute(out session, out valid, out errors);
-			Assert.True(valid);
+			GAMSession session;
+			List<GAMError> errors;
+			Assert.False(new GAMSession(first).IsValid(out session, out errors));
+			Assert.True(session.EndedByOtherLogin);
+			Assert.True(new GAMSession(second).IsValid(out session, out errors));
 		}
 
 		[Fact]
@@ -136,11 +131,9 @@ namespace EldeRen.Security.Tests
 			Assert.Empty(errors);
 			Assert.True(session.gxTpr_Isanonymous);
 			Assert.Equal(repository.gxTpr_Repanouserguid, session.gxTpr_User.gxTpr_Guid);
-			bool anonymous;
-			new userisanonymous(context).execute(out anonymous);
-			Assert.True(anonymous);
-			new sessionisanonymous(context).execute(out anonymous, out errors);
-			Assert.True(anonymous);
+			Assert.True(new GAMUser(context).isAnonymous());
+			List<GAMError> failures;
+			Assert.True(new GAMSession(context).IsAnonymousUser(out failures));
 			Assert.Equal(session.gxTpr_Token, Current(context, out errors).gxTpr_Token);
 		}
 	}

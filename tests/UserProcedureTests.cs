@@ -6,7 +6,7 @@ using Xunit;
 
 namespace EldeRen.Security.Tests
 {
-	// Users through userapi (the procedure of GAMUser's Load/Save/Delete) and usergetbylogin, each test in a repository of its own.
+	// Users through GAMUser's Load/Save/Delete, then userapi's rules, each test in a repository of its own.
 	public class UserProcedureTests
 	{
 		// A context connected to a new repository with its own name space.

@@ -177,6 +177,8 @@ namespace EldeRen.Security.API
             user.gxTpr_Authenticationtypename = LocalAuthenticationType;
             user.gxTpr_Securitypolicyid = policyId;
             user.gxTpr_Defaultroleid = roleId;
+            // The administrator can log in whatever the repository's activation method.
+            user.gxTpr_Isactive = true;
             GXBaseCollection<SdtErrorSDT> userErrors;
             GxWebSession session = context.GetSession();
             string key = gxdomaingamwebsessions.getValue("ConnectionCli");

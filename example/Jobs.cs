@@ -848,8 +848,8 @@ namespace EldeRen.Security.Example
 			}
 		}
 
-		// 27. provider CLIENTID SECRET USER PASSWORD [PERMISSION]: the token services a host calls (GAMSecurityProvider),
-		//     then the repository's token calls
+		// 27. provider CLIENTID SECRET USER PASSWORD [PERMISSION]: the token services a host calls (GAMSecurityProvider; the
+		//     external token of a stand-in OAuth 2.0 provider that it starts), then the repository's token calls
 		static void Provider(string[] a)
 		{
 			GAMSecurityProvider provider = new GAMSecurityProvider();
@@ -871,7 +871,7 @@ namespace EldeRen.Security.Example
 			Show("user of the token", user);
 			Show("refresh", Outcome(provider.refreshtoken(ctx, a[0], a[1], refresh, out data, out ok), ok) + " " + data.JsonString);
 			Show("device login", Outcome(provider.logindevice(ctx, a[0], a[1], out data, out ok), ok) + " " + data.JsonString);
-			// a device's token of an OAuth 2.0 provider (a stand-in), checked at the user information URL of the type "native"
+			// a device's native token, checked at the user information URL of the type "native"
 			using (Providers.OAuth20Provider idp = new Providers.OAuth20Provider("token-p", Person))
 			{
 				Record(typeof(GAMAuthenticationTypeOauth20), new[] { "update", "native", "{\"Name\":\"native\",\"IsEnable\":true,\"OAuth20\":{\"UserInfo\":{\"URL\":\"" + idp.UserInfoUrl + "\",\"Method\":\"GET\"}}}" });

@@ -95,7 +95,7 @@ namespace EldeRen.Security.API
          return sdt;
       }
 
-      private static SdtPropertySDT Property(IGxContext context, string id, string token, string value)
+      public static SdtPropertySDT Property(IGxContext context, string id, string token, string value)
       {
          SdtPropertySDT property = new SdtPropertySDT(context);
          property.gxTpr_Id = id;

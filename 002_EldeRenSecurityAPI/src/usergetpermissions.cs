@@ -73,13 +73,7 @@ namespace EldeRen.Security.API
          sdt.gxTpr_Dateupdated = given.gxTpr_Userappprmupddate;
          sdt.gxTpr_Userupdated = given.gxTpr_Userappprmupduser;
          foreach (SdtUserAppPrm_Property line in given.gxTpr_Prop)
-         {
-            SdtPropertySDT property = new SdtPropertySDT(given.context);
-            property.gxTpr_Id = line.gxTpr_Userappprmpropid;
-            property.gxTpr_Token = line.gxTpr_Userappprmproptoken;
-            property.gxTpr_Value = line.gxTpr_Userappprmpropvalue;
-            sdt.gxTpr_Properties.Add(property);
-         }
+            sdt.gxTpr_Properties.Add(rolegetpermissions.Property(given.context, line.gxTpr_Userappprmpropid, line.gxTpr_Userappprmproptoken, line.gxTpr_Userappprmpropvalue));
          return sdt;
       }
    }

@@ -36,8 +36,8 @@ namespace EldeRen.Security.API
             (filter.gxTpr_Id == 0 || o.gxTpr_Appmnuoptid == filter.gxTpr_Id) && (filter.gxTpr_Order == 0 || o.gxTpr_Appmnuoptorder == filter.gxTpr_Order)
             && (string.IsNullOrEmpty(filter.gxTpr_Guid) || getallusers.Same(o.gxTpr_Appmnuoptguid, filter.gxTpr_Guid))
             && (string.IsNullOrEmpty(filter.gxTpr_Type) || getallusers.Same(o.gxTpr_Appmnuopttype, filter.gxTpr_Type))
-            && applicationgetpermissions.Begins(o.gxTpr_Appmnuoptname, filter.gxTpr_Name)
-            && applicationgetpermissions.Begins(o.gxTpr_Appmnuoptdsc, filter.gxTpr_Description));
+            && getallusers.Begins(o.gxTpr_Appmnuoptname, filter.gxTpr_Name)
+            && getallusers.Begins(o.gxTpr_Appmnuoptdsc, filter.gxTpr_Description));
          return applicationapi.Page(found, filter.gxTpr_Start, filter.gxTpr_Limit, o =>
          {
             SdtApplicationMenuOptionSDT sdt = applicationgetmenuoptionbyid.Answer(context, o);

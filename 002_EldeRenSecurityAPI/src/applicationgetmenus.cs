@@ -28,9 +28,9 @@ namespace EldeRen.Security.API
          List<SdtAppMenu> found = applicationgetmenubyid.Of(context, application.gxTpr_Id).FindAll(m =>
             (filter.gxTpr_Id == 0 || m.gxTpr_Appmnuid == filter.gxTpr_Id)
             && (string.IsNullOrEmpty(filter.gxTpr_Guid) || getallusers.Same(m.gxTpr_Appmnuguid, filter.gxTpr_Guid))
-            && applicationgetpermissions.Begins(m.gxTpr_Appmnuname, filter.gxTpr_Name)
-            && applicationgetpermissions.Begins(m.gxTpr_Appmnudsc, filter.gxTpr_Description)
-            && applicationgetpermissions.Begins(m.gxTpr_Appmnutoken, filter.gxTpr_Token));
+            && getallusers.Begins(m.gxTpr_Appmnuname, filter.gxTpr_Name)
+            && getallusers.Begins(m.gxTpr_Appmnudsc, filter.gxTpr_Description)
+            && getallusers.Begins(m.gxTpr_Appmnutoken, filter.gxTpr_Token));
          found.Sort((a, b) => a.gxTpr_Appmnuid.CompareTo(b.gxTpr_Appmnuid));
          menus = applicationapi.Page(found, filter.gxTpr_Start, filter.gxTpr_Limit, m =>
          {

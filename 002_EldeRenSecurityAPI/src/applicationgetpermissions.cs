@@ -41,8 +41,8 @@ namespace EldeRen.Security.API
          List<SdtAppPermission> found = new List<SdtAppPermission>();
          foreach (SdtAppPermission p in permissions)
             if ((string.IsNullOrEmpty(filter.gxTpr_Guid) || getallusers.Same(p.gxTpr_Appprmguid, filter.gxTpr_Guid))
-                && Begins(p.gxTpr_Appprmname, filter.gxTpr_Name) && Begins(p.gxTpr_Appprmdsc, filter.gxTpr_Description)
-                && Begins(p.gxTpr_Appprmpgmname, filter.gxTpr_Resource) && Begins(p.gxTpr_Appprmpgmpar, filter.gxTpr_Resourceparameters)
+                && getallusers.Begins(p.gxTpr_Appprmname, filter.gxTpr_Name) && getallusers.Begins(p.gxTpr_Appprmdsc, filter.gxTpr_Description)
+                && getallusers.Begins(p.gxTpr_Appprmpgmname, filter.gxTpr_Resource) && getallusers.Begins(p.gxTpr_Appprmpgmpar, filter.gxTpr_Resourceparameters)
                 && (string.IsNullOrWhiteSpace(filter.gxTpr_Accesstypedefault) || getallusers.Same(p.gxTpr_Appprmdeftype, filter.gxTpr_Accesstypedefault))
                 && (string.IsNullOrWhiteSpace(filter.gxTpr_Name_expression) || Regex.IsMatch(p.gxTpr_Appprmname ?? "", filter.gxTpr_Name_expression, RegexOptions.IgnoreCase))
                 && getallusers.Flag(filter.gxTpr_Isautomaticpermission, p.gxTpr_Appprmisgxauto)
@@ -60,11 +60,6 @@ namespace EldeRen.Security.API
                sdt.gxTpr_Properties.Clear();
             return sdt;
          });
-      }
-
-      public static bool Begins(string text, string start)
-      {
-         return string.IsNullOrEmpty(start) || (text ?? "").StartsWith(start.Trim(), StringComparison.OrdinalIgnoreCase);
       }
    }
 }

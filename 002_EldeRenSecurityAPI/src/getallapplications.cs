@@ -71,9 +71,9 @@ namespace EldeRen.Security.API
              || (filter.gxTpr_Applicationparent != 0 && sdt.gxTpr_Applicationparent != filter.gxTpr_Applicationparent)
              || (!string.IsNullOrEmpty(filter.gxTpr_Guid) && !getallusers.Same(sdt.gxTpr_Guid, filter.gxTpr_Guid))
              || (!string.IsNullOrEmpty(filter.gxTpr_Clientid) && !getallusers.Same(sdt.gxTpr_Clientid, filter.gxTpr_Clientid))
-             || !applicationgetpermissions.Begins(sdt.gxTpr_Name, filter.gxTpr_Name)
-             || !applicationgetpermissions.Begins(sdt.gxTpr_Description, filter.gxTpr_Description)
-             || !applicationgetpermissions.Begins(sdt.gxTpr_Companyname, filter.gxTpr_Companyname)
+             || !getallusers.Begins(sdt.gxTpr_Name, filter.gxTpr_Name)
+             || !getallusers.Begins(sdt.gxTpr_Description, filter.gxTpr_Description)
+             || !getallusers.Begins(sdt.gxTpr_Companyname, filter.gxTpr_Companyname)
              || !getallusers.Flag(filter.gxTpr_Ssorestenable, sdt.gxTpr_Ssorestenable) || !getallusers.Flag(filter.gxTpr_Stsprotocolenable, sdt.gxTpr_Stsprotocolenable)
              || !getallusers.Flag(filter.gxTpr_Miniappenable, sdt.gxTpr_Miniappenable) || !getallusers.Flag(filter.gxTpr_Apikeyenable, sdt.gxTpr_Apikeyenable))
             return false;

@@ -44,7 +44,7 @@ namespace EldeRen.Security.API
             sdt.gxTpr_Canusersbedefined = record.gxTpr_Auttypetype == authenticationtypeapi.Local;
             sdt.gxTpr_Useonlyfromrestservices = record.gxTpr_Auttypetype == authenticationtypeapi.APIkey;
             SdtTwoFactorAuthenticationSDT twoFactor = authenticationtypeapi.TwoFactor(authenticationtypeapi.Settings(context, record));
-            if (Begins(sdt.gxTpr_Name, filter.gxTpr_Name) && Begins(sdt.gxTpr_Description, filter.gxTpr_Description)
+            if (getallroles.Begins(sdt.gxTpr_Name, filter.gxTpr_Name) && getallroles.Begins(sdt.gxTpr_Description, filter.gxTpr_Description)
                 && (string.IsNullOrEmpty(filter.gxTpr_Type) || string.Equals(sdt.gxTpr_Typeid, filter.gxTpr_Type, StringComparison.OrdinalIgnoreCase))
                 && Is(sdt.gxTpr_Isenable, filter.gxTpr_Isenable)
                 && Is(Array.IndexOf(identityProviders, sdt.gxTpr_Typeid) >= 0, filter.gxTpr_Isidentityprovider)
@@ -77,11 +77,6 @@ namespace EldeRen.Security.API
       {
          bool parsed;
          return !bool.TryParse((wanted ?? "").Trim(), out parsed) || parsed == value;
-      }
-
-      private static bool Begins(string text, string start)
-      {
-         return string.IsNullOrEmpty(start) || (text ?? "").StartsWith(start, StringComparison.OrdinalIgnoreCase);
       }
    }
 }

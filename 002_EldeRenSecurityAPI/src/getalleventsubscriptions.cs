@@ -28,8 +28,8 @@ namespace EldeRen.Security.API
             SdtEventSubscriptionSDT sdt = new SdtEventSubscriptionSDT(context);
             eventsubscriptionapi.ToSdt(subscription, sdt);
             if (Is(sdt.gxTpr_Id, filter.gxTpr_Id) && Is(sdt.gxTpr_Status, filter.gxTpr_Status) && Is(sdt.gxTpr_Event, filter.gxTpr_Event)
-                && Begins(sdt.gxTpr_Description, filter.gxTpr_Descripction) && Begins(sdt.gxTpr_Filename, filter.gxTpr_Filename)
-                && Begins(sdt.gxTpr_Classname, filter.gxTpr_Classname) && Begins(sdt.gxTpr_Methodname, filter.gxTpr_Methodname))
+                && getallroles.Begins(sdt.gxTpr_Description, filter.gxTpr_Descripction) && getallroles.Begins(sdt.gxTpr_Filename, filter.gxTpr_Filename)
+                && getallroles.Begins(sdt.gxTpr_Classname, filter.gxTpr_Classname) && getallroles.Begins(sdt.gxTpr_Methodname, filter.gxTpr_Methodname))
                subscriptions.Add(sdt);
          }
          subscriptions.Sort((a, b) => string.CompareOrdinal(a.gxTpr_Id, b.gxTpr_Id));
@@ -59,11 +59,6 @@ namespace EldeRen.Security.API
       private static bool Is(string value, string wanted)
       {
          return string.IsNullOrEmpty(wanted) || string.Equals(value, wanted, StringComparison.OrdinalIgnoreCase);
-      }
-
-      private static bool Begins(string text, string start)
-      {
-         return string.IsNullOrEmpty(start) || (text ?? "").StartsWith(start, StringComparison.OrdinalIgnoreCase);
       }
    }
 }

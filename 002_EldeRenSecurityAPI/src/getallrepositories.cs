@@ -30,8 +30,8 @@ namespace EldeRen.Security.API
             repository.FromJSonString(stored);
             if ((filter.gxTpr_Id == 0 || repository.gxTpr_Repid == filter.gxTpr_Id)
                 && (string.IsNullOrEmpty(filter.gxTpr_Guid) || string.Equals(repository.gxTpr_Repguid, filter.gxTpr_Guid, StringComparison.OrdinalIgnoreCase))
-                && Begins(repository.gxTpr_Repname, filter.gxTpr_Name)
-                && Begins(repository.gxTpr_Repnamespace, filter.gxTpr_Namespace))
+                && getallroles.Begins(repository.gxTpr_Repname, filter.gxTpr_Name)
+                && getallroles.Begins(repository.gxTpr_Repnamespace, filter.gxTpr_Namespace))
             {
                SdtRepositorySDT sdt = new SdtRepositorySDT(context);
                repositoryapi.ToSdt(repository, sdt);
@@ -41,11 +41,6 @@ namespace EldeRen.Security.API
          found.Sort((a, b) => a.gxTpr_Id.CompareTo(b.gxTpr_Id));
          for (int i = Math.Max(filter.gxTpr_Start, 1); i <= found.Count && (filter.gxTpr_Limit <= 0 || repositories.Count < filter.gxTpr_Limit); i++)
             repositories.Add(found.Item(i));
-      }
-
-      private static bool Begins(string text, string start)
-      {
-         return string.IsNullOrEmpty(start) || (text ?? "").StartsWith(start, StringComparison.OrdinalIgnoreCase);
       }
    }
 }

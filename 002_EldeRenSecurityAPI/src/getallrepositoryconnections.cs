@@ -26,8 +26,8 @@ namespace EldeRen.Security.API
          new getcurrentrepositoryid(context).execute(out repositoryId);
          GXBaseCollection<SdtRepositoryConnectionSDT> found = new GXBaseCollection<SdtRepositoryConnectionSDT>();
          foreach (SdtRepositoryConnection connection in generaterepositoryconnectionfile.Stored(context, repositoryId))
-            if (Begins(connection.gxTpr_Repconname, filter.gxTpr_Connectionname) && Begins(connection.gxTpr_Repcontype, filter.gxTpr_Connectiontype)
-                && Begins(connection.gxTpr_Repconuser, filter.gxTpr_Username))
+            if (getallroles.Begins(connection.gxTpr_Repconname, filter.gxTpr_Connectionname) && getallroles.Begins(connection.gxTpr_Repcontype, filter.gxTpr_Connectiontype)
+                && getallroles.Begins(connection.gxTpr_Repconuser, filter.gxTpr_Username))
             {
                SdtRepositoryConnectionSDT sdt = new SdtRepositoryConnectionSDT(context);
                repositoryconnectionapi.ToSdt(connection, sdt);
@@ -36,11 +36,6 @@ namespace EldeRen.Security.API
          found.Sort((a, b) => string.CompareOrdinal(a.gxTpr_Name, b.gxTpr_Name));
          for (int i = Math.Max(filter.gxTpr_Start, 1); i <= found.Count && (filter.gxTpr_Limit <= 0 || connections.Count < filter.gxTpr_Limit); i++)
             connections.Add(found.Item(i));
-      }
-
-      private static bool Begins(string text, string start)
-      {
-         return string.IsNullOrEmpty(start) || (text ?? "").StartsWith(start, StringComparison.OrdinalIgnoreCase);
       }
    }
 }

@@ -51,17 +51,15 @@ namespace EldeRen.Security.API
             if (Passes(role, filter))
                found.Add(role);
          found.Sort((a, b) => a.gxTpr_Roleid.CompareTo(b.gxTpr_Roleid));
-         GXBaseCollection<SdtRoleSDT> selected = new GXBaseCollection<SdtRoleSDT>();
-         for (int i = Math.Max(filter.gxTpr_Start, 1); i <= found.Count && (filter.gxTpr_Limit <= 0 || selected.Count < filter.gxTpr_Limit); i++)
+         return applicationapi.Page(found, filter.gxTpr_Start, filter.gxTpr_Limit, role =>
          {
-            SdtRoleSDT sdt = roleapi.ToSdt(found[i - 1]);
+            SdtRoleSDT sdt = roleapi.ToSdt(role);
             if (!filter.gxTpr_Loaddescriptions)
                sdt.gxTpr_Descriptions.Clear();
             if (!filter.gxTpr_Loadproperties)
                sdt.gxTpr_Properties.Clear();
-            selected.Add(sdt);
-         }
-         return selected;
+            return sdt;
+         });
       }
 
       private static bool Passes(SdtRole role, SdtRoleFilterSDT filter)

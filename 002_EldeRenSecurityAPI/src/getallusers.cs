@@ -37,21 +37,19 @@ namespace EldeRen.Security.API
       /// </summary>
       public static GXBaseCollection<SdtUserSDT> Find(IGxContext context, SdtUserFilterSDT filter, short order, GXBaseCollection<SdtErrorSDT> errors)
       {
-         GXBaseCollection<SdtUserSDT> users = new GXBaseCollection<SdtUserSDT>(context, "UserSDT", "");
          SdtRepository repository = Current(context, errors);
          if (repository == null)
-            return users;
+            return new GXBaseCollection<SdtUserSDT>();
          List<SdtUser> found = Of(context, repository).FindAll(u => Passes(context, repository, u, filter));
          found.Sort(getallusersorderby.Comparison(order));
-         for (int i = Math.Max(filter.gxTpr_Start, 1); i <= found.Count && (filter.gxTpr_Limit <= 0 || users.Count < filter.gxTpr_Limit); i++)
+         return applicationapi.Page(found, filter.gxTpr_Start, filter.gxTpr_Limit, user =>
          {
             SdtUserSDT sdt = new SdtUserSDT(context);
-            userapi.ToSdt(found[i - 1], sdt);
+            userapi.ToSdt(user, sdt);
             if (!filter.gxTpr_Loadcustomattributes)
                sdt.gxTpr_Attributes.Clear();
-            users.Add(sdt);
-         }
-         return users;
+            return sdt;
+         });
       }
 
       /// <summary>

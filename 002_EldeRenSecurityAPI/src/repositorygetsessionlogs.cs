@@ -35,24 +35,21 @@ namespace EldeRen.Security.API
       /// </summary>
       public static GXBaseCollection<SdtSessionLogSDT> Find(IGxContext context, SdtSessionLogFilterSDT filter, short order, GXBaseCollection<SdtErrorSDT> errors, string parentToken = null)
       {
-         GXBaseCollection<SdtSessionLogSDT> logs = new GXBaseCollection<SdtSessionLogSDT>();
          int repositoryId = Repository(context, errors);
          if (repositoryId == 0)
-            return logs;
+            return new GXBaseCollection<SdtSessionLogSDT>();
          DateTime now = DateTimeUtil.Now(context);
          List<SdtSessionLogSDT> found = Of(context, repositoryId).FindAll(log =>
             (parentToken == null || log.gxTpr_Parenttoken == parentToken) && Matches(context, log, filter, now));
          found = repositorygetsessionlogsorderby.Sorted(found, order);
-         for (int i = Math.Max(filter.gxTpr_Start, 1); i <= found.Count && (filter.gxTpr_Limit <= 0 || logs.Count < filter.gxTpr_Limit); i++)
+         return applicationapi.Page(found, filter.gxTpr_Start, filter.gxTpr_Limit, log =>
          {
-            SdtSessionLogSDT log = found[i - 1];
             if (!filter.gxTpr_Loadloginretries)
                log.gxTpr_Loginretries.Clear();
             if (!filter.gxTpr_Loadfulllog)
                log.gxTpr_Fulllog.Clear();
-            logs.Add(log);
-         }
-         return logs;
+            return log;
+         });
       }
 
       /// <summary>

@@ -116,14 +116,12 @@ namespace EldeRen.Security.API
          List<SdtPermissionSDT> found = permissions.FindAll(p => Passes(p, filter));
          found.Sort((a, b) => a.gxTpr_Applicationid != b.gxTpr_Applicationid ? a.gxTpr_Applicationid.CompareTo(b.gxTpr_Applicationid)
             : string.Compare(a.gxTpr_Name, b.gxTpr_Name, StringComparison.OrdinalIgnoreCase));
-         GXBaseCollection<SdtPermissionSDT> selected = new GXBaseCollection<SdtPermissionSDT>();
-         for (int i = Math.Max(filter.gxTpr_Start, 1); i <= found.Count && (filter.gxTpr_Limit <= 0 || selected.Count < filter.gxTpr_Limit); i++)
+         return applicationapi.Page(found, filter.gxTpr_Start, filter.gxTpr_Limit, permission =>
          {
             if (!filter.gxTpr_Loadproperties)
-               found[i - 1].gxTpr_Properties.Clear();
-            selected.Add(found[i - 1]);
-         }
-         return selected;
+               permission.gxTpr_Properties.Clear();
+            return permission;
+         });
       }
 
       private static bool Passes(SdtPermissionSDT permission, SdtPermissionFilterSDT filter)

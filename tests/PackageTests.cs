@@ -14,8 +14,8 @@ namespace EldeRen.Security.Tests
 	// through the API (GAM.CreateRepositoryFromPackage, GAMRepository.UpdateFromPackage).
 	public class PackageTests
 	{
-		// The package of a repository: its records of each table, as the store keeps them, zipped.
-		static string Package(GxContext context, SdtRepository repository)
+		// The package of a repository: its records of each table, as the store keeps them, in a folder.
+		static string Folder(GxContext context, SdtRepository repository)
 		{
 			string folder = Path.Combine(Path.GetTempPath(), "package" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(folder);
@@ -25,6 +25,13 @@ namespace EldeRen.Security.Tests
 				JArray records = new JArray(gamcreaterepositoryfrompackage.Stored(context, table, repository.gxTpr_Repid));
 				File.WriteAllText(Path.Combine(folder, gxdomaindp_gamdatafiles.getValue(entity)), records.ToString());
 			}
+			return folder;
+		}
+
+		// The same package zipped.
+		static string Package(GxContext context, SdtRepository repository)
+		{
+			string folder = Folder(context, repository);
 			string zip = folder + ".zip";
 			SdtZIPWriter writer = new SdtZIPWriter(context);
 			writer.open(zip);
@@ -99,6 +106,33 @@ namespace EldeRen.Security.Tests
 			Assert.Equal(gamerrors.PackageNotValid, Repositories.Code(errors));
 			File.Delete(zip);
 			File.Delete(newer);
+		}
+
+		[Fact]
+		public void Package_UnreadableLeavesNothing()
+		{
+			SdtRepository source;
+			GxContext context = Repositories.Connected(out source);
+			string folder = Folder(context, source);
+			string roles = Path.Combine(folder, gxdomaindp_gamdatafiles.getValue("Role"));
+			File.WriteAllText(roles, File.ReadAllText(roles).Substring(0, 20));
+
+			GAMImportRepositoryConfiguration import = new GAMImportRepositoryConfiguration(context);
+			import.PackageDirectoryPath = folder;
+			GAMRepositoryCreate create = import.RepositoryCreate;
+			create.GUID = Guid.NewGuid().ToString();
+			create.Name = "Broken " + create.GUID;
+			create.NameSpace = "ns" + Guid.NewGuid().ToString("N");
+			create.AdministratorUserName = "boss";
+			create.AdministratorUserPassword = "B0ss!";
+			List<GAMError> errors;
+			Assert.False(new GAM(context).CreateRepositoryFromPackage(import, out errors));
+			Assert.Equal(gamerrors.PackageNotValid, Repositories.Code(errors));
+			Assert.Equal(0, getcurrentrepositoryid.IdOf(context, create.GUID));
+			Assert.False(gamcreaterepository.NameSpaceInUse(context, create.NameSpace, 0));
+			Assert.False(new GAMRepository(context).Get().UpdateFromPackage(new GAMUpdateRepositoryConfiguration(context) {PackageDirectoryPath = folder, FullImport = true}, out errors));
+			Assert.Equal(gamerrors.PackageNotValid, Repositories.Code(errors));
+			Directory.Delete(folder, true);
 		}
 	}
 }

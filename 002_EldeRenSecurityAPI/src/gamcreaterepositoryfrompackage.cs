@@ -5,6 +5,7 @@ using System.Linq;
 using EldeRen.Application;
 using EldeRen.Security;
 using EldeRen.Utils;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace EldeRen.Security.API
@@ -42,10 +43,11 @@ namespace EldeRen.Security.API
             return;
          try
          {
-            JObject source = Records(folder, "Repository").FirstOrDefault();
+            JObject source = Records(context, folder, "Repository", errors).FirstOrDefault();
             if (source == null)
             {
-               gamerrors.Add(context, errors, gamerrors.PackageNotValid);
+               if (errors.Count == 0)
+                  gamerrors.Add(context, errors, gamerrors.PackageNotValid);
                return;
             }
             SdtRepositoryCreateSDT create = configuration.gxTpr_Repositorycreate;
@@ -152,12 +154,21 @@ namespace EldeRen.Security.API
       }
 
       /// <summary>
-      /// The records of the entity's file in the package folder (none when it has no such file).
+      /// The records of the entity's file in the package folder (none when it has no such file, and none, with an
+      /// error, when it cannot be read).
       /// </summary>
-      public static List<JObject> Records(string folder, string entity)
+      public static List<JObject> Records(IGxContext context, string folder, string entity, GXBaseCollection<SdtErrorSDT> errors)
       {
          string file = Path.Combine(folder, gxdomaindp_gamdatafiles.getValue(entity));
-         return File.Exists(file) ? JArray.Parse(File.ReadAllText(file)).OfType<JObject>().ToList() : new List<JObject>();
+         try
+         {
+            return File.Exists(file) ? JArray.Parse(File.ReadAllText(file)).OfType<JObject>().ToList() : new List<JObject>();
+         }
+         catch (JsonReaderException)
+         {
+            gamerrors.Add(context, errors, gamerrors.PackageNotValid);
+            return new List<JObject>();
+         }
       }
 
       /// <summary>
@@ -166,8 +177,8 @@ namespace EldeRen.Security.API
       /// </summary>
       public static void Import(IGxContext context, string folder, int repId, Func<string, JObject, bool> wanted, bool update, GXBaseCollection<SdtErrorSDT> errors)
       {
-         foreach (string entity in Entities)
-            foreach (JObject values in Records(folder, entity))
+         foreach (string entity in Entities.Where(e => errors.Count == 0))
+            foreach (JObject values in Records(context, folder, entity, errors))
             {
                if (errors.Count > 0 || !wanted(entity, values))
                   continue;

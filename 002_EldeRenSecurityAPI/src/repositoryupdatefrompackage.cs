@@ -44,7 +44,7 @@ namespace EldeRen.Security.API
             return;
          try
          {
-            HashSet<long> applications = Applications(folder, configuration);
+            HashSet<long> applications = Applications(context, folder, configuration, errors);
             gamcreaterepositoryfrompackage.Import(context, folder, repId, (entity, record) =>
                configuration.gxTpr_Fullimport
                || (configuration.gxTpr_Importallroles && RoleEntities.Contains(entity))
@@ -61,10 +61,10 @@ namespace EldeRen.Security.API
       /// The ids of the package's applications to import: all of them, or those that ApplicationsToImport names by
       /// GUID or name.
       /// </summary>
-      private static HashSet<long> Applications(string folder, SdtUpdateRepositoryConfigurationSDT configuration)
+      private static HashSet<long> Applications(IGxContext context, string folder, SdtUpdateRepositoryConfigurationSDT configuration, GXBaseCollection<SdtErrorSDT> errors)
       {
          HashSet<long> ids = new HashSet<long>();
-         foreach (JObject application in gamcreaterepositoryfrompackage.Records(folder, "Application"))
+         foreach (JObject application in gamcreaterepositoryfrompackage.Records(context, folder, "Application", errors))
             if (configuration.gxTpr_Importallapplications || configuration.gxTpr_Applicationstoimport.Any(a =>
                    string.Equals(a.gxTpr_Identifier, (string)application["AppGUID"], StringComparison.OrdinalIgnoreCase)
                    || string.Equals(a.gxTpr_Identifier, (string)application["AppName"], StringComparison.OrdinalIgnoreCase)))

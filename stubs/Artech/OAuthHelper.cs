@@ -75,7 +75,7 @@ namespace Artech.Security.API.OAuth
       // Asks RequestTokenURL for a request token (to come back to CallBackURL); gives it.
       public string GetRequestToken()
       {
-         Dictionary<string, string> answer = Post(RequestTokenURL, "", Signed("POST", RequestTokenURL, "", "oauth_callback", CallBackURL, ""));
+         Dictionary<string, string> answer = Post(RequestTokenURL, "", () => Signed("POST", RequestTokenURL, "", "oauth_callback", CallBackURL, ""));
          if (answer == null)
             return "";
          RequestToken = AuthorizationToken = Value(answer, "oauth_token");
@@ -101,14 +101,14 @@ namespace Artech.Security.API.OAuth
          string verifier = OAuthVerifier != "" ? OAuthVerifier : AccessVerifier;
          SortedDictionary<string, string> parms = Protocol(GetNonce(), GetTimestamp(), "oauth_token", token);
          parms["oauth_verifier"] = verifier;
-         return Access("", Header(parms, SignBaseString(BaseString("POST", AccessTokenURL, parms), OAuthTokenSecret != "" ? OAuthTokenSecret : RequestTokenSecret)));
+         return Access("", () => Header(parms, SignBaseString(BaseString("POST", AccessTokenURL, parms), OAuthTokenSecret != "" ? OAuthTokenSecret : RequestTokenSecret)));
       }
 
       // xAuth: the user's name and password for an access token.
       public string GetAccessToken(string username, string password)
       {
          string body = "x_auth_mode=client_auth&x_auth_password=" + Encode(password) + "&x_auth_username=" + Encode(username);
-         return Access(body, Signed("POST", AccessTokenURL, body, null, null, ""));
+         return Access(body, () => Signed("POST", AccessTokenURL, body, null, null, ""));
       }
 
       // The access token's answer (user id, screen name, ...), its token and secret left out, as a JSON object.
@@ -117,7 +117,7 @@ namespace Artech.Security.API.OAuth
          return JsonConvert.SerializeObject(userData.Where(p => p.Key != "oauth_token" && p.Key != "oauth_token_secret").ToDictionary(p => p.Key, p => p.Value));
       }
 
-      string Access(string body, string header)
+      string Access(string body, Func<string> header)
       {
          Dictionary<string, string> answer = Post(AccessTokenURL, body, header);
          if (answer == null)
@@ -200,15 +200,15 @@ namespace Artech.Security.API.OAuth
          return answer.TryGetValue(name, out value) ? value : "";
       }
 
-      // The form fields of the answer to a POST; null when the call fails.
-      static Dictionary<string, string> Post(string url, string body, string authorization)
+      // The form fields of the answer to a POST; null when the call fails (a bad URL too: the header is made here).
+      static Dictionary<string, string> Post(string url, string body, Func<string> authorization)
       {
          try
          {
             using (HttpClient client = new HttpClient())
             using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, url))
             {
-               request.Headers.TryAddWithoutValidation("Authorization", authorization);
+               request.Headers.TryAddWithoutValidation("Authorization", authorization());
                request.Content = new StringContent(body, Encoding.UTF8, "application/x-www-form-urlencoded");
                using (HttpResponseMessage response = client.SendAsync(request).Result)
                {
@@ -218,7 +218,7 @@ namespace Artech.Security.API.OAuth
                }
             }
          }
-         catch (AggregateException)
+         catch (Exception e) when (e is AggregateException || e is UriFormatException || e is ArgumentException)
          {
             return null;
          }

@@ -70,7 +70,7 @@ namespace GamSaml20
             signer.BlockUpdate(signed, 0, signed.Length);
             return signer.VerifySignature(Convert.FromBase64String(Uri.UnescapeDataString(Raw("Signature"))));
          }
-         catch (Exception e) when (e is ArgumentException || e is FormatException || e is IOException || e is CryptoException || e is InvalidCastException)
+         catch (Exception e) when (e is ArgumentException || e is FormatException || e is IOException || e is CryptoException || e is InvalidCastException || e is InvalidKeyException)
          {
             return false;
          }

@@ -79,7 +79,8 @@ namespace GamSaml20
                || Document.SelectNodes("//saml:Assertion", names).Count > 0 && Document.SelectNodes("//saml:Assertion", names).Cast<XmlElement>().All(signed.Contains);
             return covered && signatures.All(s => Valid(s, key));
          }
-         catch (Exception e) when (e is ArgumentException || e is CryptographicException || e is InvalidCastException || e is System.IO.IOException)
+         catch (Exception e) when (e is ArgumentException || e is CryptographicException || e is InvalidCastException || e is System.IO.IOException
+            || e is FormatException || e is IndexOutOfRangeException)
          {
             return false;
          }

@@ -187,7 +187,7 @@ namespace EldeRen.Security.Example
 		}
 
 		// 4. connectionfile key | add NAME [KEY] | remove NAME [KEY] | xml NAME KEY | file USER PASSWORD | generate USER
-		//    | connections | save JSON | show NAME | delete NAME (GAMRepositoryConnection)
+		//    | connections (each with the keys of the files it was added to) | save JSON | show NAME | delete NAME (GAMRepositoryConnection)
 		static void ConnectionFile(string[] a)
 		{
 			string text;
@@ -202,8 +202,10 @@ namespace EldeRen.Security.Example
 				case "file": Gam.GetConnectionsFile(a[1], a[2], new List<GAMRepositoryConnectionFileFilter>(), out text, out e); Show("xml", text, e); break;
 				case "generate": Repo.GenerateConnectionFile(a[1], out text, out e); Show("xml", text, e); break;
 				case "connections":
-					Show("connections", Repo.GetConnections(new GAMRepositoryConnectionFilter(ctx), out e), e);
-					Show("keys", new GAMRepositoryConnection(ctx).GetKeys(out e), e);
+					List<GAMRepositoryConnection> connections = Repo.GetConnections(new GAMRepositoryConnectionFilter(ctx), out e);
+					Show("connections", connections, e);
+					foreach (GAMRepositoryConnection connection in connections)
+						Show("keys of " + connection.Name, connection.GetKeys(out e), e);
 					break;
 			}
 		}

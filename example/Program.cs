@@ -17,7 +17,24 @@ namespace EldeRen.Security.Example
 	/// </summary>
 	public static partial class Program
 	{
+		// A mistaken argument (a name where an id is asked, an unknown kind or object) ends the run with its message in
+		// one line, not a stack trace.
 		public static int Main(string[] args)
+		{
+			try
+			{
+				return Run(args);
+			}
+			catch (Exception exception)
+			{
+				while (exception is TargetInvocationException && exception.InnerException != null)
+					exception = exception.InnerException;
+				Console.Error.WriteLine("error: " + string.Join(" ", exception.Message.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)));
+				return 1;
+			}
+		}
+
+		static int Run(string[] args)
 		{
 			IGxContext context = new GxContext();
 			int result = Job(context, args);

@@ -1,9 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using EldeRen.Application;
 using EldeRen.Security.API;
 using EldeRen.Smtp;
 using EldeRen.Utils;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace EldeRen.Security.Tests
@@ -150,10 +152,17 @@ namespace EldeRen.Security.Tests
 				GxContext other = Connected(server, true, 0, 1);
 				GAMAuthenticationTypeOTP otp = new GAMAuthenticationTypeOTP(other);
 				otp.Load("code");
-				otp.OTP.CodeExpirationTimeout = 1;
+				otp.OTP.CodeExpirationTimeout = 600;
 				otp.Save();
 				Assert.Equal(gamerrors.OneTimePasswordSent, Repositories.Code(Login(other, "code", "")));
-				System.Threading.Thread.Sleep(1100);
+				// The waiting code's end moved into the past, in the store as the engine keeps it.
+				string typeName;
+				SdtOneTimePasswordSDT waiting = onetimepassword.Waiting(other, out typeName);
+				Assert.True(waiting.gxTpr_Expired > DateTime.Now.AddMinutes(9));
+				waiting.gxTpr_Expired = DateTime.Now.AddMinutes(-1);
+				JObject stored = JObject.Parse(waiting.ToJSonString(false));
+				stored["AuthenticationTypeName"] = typeName;
+				MasterRegionFactory.DataStore.Put(other, "OneTimePassword", waiting.gxTpr_Sessiontoken, stored.ToString());
 				Assert.Equal(gamerrors.OneTimePasswordExpired, Repositories.Code(Login(other, "code", LastCode(server), 2)));
 				Assert.Equal(gamerrors.OneTimePasswordDailyLimit, Repositories.Code(Login(other, "code", "")));
 			}

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Threading;
 using EldeRen.Application;
 using EldeRen.Security.API;
 using EldeRen.Utils;
@@ -90,7 +89,7 @@ namespace EldeRen.Security.Tests
 		{
 			SdtRepository repository;
 			string clientId;
-			GxContext context = TokenServiceTests.WithClient(out repository, out clientId, policy => policy.gxTpr_Secpoloauthtokenexpire = 1);
+			GxContext context = TokenServiceTests.WithClient(out repository, out clientId);
 			SdtLoginAdditionalParametersSDT loginParms = new SdtLoginAdditionalParametersSDT(context);
 			SdtOauthAdditionalParametersSDT oauthParms = new SdtOauthAdditionalParametersSDT(context);
 			oauthParms.gxTpr_Clientid = clientId;
@@ -100,7 +99,7 @@ namespace EldeRen.Security.Tests
 			GXBaseCollection<SdtErrorSDT> errors;
 			new repositorygetoauthaccesstoken(context).execute(Admin, AdminPassword, loginParms, oauthParms, out expiring, out token, out errors);
 			Assert.Empty(errors);
-			Thread.Sleep(2100);
+			TokenServiceTests.Expire(context, expiring.gxTpr_Token);
 			AddUser(context, "bob");
 			Assert.Empty(Login(context, "bob", AdminPassword));
 

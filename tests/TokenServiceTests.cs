@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Threading;
 using EldeRen.Application;
 using EldeRen.Security.API;
 using EldeRen.Utils;
@@ -46,6 +45,14 @@ namespace EldeRen.Security.Tests
 			}
 			clientId = Client(context).gxTpr_Clientid;
 			return context;
+		}
+
+		// Moves the stored session's expiry into the past.
+		internal static void Expire(GxContext context, string token)
+		{
+			SdtSessionSDT session = getcurrentsession.Stored(context, token);
+			session.gxTpr_Expires = DateTime.Now.AddMinutes(-1);
+			getcurrentsession.Save(context, session);
 		}
 
 		static JObject Grant(GxContext context, string clientId, out GxResult result, string user = Admin, string password = AdminPassword, string secret = Secret, string grant = "password")
@@ -126,18 +133,20 @@ namespace EldeRen.Security.Tests
 			string clientId;
 			GxContext context = WithClient(out repository, out clientId, policy =>
 			{
-				policy.gxTpr_Secpoloauthtokenexpire = 1;
+				policy.gxTpr_Secpoloauthtokenexpire = 3600;
 				policy.gxTpr_Secpolsestimeout = 30;
 			});
 			GxResult result;
 			JObject token = Grant(context, clientId, out result);
-			Assert.Equal(1, (int)token["expires_in"]);
+			Assert.InRange((int)token["expires_in"], 3590, 3600);
 			// Using the token does not move its expiry as a web session's moves.
+			DateTime expires = getcurrentsession.Stored(context, (string)token["access_token"]).gxTpr_Expires;
 			string userJson;
 			bool ok;
 			provider.oauthgetuser(context, out userJson, out ok);
 			Assert.True(ok);
-			Thread.Sleep(2100);
+			Assert.Equal(expires, getcurrentsession.Stored(context, (string)token["access_token"]).gxTpr_Expires);
+			Expire(context, (string)token["access_token"]);
 			Assert.Equal("86", Check((string)token["access_token"]));
 			JObject renewed = Refresh(clientId, (string)token["refresh_token"], out result);
 			Assert.Null(result);

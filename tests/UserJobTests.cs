@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using EldeRen.Application;
 using EldeRen.Security.API;
 using EldeRen.Utils;
@@ -330,7 +329,7 @@ namespace EldeRen.Security.Tests
 			GxContext context = Repositories.Api(out repository);
 			GAMUser ann = NewUser(context, "ann");
 			NewApplication(context, "books");
-			NewApplication(context, "short", 1);
+			GAMApplication timed = NewApplication(context, "timed", 3600);
 			string key;
 			DateTime expires;
 			List<GAMError> errors;
@@ -342,11 +341,15 @@ namespace EldeRen.Security.Tests
 			ann.RevokeApplicationAPIkey("client-books", out errors);
 			Assert.Equal(gamerrors.APIKeyNotFound, Repositories.Code(errors));
 
-			Assert.True(ann.GenerateApplicationAPIkey("client-short", "", out key, out expires, out errors));
-			Assert.True(expires > DateTime.MinValue);
-			Assert.True(ann.IsActivatedApplicationAPIkey("client-short"));
-			Thread.Sleep(1100);
-			Assert.False(ann.IsActivatedApplicationAPIkey("client-short"));
+			Assert.True(ann.GenerateApplicationAPIkey("client-timed", "", out key, out expires, out errors));
+			Assert.True(expires > DateTime.Now.AddMinutes(59));
+			Assert.True(ann.IsActivatedApplicationAPIkey("client-timed"));
+			// The key's end moved into the past.
+			SdtOauthGrantUserApp grant = Assert.Single(usergenerateapplicationapikey.Keys(context, repository.Id, ann.GUID, timed.Id));
+			grant.gxTpr_Oguserappexpire = DateTime.Now.AddMinutes(-1);
+			grant.Update();
+			Assert.True(grant.Success());
+			Assert.False(ann.IsActivatedApplicationAPIkey("client-timed"));
 
 			GAMApplication closed = new GAMApplication(context);
 			closed.Name = "closed";

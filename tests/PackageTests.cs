@@ -28,6 +28,20 @@ namespace EldeRen.Security.Tests
 			return folder;
 		}
 
+		// The import of a package into a new repository of that name (a new GUID and name space) with an administrator.
+		static GAMImportRepositoryConfiguration Import(GxContext context, string path, string name)
+		{
+			GAMImportRepositoryConfiguration import = new GAMImportRepositoryConfiguration(context);
+			import.PackageDirectoryPath = path;
+			GAMRepositoryCreate create = import.RepositoryCreate;
+			create.GUID = Guid.NewGuid().ToString();
+			create.Name = name + " " + create.GUID;
+			create.NameSpace = "ns" + Guid.NewGuid().ToString("N");
+			create.AdministratorUserName = "boss";
+			create.AdministratorUserPassword = "B0ss!";
+			return import;
+		}
+
 		// The same package zipped.
 		static string Package(GxContext context, SdtRepository repository)
 		{
@@ -61,14 +75,8 @@ namespace EldeRen.Security.Tests
 			SdtApplication application = NewApplication(context, source.gxTpr_Repid, "Shop");
 			string zip = Package(context, source);
 
-			GAMImportRepositoryConfiguration import = new GAMImportRepositoryConfiguration(context);
-			import.PackageDirectoryPath = zip;
+			GAMImportRepositoryConfiguration import = Import(context, zip, "Copy");
 			GAMRepositoryCreate create = import.RepositoryCreate;
-			create.GUID = Guid.NewGuid().ToString();
-			create.Name = "Copy " + create.GUID;
-			create.NameSpace = "ns" + Guid.NewGuid().ToString("N");
-			create.AdministratorUserName = "boss";
-			create.AdministratorUserPassword = "B0ss!";
 			GAM gam = new GAM(context);
 			List<GAMError> errors;
 			Assert.True(gam.CreateRepositoryFromPackage(import, out errors));
@@ -117,14 +125,8 @@ namespace EldeRen.Security.Tests
 			string roles = Path.Combine(folder, gxdomaindp_gamdatafiles.getValue("Role"));
 			File.WriteAllText(roles, File.ReadAllText(roles).Substring(0, 20));
 
-			GAMImportRepositoryConfiguration import = new GAMImportRepositoryConfiguration(context);
-			import.PackageDirectoryPath = folder;
+			GAMImportRepositoryConfiguration import = Import(context, folder, "Broken");
 			GAMRepositoryCreate create = import.RepositoryCreate;
-			create.GUID = Guid.NewGuid().ToString();
-			create.Name = "Broken " + create.GUID;
-			create.NameSpace = "ns" + Guid.NewGuid().ToString("N");
-			create.AdministratorUserName = "boss";
-			create.AdministratorUserPassword = "B0ss!";
 			List<GAMError> errors;
 			Assert.False(new GAM(context).CreateRepositoryFromPackage(import, out errors));
 			Assert.Equal(gamerrors.PackageNotValid, Repositories.Code(errors));

@@ -209,6 +209,7 @@ namespace EldeRen.Security
 				// Clearing before the null check means assigning null leaves an empty list rather
 				// than keeping old entries; the list instance itself is never replaced, so
 				// references obtained from the getter stay valid.
+				if (object.ReferenceEquals(value, m_ApplicationsToImport)) return;
 				m_ApplicationsToImport.Clear();
 				if (value == null) return;
 				// Items are copied into the existing list, so later changes to the caller's list

@@ -14,7 +14,7 @@ namespace EldeRen.Security
     public abstract class ExternalObjectBC<S, T> : ExternalObject<S> where S: GxUserType, new()
     {
         /// <summary>
-        /// Set only by a Load with no errors, never cleared; it decides whether Save inserts or
+        /// Set by a Load or Save with no errors, never cleared; it decides whether Save inserts or
         /// updates.
         /// </summary>
         bool m_Loaded;
@@ -75,13 +75,17 @@ namespace EldeRen.Security
         }
 
         /// <summary>
-        /// Without a prior successful Load this inserts, even if a record with the same key already
+        /// Without a prior successful Load or Save this inserts, even if a record with the same key already
         /// exists.
         /// </summary>
         public void Save()
         {
             GXBaseCollection<SdtErrorSDT> error = new GXBaseCollection<SdtErrorSDT>();
             ExecuteBCProcedure(GetSaveMode(), ref m_Sdt, out error);
+            if (error.Count == 0)
+            {
+                m_Loaded = true;
+            }
             HandleError(error);
         }
 

@@ -150,6 +150,8 @@ namespace EldeRen.Security
 			// Copies the items into the existing list, so references obtained earlier stay valid;
 			// null just clears it.
 			set{	
+				if (ReferenceEquals(value, m_Properties))
+					return;
 				m_Properties.Clear();
 				if (value == null)
 					return;                              
@@ -190,6 +192,8 @@ namespace EldeRen.Security
 				return m_Descriptions;
 			}
 			set{	
+				if (ReferenceEquals(value, m_Descriptions))
+					return;
 				m_Descriptions.Clear();
 				if (value == null)
 					return;                              

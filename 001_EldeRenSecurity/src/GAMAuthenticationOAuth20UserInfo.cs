@@ -306,12 +306,13 @@ namespace EldeRen.Security {
 
 			set {
 				// Copies into the existing list instead of replacing it, so references handed out
-				// earlier stay valid; assigning the getter's own list to itself empties it before
-				// copying.
+				// earlier stay valid; the value is copied aside first, so assigning the getter's own
+				// list to itself keeps its items.
+				List<GAMPropertySimple> items = value == null ? null : new List<GAMPropertySimple>(value);
 				m_ResponseUserProperties.Clear();
 				// A null value leaves the list empty.
-				if (value == null) return;
-				foreach (GAMPropertySimple item in value) {
+				if (items == null) return;
+				foreach (GAMPropertySimple item in items) {
 					m_ResponseUserProperties.Add(item);
 				}
 			}

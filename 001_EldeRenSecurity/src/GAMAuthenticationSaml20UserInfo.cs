@@ -163,6 +163,7 @@ namespace EldeRen.Security {
 			set {
 					// Setting copies the items into the existing list instead of keeping the
 					// caller's list; null leaves it empty.
+					if (ReferenceEquals(value, m_ResponseUserProperties)) { return;}
 					m_ResponseUserProperties.Clear();
 					if (value == null) { return;}
 					foreach (GAMPropertySimple item in value) {

@@ -184,6 +184,8 @@ namespace EldeRen.Security
 			// the list.
 			set
 			{
+				if (object.ReferenceEquals(value, m_Descriptions))
+					return;
 				m_Descriptions.Clear();
 				if (value != null)
 				{

@@ -209,6 +209,7 @@ namespace EldeRen.Security
 			// later changes to that list have no effect; null leaves the list empty.
 			set
 			{
+				if (ReferenceEquals(value, m_Descriptions)) return;
 				m_Descriptions.Clear();
 				if (value == null) return;
 				foreach (GAMDescription item in value)

@@ -135,6 +135,7 @@ namespace EldeRen.Security
 			// Copies the items into the existing list, and null leaves it empty.
 			set
 			{
+				if (ReferenceEquals(value, m_Descriptions)) return;
 				m_Descriptions.Clear();
 				if (value == null) return;
 				foreach (GAMDescription item in value)

@@ -178,6 +178,7 @@ namespace EldeRen.Security
 			// Replaces the contents of the list this object already holds, so earlier references
 			// to Descriptions stay valid. Assigning null leaves the list empty.
 			set {
+				if (value==m_Descriptions) return;
 				m_Descriptions.Clear();
 				if (value==null) return;
 				foreach (GAMDescription item in value)

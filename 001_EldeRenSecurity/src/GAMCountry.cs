@@ -124,6 +124,8 @@ namespace EldeRen.Security
             {
                 // Clears first so the setter replaces rather than appends; a null value leaves the
                 // list empty instead of throwing.
+                if (ReferenceEquals(value, m_Languages))
+                    return;
                 m_Languages.Clear();
                 if (value == null)
                     return;

@@ -148,6 +148,10 @@ namespace EldeRen.Security
 			set{
 				// Clears before copying so the list object stays the same and no old items remain;
 				// a null value leaves the list empty rather than null.
+				if (ReferenceEquals(value, m_Properties))
+				{
+					return;
+				}
 				m_Properties.Clear();
 				if (value == null)
 				{

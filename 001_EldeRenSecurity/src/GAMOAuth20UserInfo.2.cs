@@ -306,6 +306,8 @@ namespace EldeRen.Security
 			// empty.
 			set	
 			{
+				if (value == m_attributes)
+					return;
 				m_attributes.Clear();
 				if (value == null)
 					return;
@@ -393,6 +395,8 @@ namespace EldeRen.Security
 			}
 			set	
 			{
+				if (value == m_initial_properties)
+					return;
 				m_initial_properties.Clear();
 				if (value == null)
 					return;

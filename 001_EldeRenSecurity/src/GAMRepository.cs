@@ -771,6 +771,7 @@ namespace EldeRen.Security
 			{
 				// The setter keeps the same list instance and copies the elements into it. A null
 				// value simply leaves the list empty.
+				if(value == m_Descriptions) return;
 				m_Descriptions.Clear();
 				if(value == null) return;
 				foreach(GAMDescription list in value)
@@ -814,6 +815,7 @@ namespace EldeRen.Security
 			// and null empties it.
 			set
 			{
+				if(value == m_Properties) return;
 				m_Properties.Clear();
 				if(value == null) return;
 				foreach(GAMProperty list in value)

@@ -179,6 +179,10 @@ namespace EldeRen.Security
 			// changes to that source list are not seen here.
 			set
 			{
+				if (ReferenceEquals(value, m_AddressList))
+				{
+					return;
+				}
 				m_AddressList.Clear();
 				if (value == null)
 				{

@@ -88,6 +88,8 @@ namespace EldeRen.Security
 			get { return this.m_Properties; }
 			set
 			{
+				if (object.ReferenceEquals(value, this.m_Properties))
+					return;
 				this.m_Properties.Clear();
 				if (value == null)
 					return;

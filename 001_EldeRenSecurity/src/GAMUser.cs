@@ -545,6 +545,8 @@ namespace EldeRen.Security
             {
                 // The setter clears first and then copies the items one by one. The incoming list
                 // is never kept, so later changes to it do not reach this user.
+                if (ReferenceEquals(value, m_Attributes))
+                    return;
                 m_Attributes.Clear();
                 // Null is accepted and leaves the user with no attributes.
                 if (value == null)

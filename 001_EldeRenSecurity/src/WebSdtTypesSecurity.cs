@@ -218,6 +218,8 @@ namespace EldeRen.Security
 			// the list, and an empty list does the same.
 			set
 			{
+				if (value == m_Descriptions)
+					return;
 				m_Descriptions.Clear();
 				if (value == null)
 					return;
@@ -545,6 +547,8 @@ namespace EldeRen.Security
 			}
 			set
 			{
+				if (value == m_Descriptions)
+					return;
 				m_Descriptions.Clear();
 				if (value == null)
 					return;
@@ -846,6 +850,8 @@ namespace EldeRen.Security
 			}
 			set
 			{
+				if (value == m_Descriptions)
+					return;
 				m_Descriptions.Clear();
 				if (value == null)
 					return;
@@ -1163,6 +1169,8 @@ namespace EldeRen.Security
 			}
 			set
 			{
+				if (value == m_Descriptions)
+					return;
 				m_Descriptions.Clear();
 				if (value == null)
 					return;

@@ -283,9 +283,10 @@ namespace EldeRen.Security.API
 				return null;
 			}
 			set { 
-				// Stores the nested object taken from the incoming wrapper, so the incoming value
-				// must be a non-null wrapper; the wrapper instance itself is not kept.
-				sdt.gxTpr_Userinfo = value.sdt;
+				// Stores the nested object taken from the incoming wrapper; a null value leaves the
+				// current nested object as it is. The wrapper instance itself is not kept.
+				if (value != null)
+					sdt.gxTpr_Userinfo = value.sdt;
 			}
 		}
 
@@ -303,7 +304,8 @@ namespace EldeRen.Security.API
 				return null;
 			}
 			set { 
-				sdt.gxTpr_Roles = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Roles = value.sdt;
 			}
 		}
 

@@ -542,9 +542,12 @@ namespace EldeRen.Security.API {
                return null ;
          }
 
-         // An explicit JSON null for Server passes a null value here, and value.sdt then throws.
+         // An explicit JSON null for Server passes a null value here, which clears the Server.
          set {
-            sdt.gxTpr_Server = value.sdt;
+            if (value == null)
+               sdt.gxTv_SdtAuthenticationWebServiceSDT_Server_SetNull();
+            else
+               sdt.gxTpr_Server = value.sdt;
          }
       }
 

@@ -257,9 +257,12 @@ public override bool ShouldSerializeSdtJson()
 				else
 					return null ;
 			}
-			// A REST body carrying "Host": null leaves value null here, so value.sdt would throw.
+			// A REST body carrying "Host": null leaves value null here, which clears Host.
 			set { 
-				sdt.gxTpr_Host = value.sdt;
+				if (value == null)
+					sdt.gxTv_SdtCacheConnectionCli_WebService_Host_SetNull();
+				else
+					sdt.gxTpr_Host = value.sdt;
 			}
 		}
 

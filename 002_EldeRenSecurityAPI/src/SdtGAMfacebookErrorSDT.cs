@@ -187,8 +187,8 @@ namespace EldeRen.Security.API
 			}
 			set {
 				// Stores the record held by the incoming wrapper and clears the null flag through
-				// the setter.
-				sdt.gxTpr_Error = value.sdt;
+				// the setter; a null wrapper marks the nested error absent.
+				if (value == null) sdt.gxTv_SdtGAMfacebookErrorSDT_Error_SetNull(); else sdt.gxTpr_Error = value.sdt;
 			}
 		}
 

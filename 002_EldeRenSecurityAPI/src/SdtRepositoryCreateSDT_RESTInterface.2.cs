@@ -122,9 +122,9 @@ namespace EldeRen.Security.API
       public String gxTpr_Administratorusername
       {
          get {
-            // This getter alone returns the user name without RTrim, so trailing spaces in the
-            // stored value reach the client.
-            return sdt.gxTpr_Administratorusername ;
+            // This getter returns the user name with RTrim, so trailing spaces in the
+            // stored value do not reach the client.
+            return StringUtil.RTrim( sdt.gxTpr_Administratorusername) ;
          }
 
          set {

@@ -309,7 +309,7 @@ namespace EldeRen.Security.API {
       {
          get {
             string value = "/rest/UserMemRole/{0},{1},{2}";
-            value = String.Format(value,(string)(gxTpr_Usermemroleroleid));
+            value = String.Format(value,StringUtil.RTrim( sdt.gxTpr_Userguid),StringUtil.LTrim( StringUtil.Str( (decimal)(sdt.gxTpr_Repid), 9, 0)),(string)(gxTpr_Usermemroleroleid));
             return value ;
          }
 

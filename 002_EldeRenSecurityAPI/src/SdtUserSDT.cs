@@ -2342,6 +2342,7 @@ namespace EldeRen.Security.API
          gxTv_SdtUserSDT_Dateupdated_N = true;
          gxTv_SdtUserSDT_Userupdated = "";
          gxTv_SdtUserSDT_Userupdated_N = true;
+         gxTv_SdtUserSDT_Attributes = null;
          gxTv_SdtUserSDT_Attributes_N = true;
          // The scratch fields used by ToJSON are cleared so no text from a previous conversion
          // remains.

@@ -13,7 +13,7 @@ namespace EldeRen.Security.API
 		/// </summary>
 		private static Hashtable domain = new Hashtable ()
 			{
-				{(short)16, "Numeric (16"},
+				{(short)16, "Numeric (16)"},
 				{(short)32, "Small (32)"},
 				{(short)40, "Medium(40)"},
 				{(short)80, "Large(80)"},

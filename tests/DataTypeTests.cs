@@ -74,6 +74,24 @@ namespace EldeRen.Security.Tests
 			Assert.Equal(env.ToJSonString(), back.sdt.ToJSonString());
 		}
 
+		// A user's role in a REST list: its address names its three keys; a nested type that a client sends as
+		// null leaves the twin's data type readable.
+		[Fact]
+		public void RestTwins_UserRoleAddressAndNullNestedType()
+		{
+			SdtUserMemRole role = new SdtUserMemRole(new GxContext());
+			role.gxTpr_Userguid = "u-1";
+			role.gxTpr_Repid = 3;
+			role.gxTpr_Usermemroleroleid = 7;
+			Assert.Equal("/rest/UserMemRole/u-1,3,7", new SdtUserMemRole_RESTLInterface(role).Uri);
+
+			DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(SdtAuthenticationSaml20SDT_RESTInterface));
+			SdtAuthenticationSaml20SDT_RESTInterface back;
+			using (MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes("{\"ServiceProviderEntityId\":\"sp\",\"UserInfo\":null,\"Roles\":null}")))
+				back = (SdtAuthenticationSaml20SDT_RESTInterface)serializer.ReadObject(ms);
+			Assert.Equal("sp", back.sdt.gxTpr_Serviceproviderentityid);
+		}
+
 		// Job 34: a domain's values, sorted, and the description of a padded, unknown or missing key.
 		[Fact]
 		public void ApiModeDomain_ValuesDescriptionsAndShortNames()

@@ -79,7 +79,11 @@ namespace EldeRen.Security.Tests
 			Assert.Equal("They edit", repository.GetRoleByExternalId("ext-editors", out errors).Description);
 			Assert.Equal("2", repository.GetRoleByGUID(role.GUID, out errors).GetProperty(1).Value);
 
-			NewRole(context, "Editors chief");
+			// A new role saved a second time is updated, not inserted again.
+			GAMRole chief = NewRole(context, "Editors chief");
+			chief.Description = "They lead";
+			chief.Save();
+			Assert.Empty(chief.GetErrors());
 			GAMRoleFilter filter = new GAMRoleFilter(context);
 			filter.Name = "edit";
 			Assert.Equal(2, repository.GetRoles(filter, out errors).Count);

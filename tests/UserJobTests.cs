@@ -103,10 +103,13 @@ namespace EldeRen.Security.Tests
 			Assert.Equal(gamerrors.AttributeNotFound, Repositories.Code(errors));
 			Assert.Equal("Oslo", ann.GetAttribute("city", out errors).Value);
 
+			// The attributes read from a user and given back to it stay, also through its next save.
 			found.Load(ann.GUID);
+			found.Attributes = found.Attributes;
 			found.IsDeleted = true;
 			found.Save();
 			Assert.Empty(found.GetErrors());
+			Assert.Equal("Oslo", ann.GetAttribute("city", out errors).Value);
 			Assert.Equal(gamerrors.UserDeleted, Repositories.Code(Repositories.ApiLogin(context, "ann", "Pa55word!")));
 			Assert.True(found.Undelete(out errors));
 			Assert.False(found.IsDeleted);

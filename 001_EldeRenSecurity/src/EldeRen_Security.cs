@@ -298,9 +298,10 @@ namespace EldeRen.Security
 			}
 
 			// The old items are cleared before the null check, so assigning null leaves an empty
-			// list rather than keeping the old items. If value is this same list, clearing it
-			// first leaves it empty as well.
+			// list rather than keeping the old items. If value is this same list, it is left
+			// unchanged.
 			set { 
+				if (value == m_Properties) return;
 				m_Properties.Clear();
 				if (value == null)
 					return;

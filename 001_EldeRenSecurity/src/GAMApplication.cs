@@ -1005,10 +1005,11 @@ namespace EldeRen.Security
 			}
 
 			// The list is cleared before value is read. Assigning the property its own current
-			// list (app.Languages = app.Languages) therefore leaves it empty. A null value also
+			// list (app.Languages = app.Languages) leaves it unchanged. A null value
 			// leaves it empty rather than throwing. Items are copied by reference, so later
 			// changes to the source list do not show here, but changes to its items do.
 			set {
+				if (value == m_Languages) return;
 				m_Languages.Clear();
 				if (value == null)
 					return;
@@ -1095,10 +1096,11 @@ namespace EldeRen.Security
 				return m_Descriptions;
 			}
 
-			// This follows the same rule as Languages. The list is cleared first, so passing this
-			// same list empties it, and null gives an empty list. Only the item references are
+			// This follows the same rule as Languages. The list is cleared first, so null gives an
+			// empty list; passing this same list leaves it unchanged. Only the item references are
 			// copied.
 			set {
+				if (value == m_Descriptions) return;
 				m_Descriptions.Clear();
 				if (value == null)
 					return;
@@ -1137,10 +1139,11 @@ namespace EldeRen.Security
 				return m_Properties;
 			}
 
-			// This follows the same rule as Languages. The list is cleared first, so passing this
-			// same list empties it, and null gives an empty list. Only the item references are
+			// This follows the same rule as Languages. The list is cleared first, so null gives an
+			// empty list; passing this same list leaves it unchanged. Only the item references are
 			// copied.
 			set {
+				if (value == m_Properties) return;
 				m_Properties.Clear();
 				if (value == null)
 					return;

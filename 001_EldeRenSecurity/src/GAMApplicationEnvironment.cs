@@ -176,6 +176,7 @@ namespace EldeRen.Security
 			// Clears first and copies the items, so the local list keeps its identity; a null
 			// value leaves it empty rather than null.
 			set{	
+				if (value == m_Descriptions) return;
 				m_Descriptions.Clear();
 				if (value == null)
 					return;                              

@@ -111,8 +111,7 @@ namespace EldeRen.Security
 			 // Replaces the contents instead of the list object, so references obtained earlier
 			 // from the getter stay valid; a null value just empties the list.
 			 set { 
-				// Clearing first means assigning the getter's own list back to this setter would
-				// leave it empty.
+				if (value == this.m_Descriptions) return;
 				this.m_Descriptions.Clear();
 				if (value == null)
 				{
@@ -154,6 +153,7 @@ namespace EldeRen.Security
 			 // Same replace-in-place rule as Descriptions: a null value clears the list and the
 			 // list object is kept.
 			 set { 
+				if (value == this.m_Properties) return;
 				this.m_Properties.Clear();
 				if (value == null)
 				{

@@ -140,8 +140,9 @@ namespace EldeRen.Security
 				return m_Descriptions;
 			 } 
 			 // Refills the existing list; null clears it. Assigning the getter's own list back
-			 // empties it, because Clear runs first.
+			 // leaves it unchanged.
 			 set { 
+				if (value == this.m_Descriptions) return;
 				this.m_Descriptions.Clear();
 				if (value == null)
 				{
@@ -181,6 +182,7 @@ namespace EldeRen.Security
 			 } 
 			 // Same replace-in-place behaviour as Descriptions.
 			 set { 
+				if (value == this.m_Properties) return;
 				this.m_Properties.Clear();
 				if (value == null)
 				{

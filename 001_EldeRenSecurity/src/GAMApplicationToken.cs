@@ -83,6 +83,7 @@ namespace EldeRen.Security
 			}
 
 			set { 
+				if (value == m_Descriptions) return;
 				m_Descriptions.Clear();
 
 				if (value == null) 
@@ -127,6 +128,7 @@ namespace EldeRen.Security
 			}
 
 			set { 
+				if (value == m_Elements) return;
 				m_Elements.Clear();
 
 				if (value == null) 

@@ -129,6 +129,7 @@ namespace EldeRen.Security
 			// by the getter stays valid. Null clears the list.
 			set
 			{
+				if (value == m_ResponseRoleProperties) return;
 				m_ResponseRoleProperties.Clear();
 				if (value != null)
 				{

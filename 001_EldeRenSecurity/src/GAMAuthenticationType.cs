@@ -168,6 +168,7 @@ namespace EldeRen.Security
 			}
 
 			set {
+				if (value==m_Descriptions) return;
 				m_Descriptions.Clear();
 				if (value==null) return;
 				foreach (GAMDescription item in value)
@@ -204,6 +205,7 @@ namespace EldeRen.Security
 
 			// Refills the existing list rather than replacing it; null leaves it empty.
 			set {
+				if (value==m_Properties) return;
 				m_Properties.Clear();
 				if (value==null) return;
 				foreach (GAMProperty item in value)

@@ -135,6 +135,7 @@ namespace EldeRen.Security{
 			// The setter copies the items into the owned list. A null value clears it and adds
 			// nothing.
 			set{
+				if(value == m_Descriptions) return;
 				m_Descriptions.Clear();
 				if(value == null) {
 					return;

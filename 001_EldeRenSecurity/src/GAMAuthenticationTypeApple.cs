@@ -124,6 +124,7 @@ namespace EldeRen.Security{
 			// The setter copies the items into the existing list rather than keeping the caller's
 			// list. Null leaves the list empty.
 			set{
+				if(value == m_Descriptions) return;
 				m_Descriptions.Clear();
 				if(value == null) {
 					return;

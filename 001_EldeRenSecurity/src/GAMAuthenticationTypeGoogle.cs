@@ -180,6 +180,7 @@ namespace EldeRen.Security
 			{
 				// The list is cleared before the null check, so assigning null empties the
 				// descriptions instead of being ignored.
+				if (value == m_Descriptions) return;
 				m_Descriptions.Clear();
 				if (value == null) return;
 				foreach (GAMDescription item in value)

@@ -177,6 +177,7 @@ namespace EldeRen.Security
 			set
 			{
 				// Clearing comes first, so a null value leaves the description list empty.
+				if (value == m_Descriptions) return;
 				m_Descriptions.Clear();
 				if (value == null) return;
 				foreach (GAMDescription item in value)

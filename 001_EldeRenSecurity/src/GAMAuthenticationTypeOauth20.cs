@@ -177,6 +177,7 @@ namespace EldeRen.Security
 			set
 			{
 				// Assigning null clears the list, since clearing happens before the null check.
+				if (ReferenceEquals(value, m_Descriptions)) return;
 				m_Descriptions.Clear();
 				if (value == null) return;
 				foreach (GAMDescription item in value)

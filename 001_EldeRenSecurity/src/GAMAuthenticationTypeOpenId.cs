@@ -140,6 +140,7 @@ namespace EldeRen.Security
 			set
 			{
 				// Assigning null leaves the list empty rather than unchanged.
+				if (value == m_Descriptions) return;
 				m_Descriptions.Clear();
 				if (value == null) return;
 				foreach (GAMDescription item in value)

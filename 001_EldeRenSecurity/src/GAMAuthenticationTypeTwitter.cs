@@ -178,6 +178,7 @@ namespace EldeRen.Security
 			// null leaves it empty.
 			set
 			{
+				if (value == m_Descriptions) return;
 				m_Descriptions.Clear();
 				if (value == null) return;
 				foreach (GAMDescription item in value)

@@ -150,6 +150,7 @@ namespace EldeRen.Security
 
 			// Reuses the existing list instance, so references to it stay valid. Null clears it.
 			set {
+				if (value==m_Descriptions) return;
 				m_Descriptions.Clear();
 				if (value==null) return;
 				foreach (GAMDescription item in value)

@@ -133,6 +133,7 @@ namespace EldeRen.Security
 			set
 			{
 
+				if (value == m_Properties) return;
 				m_Properties.Clear();
 				if (value == null)
 				{

@@ -112,6 +112,7 @@ namespace EldeRen.Security
             set
             {
                 // Replaces rather than appends; null leaves the list empty instead of throwing.
+                if (value == m_Properties) return;
                 m_Properties.Clear();
                 if (value == null)
                     return;

@@ -123,6 +123,7 @@ namespace EldeRen.Security
 			// list, so later edits to the caller's list are not seen here. Null just leaves the
 			// list empty.
 			set { 
+				if (value == m_Descriptions) return;
 				m_Descriptions.Clear();
 
 				if (value == null) 
@@ -175,6 +176,7 @@ namespace EldeRen.Security
 			}
 
 			set { 
+				if (value == m_Properties) return;
 				m_Properties.Clear();
 
 				if (value == null) 
@@ -219,6 +221,7 @@ namespace EldeRen.Security
 			}
 
 			set { 
+				if (value == m_Nodes) return;
 				m_Nodes.Clear();
 
 				if (value == null) 

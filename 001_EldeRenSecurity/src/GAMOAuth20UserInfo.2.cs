@@ -353,8 +353,10 @@ namespace EldeRen.Security
 			}
 			set	
 			{
-				// Clears first and then copies the items, so assigning null empties the list and
-				// assigning the list to itself leaves it empty.
+				// Clears first and then copies the items, so assigning null empties the list;
+				// assigning the list to itself leaves it unchanged.
+				if (value == m_roles)
+					return;
 				m_roles.Clear();
 				if (value == null)
 					return;

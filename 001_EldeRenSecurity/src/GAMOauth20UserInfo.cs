@@ -284,6 +284,7 @@ namespace EldeRen.Security
 			set
 			{
 
+				if (value == m_attributes) return;
 				m_attributes.Clear();
 				if (value == null)
 				{
@@ -332,6 +333,7 @@ namespace EldeRen.Security
 			set
 			{
 
+				if (value == m_roles) return;
 				m_roles.Clear();
 				if (value == null)
 				{
@@ -376,6 +378,7 @@ namespace EldeRen.Security
 			set
 			{
 
+				if (value == m_initial_properties) return;
 				m_initial_properties.Clear();
 				if (value == null)
 				{

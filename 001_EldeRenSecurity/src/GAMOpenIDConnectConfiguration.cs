@@ -149,6 +149,7 @@ namespace EldeRen.Security
 				}
 				set	
 				{
+					if (value == m_Roles) return;
 					m_Roles.Clear();
 					if (value == null)
 						return;

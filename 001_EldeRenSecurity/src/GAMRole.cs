@@ -85,6 +85,7 @@ namespace EldeRen.Security
 			// list empty.
 			set
 			{
+				if (value == this.m_Descriptions) return;
 				this.m_Descriptions.Clear();
 				if (value == null)
 					return;
@@ -122,6 +123,7 @@ namespace EldeRen.Security
 			get { return this.m_Properties; }
 			set
 			{
+				if (value == this.m_Properties) return;
 				this.m_Properties.Clear();
 				if (value == null)
 					return;

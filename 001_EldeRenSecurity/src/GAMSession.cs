@@ -143,6 +143,7 @@ namespace EldeRen.Security
 			// The setter copies the items into the existing list instead of keeping the caller's
 			// list, so references taken from the getter stay valid; null just empties it.
 			set {
+				if (value == m_InitialProperties) return;
 				m_InitialProperties.Clear(); 
 				if (value == null)
 				{
@@ -477,6 +478,7 @@ namespace EldeRen.Security
 			// Same copy-in semantics as InitialProperties: the list instance is kept, and null
 			// clears it.
 			set {
+				if (value == m_LoginRetries) return;
 				m_LoginRetries.Clear(); 
 				if (value == null)
 				{
@@ -516,6 +518,7 @@ namespace EldeRen.Security
 			}
 
 			set {
+				if (value == m_Roles) return;
 				m_Roles.Clear(); 
 				if (value == null)
 				{

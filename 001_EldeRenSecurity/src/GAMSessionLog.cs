@@ -146,6 +146,7 @@ namespace EldeRen.Security
 			}
 
 			set {
+				if (value == m_InitialProperties) return;
 				m_InitialProperties.Clear();
 				if (value == null)
 					return;
@@ -303,6 +304,7 @@ namespace EldeRen.Security
 			}
 
 			set {
+				if (value == m_LoginRetries) return;
 				m_LoginRetries.Clear();
 				if (value == null)
 					return;
@@ -481,6 +483,7 @@ namespace EldeRen.Security
 			}
 
 			set {
+				if (value == m_FullLog) return;
 				m_FullLog.Clear();
 				if (value == null)
 					return;

@@ -199,6 +199,7 @@ namespace EldeRen.Security
 				// The setter copies items into the existing list instead of replacing it, so
 				// references obtained earlier from the getter stay valid; a null value leaves the
 				// list empty.
+				if (value == m_Properties) return;
 				m_Properties.Clear();
 				if (value == null)
 					return;

@@ -89,6 +89,7 @@ namespace EldeRen.Security
 			set {
 				// The list is cleared and refilled in place; a null value leaves it empty instead
 				// of null.
+				if (value == m_MultiValues) return;
 				m_MultiValues.Clear();
 				if (value == null)
 					return;

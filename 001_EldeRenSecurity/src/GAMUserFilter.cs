@@ -368,6 +368,7 @@ namespace EldeRen.Security
 			set {
 				// The setter refills the existing list in place, so a reference taken earlier
 				// stays current; a null value leaves the list empty.
+				if (value == m_Roles) return;
 				m_Roles.Clear();
 				if (value == null)
 					return;

@@ -134,6 +134,7 @@ namespace EldeRen.Security
 			}
 			set{
 				// Clears and refills the same list object; a null value leaves it empty, not null.
+				if (value == m_Properties) return;
 				m_Properties.Clear();
 				if (value == null)
 				{

@@ -265,6 +265,7 @@ namespace EldeRen.Security {
          }
          
          set {
+            if (value == m_Descriptions) return;
             m_Descriptions.Clear();
             if (value != null)
             {
@@ -317,6 +318,7 @@ namespace EldeRen.Security {
          }
          
          set {
+            if (value == m_Properties) return;
             m_Properties.Clear();
             if (value != null)
             {

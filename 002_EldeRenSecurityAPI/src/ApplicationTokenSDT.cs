@@ -447,7 +447,8 @@ namespace EldeRen.Security.API
 			set {
 				// Copies incoming items into the record's collection, creating that collection
 				// first if needed.
-				value.LoadCollection(sdt.gxTpr_Descriptions);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 		}
 
@@ -462,7 +463,8 @@ namespace EldeRen.Security.API
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Elements);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Elements);
 			}
 		}
 

@@ -572,8 +572,9 @@ namespace EldeRen.Security.API
 				return null;
 			}
 			set {
-				// Throws when value is null.
-				sdt.gxTpr_Twofactorauthentication = value.sdt;
+				// A null value leaves the nested object as it is.
+				if (value != null)
+					sdt.gxTpr_Twofactorauthentication = value.sdt;
 			}
 		}
 
@@ -634,8 +635,9 @@ namespace EldeRen.Security.API
 			}
 			set {
 				// Loads the incoming items into the existing collection, creating it if needed.
-				// Throws when value is null.
-				value.LoadCollection(sdt.gxTpr_Descriptions);
+				// A null value leaves the collection as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 		}
 

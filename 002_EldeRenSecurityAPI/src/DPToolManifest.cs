@@ -370,7 +370,8 @@ namespace EldeRen.Security.API
 			// Stores the wrapper's inner object itself, so this root and the incoming wrapper
 			// share one section object.
 			set {
-				sdt.gxTpr_Generalsettings = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Generalsettings = value.sdt;
 			}
 		}
 
@@ -384,7 +385,8 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			set {
-				sdt.gxTpr_Generateconnectionfile = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Generateconnectionfile = value.sdt;
 			}
 		}
 
@@ -398,7 +400,8 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			set {
-				sdt.gxTpr_Exportsettings = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Exportsettings = value.sdt;
 			}
 		}
 
@@ -412,7 +415,8 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			set {
-				sdt.gxTpr_Importsettings = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Importsettings = value.sdt;
 			}
 		}
 		#endregion
@@ -926,7 +930,8 @@ namespace EldeRen.Security.API
 			// Passes this object's list to the incoming collection's LoadCollection. The typed
 			// getter creates that list first if it is absent.
 			set {
-				value.LoadCollection(sdt.gxTpr_Connections);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Connections);
 			}
 		}
 		#endregion

@@ -271,7 +271,8 @@ namespace EldeRen.Security.API
 			// Assigns the wrapped object, not a copy. Later changes through either wrapper are
 			// seen by both.
 			set { 
-				sdt.gxTpr_Status = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Status = value.sdt;
 			}
 		}
 
@@ -304,7 +305,8 @@ namespace EldeRen.Security.API
 			set { 
 				// The incoming items are loaded into the collection returned by the getter, which
 				// creates it first if needed.
-				value.LoadCollection(sdt.gxTpr_Repconnections);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Repconnections);
 			}
 		}
 
@@ -539,7 +541,8 @@ namespace EldeRen.Security.API
 			set { 
 				// The loaded items go into the existing Errors list of the wrapped status, or into
 				// a newly created one.
-				value.LoadCollection(sdt.gxTpr_Errors);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Errors);
 			}
 		}
 
@@ -1009,7 +1012,8 @@ namespace EldeRen.Security.API
 			set { 
 				// Items are loaded into the wrapped entry's collection, which is created on first
 				// access.
-				value.LoadCollection(sdt.gxTpr_Connections);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Connections);
 			}
 		}
 

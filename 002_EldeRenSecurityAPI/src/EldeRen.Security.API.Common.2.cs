@@ -58,7 +58,8 @@ namespace EldeRen.Security.API
 			set { 
 				// The record's InitialProperties property is never reassigned here. Instead, the
 				// record's existing collection is passed to LoadCollection on the incoming value.
-				value.LoadCollection((IGxCollection)(sdt.gxTpr_Initialproperties));
+				if (value != null)
+					value.LoadCollection((IGxCollection)(sdt.gxTpr_Initialproperties));
 			}
 		}
 

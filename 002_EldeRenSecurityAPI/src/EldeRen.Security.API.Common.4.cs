@@ -179,7 +179,8 @@ namespace EldeRen.Security.API
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Prop);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Prop);
 			}
 
 		}

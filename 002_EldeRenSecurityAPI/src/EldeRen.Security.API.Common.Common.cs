@@ -64,9 +64,10 @@ namespace EldeRen.Security.API {
          }
 
          set {
-            // A null User in the incoming JSON makes value null here, so this line would throw.
+            // A null User in the incoming JSON makes value null here, and User is left as it is.
             // Setters are only reached for members present in the payload.
-            sdt.gxTpr_User= value.sdt;
+            if (value != null)
+               sdt.gxTpr_User= value.sdt;
          }
 
       }
@@ -214,7 +215,8 @@ namespace EldeRen.Security.API {
             // The incoming collection is loaded into the record's existing Initialproperties
             // collection. The collection reference is never replaced, so whatever the record
             // already holds is what LoadCollection receives.
-            value.LoadCollection(sdt.gxTpr_Initialproperties);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Initialproperties);
          }
 
       }
@@ -274,9 +276,10 @@ namespace EldeRen.Security.API {
          }
 
          set {
-            // As with User, a SecurityPolicy member sent as null leaves value null and this
-            // dereference would throw.
-            sdt.gxTpr_Securitypolicy= value.sdt;
+            // As with User, a SecurityPolicy member sent as null leaves value null, and
+            // SecurityPolicy is left as it is.
+            if (value != null)
+               sdt.gxTpr_Securitypolicy= value.sdt;
          }
 
       }
@@ -825,7 +828,8 @@ namespace EldeRen.Security.API {
          set {
             // The retries are loaded into the record's own Loginretries collection, not assigned,
             // so the wrapper and the record keep sharing one collection instance.
-            value.LoadCollection(sdt.gxTpr_Loginretries);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Loginretries);
          }
 
       }
@@ -847,7 +851,8 @@ namespace EldeRen.Security.API {
          set {
             // Roles are loaded into the existing collection of the record rather than replacing
             // it.
-            value.LoadCollection(sdt.gxTpr_Roles);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Roles);
          }
 
       }

@@ -452,8 +452,9 @@ namespace EldeRen.Security.API
 
          set {
             // Loads the incoming items into sdt.gxTpr_Multivalues, whose getter creates the
-            // collection on first use; this setter does not check value for null.
-            value.LoadCollection(sdt.gxTpr_Multivalues);
+            // collection on first use; a null value leaves the collection as it is.
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Multivalues);
          }
 
       }

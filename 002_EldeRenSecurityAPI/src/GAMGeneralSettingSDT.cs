@@ -522,7 +522,8 @@ namespace EldeRen.Security.API {
          set {
             // This stores the object inside the incoming wrapper, not a copy, so later changes
             // made through that wrapper reach these settings.
-            sdt.gxTpr_Openidconnect = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Openidconnect = value.sdt;
          }
 
       }

@@ -229,7 +229,8 @@ namespace EldeRen.Security.API
 			set {
 				// Deserialized items are loaded into the list from the getter, which creates it
 				// and marks it dirty, so the items are added to it rather than replacing it.
-				value.LoadCollection(sdt.gxTpr_Initialproperties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Initialproperties);
 			}
 		}
 

@@ -512,8 +512,9 @@ namespace EldeRen.Security.API
 
          set {
             // Loads incoming items into the wrapped collection, creating it through the
-            // dirty-marking getter; a null value here would throw.
-            value.LoadCollection(sdt.gxTpr_Properties);
+            // dirty-marking getter; a null value leaves the collection as it is.
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Properties);
          }
 
       }
@@ -529,7 +530,8 @@ namespace EldeRen.Security.API
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Attributes);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Attributes);
          }
 
       }

@@ -198,7 +198,8 @@ namespace EldeRen.Security.API
 			set {
 				// Incoming entries are added to the list returned by the getter, which creates it
 				// if needed and marks it dirty.
-				value.LoadCollection(sdt.gxTpr_Errors);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Errors);
 			}
 		}
 

@@ -368,8 +368,9 @@ namespace EldeRen.Security.API
 				return (sdt.ShouldSerializegxTpr_Generalsettings_Json()) ? new EldeRen.Security.API.SdtDP_Parms_GeneralSettings_RESTInterface(sdt.gxTpr_Generalsettings) : null;
 			} 
 			set { 
-				 // The incoming value must not be null, because its sdt is read directly.
-				 sdt.gxTpr_Generalsettings = value.sdt;
+				 // A null incoming value leaves the section as it is.
+				 if (value != null)
+					 sdt.gxTpr_Generalsettings = value.sdt;
 				 
 			}
 		}
@@ -381,7 +382,8 @@ namespace EldeRen.Security.API
 				return (sdt.ShouldSerializegxTpr_Generateconnectionfile_Json()) ? new EldeRen.Security.API.SdtDP_Parms_GenerateConnectionFile_RESTInterface(sdt.gxTpr_Generateconnectionfile) : null;
 			} 
 			set { 
-				 sdt.gxTpr_Generateconnectionfile = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Generateconnectionfile = value.sdt;
 				 
 			}
 		}
@@ -393,7 +395,8 @@ namespace EldeRen.Security.API
 				return (sdt.ShouldSerializegxTpr_Exportsettings_Json()) ? new EldeRen.Security.API.SdtDP_Parms_ExportSettings_RESTInterface(sdt.gxTpr_Exportsettings) : null;
 			} 
 			set { 
-				 sdt.gxTpr_Exportsettings = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Exportsettings = value.sdt;
 				 
 			}
 		}
@@ -405,7 +408,8 @@ namespace EldeRen.Security.API
 				return (sdt.ShouldSerializegxTpr_Importsettings_Json()) ? new EldeRen.Security.API.SdtDP_Parms_ImportSettings_RESTInterface(sdt.gxTpr_Importsettings) : null;
 			} 
 			set { 
-				 sdt.gxTpr_Importsettings = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Importsettings = value.sdt;
 				 
 			}
 		}
@@ -887,8 +891,9 @@ namespace EldeRen.Security.API
 			} 
 			set { 
 				// Items are loaded into the list on the wrapped object, which the getter creates
-				// if needed. The incoming collection must not be null.
-				value.LoadCollection(sdt.gxTpr_Connections);
+				// if needed. A null incoming collection leaves the list as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Connections);
 			}
 		}
 

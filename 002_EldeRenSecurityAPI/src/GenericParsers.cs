@@ -650,8 +650,9 @@ namespace EldeRen.Security.API
           }
           set {
               // Reading sdt.gxTpr_Properties creates the target if needed and marks it dirty
-              // before the items are copied in. A null value here would throw.
-              value.LoadCollection(sdt.gxTpr_Properties);
+              // before the items are copied in. A null value leaves the collection as it is.
+              if (value != null)
+                  value.LoadCollection(sdt.gxTpr_Properties);
           }
        }
 

@@ -253,9 +253,9 @@ namespace EldeRen.Security.API
             if (sdt.ShouldSerializegxTpr_Repositorycreate_Json()) return new SdtRepositoryCreateSDT_RESTInterface(sdt.gxTpr_Repositorycreate) ;
          else return null ; }
          set {
-            // Assigning null here throws because value.sdt is dereferenced, so the setter must not
-            // receive a null RepositoryCreate.
-            sdt.gxTpr_Repositorycreate = value.sdt;
+            // Assigning null here leaves the current RepositoryCreate as it is.
+            if (value != null)
+               sdt.gxTpr_Repositorycreate = value.sdt;
          }
 
       }

@@ -397,8 +397,9 @@ namespace EldeRen.Security.API
             set
             {
                 // Incoming items are loaded into the existing collection, created on demand,
-                // instead of replacing it; a null value here throws.
-                value.LoadCollection(sdt.gxTpr_Properties);
+                // instead of replacing it; a null value leaves the collection as it is.
+                if (value != null)
+                    value.LoadCollection(sdt.gxTpr_Properties);
             }
         }
 

@@ -762,8 +762,9 @@ namespace EldeRen.Security.API
 				return new SdtRepositoryTwoFactorAuthenticationSDT_RESTInterface(sdt.gxTpr_Twofactorauthentication);
 			}
 			set { 
-				// The value passed in must not be null, since its inner sdt is read directly.
-				sdt.gxTpr_Twofactorauthentication = value.sdt;
+				// A null value passed in leaves the nested object as it is.
+				if (value != null)
+					sdt.gxTpr_Twofactorauthentication = value.sdt;
 			}
 		}
 
@@ -885,7 +886,8 @@ namespace EldeRen.Security.API
 				// Loads the incoming items into the collection the getter hands back, which also
 				// clears the null flag and marks the field dirty; if the request carries no
 				// InitialProperties this setter is not called.
-				value.LoadCollection(sdt.gxTpr_Initialproperties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Initialproperties);
 			}
 		}
 		[DataMember(Name = "redirect_urlscheme", Order = 20)]

@@ -148,7 +148,8 @@ namespace EldeRen.Security.API
          set {
             // Incoming items are loaded into the role's existing collection rather than replacing
             // the collection object.
-            value.LoadCollection(sdt.gxTpr_Lng);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Lng);
          }
 
       }
@@ -161,7 +162,8 @@ namespace EldeRen.Security.API
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Prop);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Prop);
          }
 
       }

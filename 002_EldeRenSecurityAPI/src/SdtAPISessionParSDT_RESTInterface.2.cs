@@ -74,8 +74,9 @@ namespace EldeRen.Security.API
 
 			set {
 				 // The wrapped record is assigned directly and is not copied. A null wrapper here
-				 // throws NullReferenceException.
-				 sdt.gxTpr_User = value.sdt;
+				 // leaves the current User as it is.
+				 if (value != null)
+					 sdt.gxTpr_User = value.sdt;
 			}
 		}
 
@@ -233,7 +234,8 @@ namespace EldeRen.Security.API
 			}
 
 			set {
-				 sdt.gxTpr_Onetimepassword = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Onetimepassword = value.sdt;
 			}
 		}
 
@@ -245,7 +247,8 @@ namespace EldeRen.Security.API
 			}
 
 			set {
-				 sdt.gxTpr_Twofactorauthentication = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Twofactorauthentication = value.sdt;
 			}
 		}
 
@@ -428,7 +431,8 @@ namespace EldeRen.Security.API
 			}
 
 			set {
-				 sdt.gxTpr_Sessionjson = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Sessionjson = value.sdt;
 			}
 		}
 
@@ -443,8 +447,9 @@ namespace EldeRen.Security.API
 
 			set {
 				// On write, the incoming items are loaded into the existing Roles collection
-				// rather than replacing it. A null value throws.
-				value.LoadCollection( sdt.gxTpr_Roles);
+				// rather than replacing it. A null value leaves the collection as it is.
+				if (value != null)
+					value.LoadCollection( sdt.gxTpr_Roles);
 			}
 		}
 

@@ -148,9 +148,10 @@ namespace EldeRen.Security.API
 
             set
             {
-                // Needs a non-null wrapper, because the nested record is taken from value.sdt and
-                // stored in place of the current User.
-                sdt.gxTpr_User = value.sdt;
+                // The nested record is taken from value.sdt and stored in place of the current
+                // User; a null wrapper leaves the current User as it is.
+                if (value != null)
+                    sdt.gxTpr_User = value.sdt;
             }
 
         }
@@ -386,7 +387,7 @@ namespace EldeRen.Security.API
             get
             {
                 // Like User, the one-time-password record is wrapped fresh on each read and
-                // unwrapped from value.sdt on write, so that setter also needs a non-null value.
+                // unwrapped from value.sdt on write; a null value leaves it as it is.
                 if (sdt.ShouldSerializegxTpr_Onetimepassword_Json())
                     return new SdtOneTimePasswordSDT_RESTInterface(sdt.gxTpr_Onetimepassword);
                 else
@@ -395,7 +396,8 @@ namespace EldeRen.Security.API
 
             set
             {
-                sdt.gxTpr_Onetimepassword = value.sdt;
+                if (value != null)
+                    sdt.gxTpr_Onetimepassword = value.sdt;
             }
 
         }
@@ -406,7 +408,7 @@ namespace EldeRen.Security.API
             get
             {
                 // The two-factor record follows the same wrap-on-read and unwrap-on-write pattern,
-                // with the same non-null requirement on the setter.
+                // and a null value likewise leaves it as it is.
                 if (sdt.ShouldSerializegxTpr_Twofactorauthentication_Json())
                     return new SdtRepositoryTwoFactorAuthenticationSDT_RESTInterface(sdt.gxTpr_Twofactorauthentication);
                 else
@@ -415,7 +417,8 @@ namespace EldeRen.Security.API
 
             set
             {
-                sdt.gxTpr_Twofactorauthentication = value.sdt;
+                if (value != null)
+                    sdt.gxTpr_Twofactorauthentication = value.sdt;
             }
 
         }
@@ -708,7 +711,7 @@ namespace EldeRen.Security.API
             get
             {
                 // The session JSON record is wrapped on read and unwrapped from value.sdt on
-                // write, so the setter needs a non-null value.
+                // write; a null value leaves it as it is.
                 if (sdt.ShouldSerializegxTpr_Sessionjson_Json())
                     return new SdtGAMSessionJSON_SDT_RESTInterface(sdt.gxTpr_Sessionjson);
                 else
@@ -717,7 +720,8 @@ namespace EldeRen.Security.API
 
             set
             {
-                sdt.gxTpr_Sessionjson = value.sdt;
+                if (value != null)
+                    sdt.gxTpr_Sessionjson = value.sdt;
             }
 
         }
@@ -738,8 +742,9 @@ namespace EldeRen.Security.API
             {
                 // Keeps the record's existing roles collection object and has the incoming
                 // collection load its items into it, rather than replacing the reference. A null
-                // incoming collection cannot be loaded.
-                value.LoadCollection(sdt.gxTpr_Roles);
+                // incoming collection leaves the roles collection as it is.
+                if (value != null)
+                    value.LoadCollection(sdt.gxTpr_Roles);
             }
         }
 

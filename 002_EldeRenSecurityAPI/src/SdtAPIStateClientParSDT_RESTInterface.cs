@@ -189,10 +189,11 @@ namespace EldeRen.Security.API
                return null ;
          }
 
-         // Stores the wrapped object of the incoming wrapper, so a null value throws here. The
-         // getter, by contrast, builds a fresh wrapper on every read.
+         // Stores the wrapped object of the incoming wrapper; a null value leaves the nested
+         // object as it is. The getter, by contrast, builds a fresh wrapper on every read.
          set {
-            sdt.gxTpr_Twofactorauthentication = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Twofactorauthentication = value.sdt;
          }
       }
 
@@ -459,10 +460,10 @@ namespace EldeRen.Security.API
          }
 
          // Copies the incoming items into the wrapped object's existing collection rather than
-         // replacing it. A null value here throws, so a payload must either carry an array or
-         // leave the member out.
+         // replacing it. A null value leaves the collection as it is.
          set {
-            value.LoadCollection(sdt.gxTpr_Initialproperties);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Initialproperties);
          }
       }
 

@@ -157,7 +157,8 @@ namespace EldeRen.Security.API
 			set { 
 				// Only the inner sdt of the incoming wrapper is kept; the wrapper object itself is
 				// dropped.
-				sdt.gxTpr_Scopeallow = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Scopeallow = value.sdt;
 			}
 		
 		}
@@ -260,7 +261,8 @@ namespace EldeRen.Security.API
 				// Incoming items are loaded into the existing Custom collection of the wrapped sdt
 				// rather than replacing it, so the collection reference held by sdt stays the
 				// same.
-				value.LoadCollection(sdt.gxTpr_Custom);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Custom);
 			}
 		}
 
@@ -275,7 +277,8 @@ namespace EldeRen.Security.API
 			set { 
 				// InitialProperties is filled the same way as Custom, by loading into the
 				// collection sdt already holds.
-				value.LoadCollection(sdt.gxTpr_Initialproperties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Initialproperties);
 			}
 		}
 

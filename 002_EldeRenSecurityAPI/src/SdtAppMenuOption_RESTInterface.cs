@@ -211,7 +211,8 @@ namespace EldeRen.Security.API
 			set { 
 				// Incoming items are loaded into the existing collection of the wrapped object
 				// rather than replacing it.
-				value.LoadCollection( sdt.gxTpr_Lng );
+				if (value != null)
+					value.LoadCollection( sdt.gxTpr_Lng );
 			}
 		}
 
@@ -222,7 +223,8 @@ namespace EldeRen.Security.API
 				return new GxGenericCollection<SdtAppMenuOption_Property_RESTInterface>( sdt.gxTpr_Prop) ;
 			}
 			set { 
-				value.LoadCollection( sdt.gxTpr_Prop );
+				if (value != null)
+					value.LoadCollection( sdt.gxTpr_Prop );
 			}
 		}
 

@@ -143,7 +143,8 @@ namespace EldeRen.Security.API
 			set {
 				// Loads the incoming items into the record's existing language list instead of
 				// replacing the list.
-				value.LoadCollection(sdt.gxTpr_Lng);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Lng);
 			}
 		}
 
@@ -154,7 +155,8 @@ namespace EldeRen.Security.API
 				return new GxGenericCollection<SdtAppMenu_Property_RESTInterface>(sdt.gxTpr_Prop) ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Prop);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Prop);
 			}
 		}
 

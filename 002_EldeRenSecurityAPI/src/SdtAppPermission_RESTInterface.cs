@@ -215,7 +215,8 @@ namespace EldeRen.Security.API
          set {
             // Incoming items are loaded into the existing underlying list rather than replacing
             // the list reference.
-            value.LoadCollection(sdt.gxTpr_Lng);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Lng);
          }
 
       }
@@ -228,7 +229,8 @@ namespace EldeRen.Security.API
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Prop);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Prop);
          }
 
       }

@@ -101,7 +101,8 @@ namespace EldeRen.Security.API
 			set {
 				// The incoming list is loaded into the existing sdt collection rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Lng);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Lng);
 			}
 		}
 
@@ -112,7 +113,8 @@ namespace EldeRen.Security.API
 				return new GxGenericCollection<SdtAppPrmTokenType_Elements_RESTInterface>(sdt.gxTpr_Ele);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Ele);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Ele);
 			}
 		}
 

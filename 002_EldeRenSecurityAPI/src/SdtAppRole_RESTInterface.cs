@@ -191,7 +191,8 @@ namespace EldeRen.Security.API {
 			}
 			set {
 				// Incoming items are loaded into the wrapped record's existing collection.
-				value.LoadCollection(sdt.gxTpr_Rest);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Rest);
 			}
 		}
 

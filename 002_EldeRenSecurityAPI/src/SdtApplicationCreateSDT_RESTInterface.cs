@@ -201,10 +201,11 @@ namespace EldeRen.Security.API
             else
             return null;
          }
-         // Stores the incoming wrapper's inner sdt, not a copy; a null value here throws on the
-         // dereference.
+         // Stores the incoming wrapper's inner sdt, not a copy; a null value here leaves the
+         // nested object as it is.
          set {
-            sdt.gxTpr_Environment = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Environment = value.sdt;
          }
       }
 
@@ -221,9 +222,10 @@ namespace EldeRen.Security.API
                return null;
          }
          // Loads the incoming items into the existing sdt collection instead of replacing it; a
-         // null value throws.
+         // null value leaves the collection as it is.
          set {
-            value.LoadCollection(sdt.gxTpr_Languages);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Languages);
          }
       }
 

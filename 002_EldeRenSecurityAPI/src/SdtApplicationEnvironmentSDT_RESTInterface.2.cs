@@ -280,8 +280,9 @@ namespace EldeRen.Security.API
 			}
 			set { 
 				// The incoming collection is loaded into the record's existing list, not put in
-				// its place; a null value here throws.
-				value.LoadCollection(sdt.gxTpr_Descriptions);
+				// its place; a null value leaves the list as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 		}
 

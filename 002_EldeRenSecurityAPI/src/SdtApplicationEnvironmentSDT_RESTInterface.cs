@@ -304,7 +304,8 @@ public class SdtApplicationEnvironmentSDT_RESTInterface : GxGenericCollectionIte
             // The setter never reassigns sdt.gxTpr_Descriptions. It passes that existing
             // collection to LoadCollection on the incoming value, so the SDT keeps the same
             // collection object.
-            value.LoadCollection(sdt.gxTpr_Descriptions);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Descriptions);
          }
       
       }

@@ -98,9 +98,9 @@ namespace EldeRen.Security.API
 					return null; 
 			}
 			set { 
-				// A null Environment in the request throws here, since value.sdt is read without a
-				// check.
-				sdt.gxTpr_Environment = value.sdt;
+				// A null Environment in the request leaves the nested object as it is.
+				if (value != null)
+					sdt.gxTpr_Environment = value.sdt;
 			}
 		}
 		[DataMember(Name="CompanyName", Order=7)]
@@ -136,7 +136,8 @@ namespace EldeRen.Security.API
 					return null; 
 			}
 			set { 
-				sdt.gxTpr_Descriptions = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Descriptions = value.sdt;
 			}
 		}
 		[DataMember(Name="Properties", Order=10, EmitDefaultValue=false)]
@@ -151,7 +152,8 @@ namespace EldeRen.Security.API
 					return null; 
 			}
 			set { 
-				sdt.gxTpr_Properties = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Properties = value.sdt;
 			}
 		}
 		[DataMember(Name="ApplicationBase", Order=11)]

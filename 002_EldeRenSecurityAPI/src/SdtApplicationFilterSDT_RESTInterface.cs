@@ -133,8 +133,9 @@ namespace EldeRen.Security.API
 			}
 
 			set { 
-				// Reads value.sdt, so this setter expects a non-null wrapper from the client.
-				sdt.gxTpr_Environment = value.sdt;
+				// Reads value.sdt; a null wrapper from the client leaves Environment as it is.
+				if (value != null)
+					sdt.gxTpr_Environment = value.sdt;
 			}
 		
 		}
@@ -176,7 +177,8 @@ namespace EldeRen.Security.API
 			}
 
 			set { 
-				sdt.gxTpr_Descriptions = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Descriptions = value.sdt;
 			}
 		
 		}
@@ -192,7 +194,8 @@ namespace EldeRen.Security.API
 			}
 
 			set { 
-				sdt.gxTpr_Properties = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Properties = value.sdt;
 			}
 		
 		}

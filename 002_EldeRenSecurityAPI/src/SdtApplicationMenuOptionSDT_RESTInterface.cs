@@ -241,8 +241,9 @@ namespace EldeRen.Security.API
 			}
 			set { 
 				// Copies the incoming items into the existing collection on the sdt instead of
-				// replacing it; a null value here would throw.
-				value.LoadCollection(sdt.gxTpr_Descriptions);
+				// replacing it; a null value leaves the collection as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 		}
 
@@ -256,7 +257,8 @@ namespace EldeRen.Security.API
 				return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Properties);
 			}
 		}
 

@@ -152,8 +152,9 @@ namespace EldeRen.Security.API
 
 			set {
 				// The incoming items are loaded into the wrapped record's existing collection
-				// rather than replacing it. A null value here would throw.
-				value.LoadCollection(sdt.gxTpr_Descriptions);
+				// rather than replacing it. A null value leaves the collection as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 		}
 
@@ -168,7 +169,8 @@ namespace EldeRen.Security.API
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Properties);
 			}
 		}
 

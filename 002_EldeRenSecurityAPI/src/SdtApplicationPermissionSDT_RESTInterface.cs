@@ -51,8 +51,10 @@ namespace EldeRen.Security.API {
          }
 
          set { 
-            // Expects a non-null wrapper, whose inner SDT becomes the permission's environment.
-            sdt.gxTpr_Environment = value.sdt;
+            // The wrapper's inner SDT becomes the permission's environment; a null value leaves
+            // the environment as it is.
+            if (value != null)
+               sdt.gxTpr_Environment = value.sdt;
          }
 
       }
@@ -136,7 +138,8 @@ namespace EldeRen.Security.API {
          }
 
          set { 
-            sdt.gxTpr_Token = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Token = value.sdt;
          }
 
       }
@@ -235,7 +238,8 @@ namespace EldeRen.Security.API {
          }
 
          set { 
-            value.LoadCollection(sdt.gxTpr_Properties);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Properties);
          }
 
       }
@@ -251,7 +255,8 @@ namespace EldeRen.Security.API {
          }
 
          set { 
-            value.LoadCollection(sdt.gxTpr_Descriptions);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Descriptions);
          }
 
       }

@@ -114,10 +114,11 @@ namespace EldeRen.Security.API
 					return new SdtApplicationEnvironmentSDT_RESTInterface(sdt.gxTpr_Environment);
 				return null;
 			}
-			// Dereferences value without a check, so a JSON null for Environment throws here. The
-			// nested object is assigned by reference, not copied.
+			// A JSON null for Environment leaves the nested object as it is. The nested object
+			// is assigned by reference, not copied.
 			set {
-				sdt.gxTpr_Environment = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Environment = value.sdt;
 			}
 		}
 
@@ -742,7 +743,8 @@ namespace EldeRen.Security.API
 				return null;
 			}
 			set {
-				sdt.gxTpr_Delegateauthorization = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Delegateauthorization = value.sdt;
 			}
 		}
 
@@ -1163,10 +1165,11 @@ namespace EldeRen.Security.API
 				return null;
 			}
 			// Items from the input are loaded into the existing collection owned by the wrapped
-			// object, rather than replacing that collection. A JSON null here throws, because
-			// value is used without a check.
+			// object, rather than replacing that collection. A JSON null here leaves the
+			// collection as it is.
 			set {
-				value.LoadCollection(sdt.gxTpr_Descriptions);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 		}
 
@@ -1180,7 +1183,8 @@ namespace EldeRen.Security.API
 			}
 			// Loaded into the existing Properties collection, the same as Descriptions.
 			set {
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Properties);
 			}
 		}
 
@@ -1194,7 +1198,8 @@ namespace EldeRen.Security.API
 			}
 			// Loaded into the existing Languages collection, the same as Descriptions.
 			set {
-				value.LoadCollection(sdt.gxTpr_Languages);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Languages);
 			}
 		}
 

@@ -163,10 +163,11 @@ namespace EldeRen.Security.API
          }
 
          set {
-            // The setter takes the record out of the incoming wrapper through its sdt property, so
-            // it expects a non-null wrapper. The wrapper's record replaces the nested record as a
-            // whole; it is not merged field by field.
-            sdt.gxTpr_Environment = value.sdt;
+            // The setter takes the record out of the incoming wrapper through its sdt property; a
+            // null wrapper leaves the nested record as it is. The wrapper's record replaces the
+            // nested record as a whole; it is not merged field by field.
+            if (value != null)
+               sdt.gxTpr_Environment = value.sdt;
          }
 
       }
@@ -1590,8 +1591,9 @@ namespace EldeRen.Security.API
          set {
             // The setter calls LoadCollection on the incoming collection, passing the record's
             // existing collection as the target, instead of replacing the record's collection
-            // object. It needs a non-null incoming collection.
-            value.LoadCollection(sdt.gxTpr_Descriptions);
+            // object. A null incoming collection leaves the record's collection as it is.
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Descriptions);
          }
 
       }
@@ -1609,7 +1611,8 @@ namespace EldeRen.Security.API
          }
 
          set {
-             value.LoadCollection(sdt.gxTpr_Properties);
+             if (value != null)
+                value.LoadCollection(sdt.gxTpr_Properties);
          }
 
       }
@@ -1627,7 +1630,8 @@ namespace EldeRen.Security.API
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Languages);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Languages);
          }
 
       }
@@ -1655,8 +1659,8 @@ namespace EldeRen.Security.API
 
       /// <summary>
       /// The delegated authorization record is wrapped like Environment: a new wrapper on each
-      /// read, and on write the record is taken from the incoming wrapper's sdt, which must not be
-      /// null.
+      /// read, and on write the record is taken from the incoming wrapper's sdt; a null wrapper
+      /// leaves the record as it is.
       /// </summary>
       [DataMember(Name=@"DelegateAuthorization", Order=90, EmitDefaultValue=false)]
       public SdtApplicationSDT_DelegateAuthorization_RESTInterface gxTpr_Delegateauthorization
@@ -1669,7 +1673,8 @@ namespace EldeRen.Security.API
          }
 
          set {
-            sdt.gxTpr_Delegateauthorization = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Delegateauthorization = value.sdt;
          }
 
       }

@@ -476,7 +476,8 @@ namespace EldeRen.Security.API
 			set {
 				// Incoming items are loaded into the existing inner collection, not swapped in for
 				// it.
-				value.LoadCollection(sdt.gxTpr_Lng);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Lng);
 			}
 		}
 
@@ -488,7 +489,8 @@ namespace EldeRen.Security.API
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Prop);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Prop);
 			}
 		}
 
@@ -500,7 +502,8 @@ namespace EldeRen.Security.API
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Num);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Num);
 			}
 		}
 

@@ -266,8 +266,8 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			// Copies the incoming items into the record's existing collection instead of replacing
-			// it, and a null value here throws.
-			set{value.LoadCollection(sdt.gxTpr_Responseroleproperties);}
+			// it, and a null value leaves the collection as it is.
+			set{if (value != null) value.LoadCollection(sdt.gxTpr_Responseroleproperties);}
 		}
 		#endregion
 

@@ -165,7 +165,8 @@ namespace EldeRen.Security.API
          set {
             // Stores the nested settings object taken out of the incoming wrapper, replacing the
             // current PKCE object.
-            sdt.gxTpr_Pkceauthentication = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Pkceauthentication = value.sdt;
          }
       }
 

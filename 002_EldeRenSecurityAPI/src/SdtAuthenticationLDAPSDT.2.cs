@@ -266,10 +266,11 @@ namespace EldeRen.Security.API
 				else
 					return null ;
 			}
-			// A JSON null here gives value == null and the access to value.sdt throws, so callers
-			// must not send an explicit null for Server, User or Role.
+			// A JSON null here gives value == null, and the nested object is then left as it is;
+			// the same holds for Server, User and Role.
 			set {
-				sdt.gxTpr_Server = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Server = value.sdt;
 			}
 		}
 
@@ -283,7 +284,8 @@ namespace EldeRen.Security.API
 					return null ;
 			}
 			set {
-				sdt.gxTpr_User = value.sdt;
+				if (value != null)
+					sdt.gxTpr_User = value.sdt;
 			}
 		}
 
@@ -297,7 +299,8 @@ namespace EldeRen.Security.API
 					return null ;
 			}
 			set {
-				sdt.gxTpr_Role = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Role = value.sdt;
 			}
 		}
 

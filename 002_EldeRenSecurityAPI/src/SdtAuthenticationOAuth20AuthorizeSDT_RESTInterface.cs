@@ -293,7 +293,8 @@ namespace EldeRen.Security.API
 
          set {
             // Stores the nested object carried by the incoming wrapper, not a copy of it.
-            sdt.gxTpr_Openidconnectauthentication = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Openidconnectauthentication = value.sdt;
          }
       }
 

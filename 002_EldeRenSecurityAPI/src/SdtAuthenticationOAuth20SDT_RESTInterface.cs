@@ -149,9 +149,10 @@ namespace EldeRen.Security.API {
 				if (sdt.ShouldSerializegxTpr_Authorize_Json()) return new SdtAuthenticationOAuth20AuthorizeSDT_RESTInterface(sdt.gxTpr_Authorize); else return null; 
 			} 
 			set { 
-				// The setter reads value.sdt directly, so a null Authorize member in the input
-				// throws here; Token and UserInfo follow the same pattern.
-				sdt.gxTpr_Authorize = value.sdt;
+				// A null Authorize member in the input leaves the nested object as it is; Token
+				// and UserInfo follow the same pattern.
+				if (value != null)
+					sdt.gxTpr_Authorize = value.sdt;
 			}
 
 		}
@@ -163,7 +164,8 @@ namespace EldeRen.Security.API {
 				if (sdt.ShouldSerializegxTpr_Token_Json()) return new SdtAuthenticationOAuth20TokenSDT_RESTInterface(sdt.gxTpr_Token); else return null; 
 			} 
 			set { 
-				sdt.gxTpr_Token = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Token = value.sdt;
 			}
 
 		}
@@ -175,7 +177,8 @@ namespace EldeRen.Security.API {
 				if (sdt.ShouldSerializegxTpr_Userinfo_Json()) return new SdtAuthenticationOAuth20UserInfoSDT_RESTInterface(sdt.gxTpr_Userinfo); else return null; 
 			} 
 			set { 
-				sdt.gxTpr_Userinfo = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Userinfo = value.sdt;
 			}
 
 		}

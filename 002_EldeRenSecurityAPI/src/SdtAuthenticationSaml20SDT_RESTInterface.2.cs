@@ -278,10 +278,10 @@ namespace EldeRen.Security.API
 					return null;
 			}
 
-			// Dereferences value with no check, so sending an explicit null for UserInfo throws
-			// here.
+			// Sending an explicit null for UserInfo leaves the nested object as it is.
 			set {
-				sdt.gxTpr_Userinfo = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Userinfo = value.sdt;
 			}
 		}
 

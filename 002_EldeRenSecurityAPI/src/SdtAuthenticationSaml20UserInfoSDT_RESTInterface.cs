@@ -206,9 +206,10 @@ namespace EldeRen.Security.API {
 					return null;
 			}
 			set {
-				// Loads the incoming items into the existing sdt collection; a null value here
-				// throws rather than clearing the list.
-				value.LoadCollection(sdt.gxTpr_Responseuserproperties);
+				// Loads the incoming items into the existing sdt collection; a null value leaves
+				// the list as it is rather than clearing it.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Responseuserproperties);
 			}
 		}
 

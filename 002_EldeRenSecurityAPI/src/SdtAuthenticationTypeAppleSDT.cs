@@ -655,9 +655,9 @@ namespace EldeRen.Security.API
 				return sdt.ShouldSerializegxTpr_Apple_Json() ? new SdtAuthenticationAppleSDT_RESTInterface(sdt.gxTpr_Apple) : null;
 			}
 			set { 
-				// A null value throws here because .sdt is read from it. Unlike the getter, the
-				// setter has no null guard.
-				sdt.gxTpr_Apple = value.sdt;
+				// A null value leaves the nested object as it is.
+				if (value != null)
+					sdt.gxTpr_Apple = value.sdt;
 			}
 		}
 
@@ -716,7 +716,8 @@ namespace EldeRen.Security.API
 			set {
 				// Loads the incoming items into the existing collection, creating it if needed.
 				// The read of gxTpr_Descriptions also marks the field dirty.
-				value.LoadCollection(sdt.gxTpr_Descriptions);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 		}
 

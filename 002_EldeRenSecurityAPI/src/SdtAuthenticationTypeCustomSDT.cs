@@ -705,7 +705,8 @@ namespace EldeRen.Security.API
 			set {
 				 // This stores the object wrapped by the incoming REST item, not the wrapper
 				 // itself.
-				 sdt.gxTpr_Twofactorauthentication = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Twofactorauthentication = value.sdt;
 			}
 		}
 
@@ -716,7 +717,8 @@ namespace EldeRen.Security.API
 				return (sdt.ShouldSerializegxTpr_Custom_Json() ? new SdtAuthenticationCustomSDT_RESTInterface(sdt.gxTpr_Custom) : null);
 			}
 			set {
-				 sdt.gxTpr_Custom = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Custom = value.sdt;
 			}
 		}
 
@@ -779,7 +781,8 @@ namespace EldeRen.Security.API
 				// Incoming items are loaded into the existing collection, which is created on
 				// demand. The property is not replaced, so the reference to the collection stays
 				// the same.
-				value.LoadCollection(sdt.gxTpr_Descriptions);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 		}
 

@@ -552,7 +552,8 @@ namespace EldeRen.Security.API
 			set {
 				 // Replaces the whole list with the object carried by the incoming wrapper.
 				 // Nothing is merged into an existing list.
-				 sdt.gxTpr_Descriptions = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Descriptions = value.sdt;
 			}
 		}
 
@@ -568,7 +569,8 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			set {
-				 sdt.gxTpr_Properties = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Properties = value.sdt;
 			}
 		}
 

@@ -114,8 +114,9 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			set { 
-				 // A null value in the setter throws, because value.sdt is read without a check.
-				 sdt.gxTpr_Twofactorauthentication = value.sdt;
+				 // A null value in the setter leaves the nested object as it is.
+				 if (value != null)
+					 sdt.gxTpr_Twofactorauthentication = value.sdt;
 			}}
 
 		[DataMember(Name="GAMRemoteRest", Order=8, EmitDefaultValue=false)]
@@ -128,7 +129,8 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			set { 
-				 sdt.gxTpr_Gamremoterest = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Gamremoterest = value.sdt;
 			}}
 
 		[DataMember(Name="DateCreated", Order=9)]
@@ -193,7 +195,8 @@ namespace EldeRen.Security.API
 			set {
 				// Incoming items are loaded into the existing collection of the wrapped object
 				// rather than replacing the collection reference.
-				value.LoadCollection( sdt.gxTpr_Descriptions);
+				if (value != null)
+					value.LoadCollection( sdt.gxTpr_Descriptions);
 			}
 		}
 		#endregion

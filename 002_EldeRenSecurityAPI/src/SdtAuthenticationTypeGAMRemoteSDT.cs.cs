@@ -133,10 +133,11 @@ namespace EldeRen.Security.API {
          }
 
          // A GAMRemote member that is present in the incoming body replaces the wrapped object
-         // with the wrapper's SDT, so both share one instance. An explicit null here is not
-         // guarded.
+         // with the wrapper's SDT, so both share one instance. An explicit null here leaves the
+         // nested object as it is.
          set {
-            sdt.gxTpr_Gamremote = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Gamremote = value.sdt;
          }
 
       }
@@ -216,7 +217,8 @@ namespace EldeRen.Security.API {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Descriptions);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Descriptions);
          }
 
       }

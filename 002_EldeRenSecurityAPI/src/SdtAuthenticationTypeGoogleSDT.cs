@@ -608,8 +608,9 @@ namespace EldeRen.Security.API
             return null;
          }
          set {
-            // A null incoming value throws here, because .sdt is read from it.
-            sdt.gxTpr_Google = value.sdt;
+            // A null incoming value leaves the nested object as it is.
+            if (value != null)
+               sdt.gxTpr_Google = value.sdt;
          }
       }
 
@@ -673,7 +674,8 @@ namespace EldeRen.Security.API
          set {
             // Loads the incoming items into the wrapped collection, which is created on demand by
             // the getter.
-            value.LoadCollection(sdt.gxTpr_Descriptions);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Descriptions);
          }
       }
 

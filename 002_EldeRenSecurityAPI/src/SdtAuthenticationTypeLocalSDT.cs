@@ -635,9 +635,10 @@ namespace EldeRen.Security.API {
          }
 
          set {
-            // Dereferences value without a check, so a null TwoFactorAuthentication on input
-            // throws instead of clearing the field.
-            sdt.gxTpr_Twofactorauthentication = value.sdt;
+            // A null TwoFactorAuthentication on input leaves the field as it is instead of
+            // clearing it.
+            if (value != null)
+               sdt.gxTpr_Twofactorauthentication = value.sdt;
          }
 
       }
@@ -707,8 +708,9 @@ namespace EldeRen.Security.API {
 
          set {
             // Loads the incoming items into the existing collection obtained through the getter,
-            // which also marks it dirty. A null value throws here.
-            value.LoadCollection(sdt.gxTpr_Descriptions);
+            // which also marks it dirty. A null value leaves the collection as it is.
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Descriptions);
          }
 
       }

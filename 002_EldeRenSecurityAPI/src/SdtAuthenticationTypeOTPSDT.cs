@@ -729,9 +729,10 @@ namespace EldeRen.Security.API
          }
 
          set {
-            // The incoming value is dereferenced, so it must not be null. The wrapped object
+            // A null incoming value leaves the nested object as it is. The wrapped object
             // itself is stored, not a copy.
-            sdt.gxTpr_Otp = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Otp = value.sdt;
          }
       }
       #endregion
@@ -811,8 +812,9 @@ namespace EldeRen.Security.API
          set {
             // Items are loaded into the record's own collection through the getter. That creates
             // the collection if needed, marks it dirty and clears Descriptions_N. A null value
-            // throws.
-            value.LoadCollection(sdt.gxTpr_Descriptions);
+            // leaves the collection as it is.
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Descriptions);
          }
       }
       #endregion

@@ -508,8 +508,9 @@ namespace EldeRen.Security.API
          }
 
          set {
-            // A null value throws here because .sdt is read without a check.
-            sdt.gxTpr_Openid = value.sdt;
+            // A null value leaves the nested object as it is.
+            if (value != null)
+               sdt.gxTpr_Openid = value.sdt;
          }
 
       }
@@ -582,8 +583,9 @@ namespace EldeRen.Security.API
          set {
             // Items are loaded into the existing collection rather than replacing it. Reading
             // sdt.gxTpr_Descriptions here clears its null flag and marks it dirty. A null value
-            // throws.
-            value.LoadCollection(sdt.gxTpr_Descriptions);
+            // leaves the collection as it is.
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Descriptions);
          }
 
       }

@@ -225,8 +225,9 @@ namespace EldeRen.Security.API
             set
             {
                 // Items are loaded into the existing inner collection, reached through its getter,
-                // rather than replacing it; a null value throws here.
-                value.LoadCollection(sdt.gxTpr_Descriptions);
+                // rather than replacing it; a null value leaves the collection as it is.
+                if (value != null)
+                    value.LoadCollection(sdt.gxTpr_Descriptions);
             }
         }
 
@@ -245,7 +246,8 @@ namespace EldeRen.Security.API
 
             set
             {
-                value.LoadCollection(sdt.gxTpr_Properties);
+                if (value != null)
+                    value.LoadCollection(sdt.gxTpr_Properties);
             }
         }
 

@@ -681,9 +681,10 @@ namespace EldeRen.Security.API
 				else
 					return null ;
 			}
-			// The incoming value must be non-null, because its wrapped sdt is read directly.
+			// A null incoming value leaves the nested object as it is.
 			set {
-				 sdt.gxTpr_Wechat = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Wechat = value.sdt;
 			}
 		}
 
@@ -761,7 +762,8 @@ namespace EldeRen.Security.API
 			// Items are loaded into the existing collection obtained through gxTpr_Descriptions.
 			// That call creates the collection if needed and marks it dirty.
 			set {
-				value.LoadCollection( sdt.gxTpr_Descriptions);
+				if (value != null)
+					value.LoadCollection( sdt.gxTpr_Descriptions);
 			}
 		}
 		#endregion

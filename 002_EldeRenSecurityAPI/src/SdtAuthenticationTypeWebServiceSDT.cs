@@ -663,9 +663,10 @@ namespace EldeRen.Security.API
 				return null;
 			}
 
-			// A null incoming value throws here because .sdt is read on it.
+			// A null incoming value leaves the nested object as it is.
 			set { 
-				 sdt.gxTpr_Twofactorauthentication = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Twofactorauthentication = value.sdt;
 			}
 
 		}
@@ -680,7 +681,8 @@ namespace EldeRen.Security.API
 			}
 
 			set { 
-				 sdt.gxTpr_Webservice = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Webservice = value.sdt;
 			}
 
 		}
@@ -744,9 +746,11 @@ namespace EldeRen.Security.API
 			}
 
 			// Loads the items into the existing collection through the getter, which creates the
-			// collection if needed and marks it dirty. A null incoming value throws.
+			// collection if needed and marks it dirty. A null incoming value leaves the collection
+			// as it is.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Descriptions);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 
 		}

@@ -125,8 +125,9 @@ namespace EldeRen.Security.API{
 
          set {
             // The incoming collection is loaded into the existing sdt collection rather than
-            // replacing it; a null value here would throw.
-            value.LoadCollection(sdt.gxTpr_Lng);
+            // replacing it; a null value leaves the collection as it is.
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Lng);
          }
 
       }
@@ -139,7 +140,8 @@ namespace EldeRen.Security.API{
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Prop);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Prop);
          }
 
       }

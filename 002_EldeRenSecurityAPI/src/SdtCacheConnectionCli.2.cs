@@ -509,9 +509,10 @@ namespace EldeRen.Security.API
 				else return null;
 			}
 
-			// A null value throws here, because value.sdt is read without a check.
+			// A null value leaves the nested object as it is.
 			set { 
-				sdt.gxTpr_Webservice  = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Webservice  = value.sdt;
 			}
 		}
 

@@ -297,10 +297,10 @@ namespace EldeRen.Security.API
 					return null;
 					}
 			}
-		    // Dereferences value directly; a JSON null for this member reaches value.sdt with a
-		    // null value.
+		    // A JSON null for this member leaves the nested object as it is.
 		    set { 
-				sdt.gxTpr_Twofactorauthentication = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Twofactorauthentication = value.sdt;
 			}
 		}
 
@@ -317,7 +317,8 @@ namespace EldeRen.Security.API
 					}
 			}
 		    set { 
-				sdt.gxTpr_Apple = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Apple = value.sdt;
 			}
 		}
 
@@ -334,7 +335,8 @@ namespace EldeRen.Security.API
 					}
 			}
 		    set { 
-				sdt.gxTpr_Custom = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Custom = value.sdt;
 			}
 		}
 
@@ -351,7 +353,8 @@ namespace EldeRen.Security.API
 					}
 			}
 		    set { 
-				sdt.gxTpr_Externalwebservice = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Externalwebservice = value.sdt;
 			}
 		}
 
@@ -368,7 +371,8 @@ namespace EldeRen.Security.API
 					}
 			}
 		    set { 
-				sdt.gxTpr_Facebook = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Facebook = value.sdt;
 			}
 		}
 
@@ -385,7 +389,8 @@ namespace EldeRen.Security.API
 					}
 			}
 		    set { 
-				sdt.gxTpr_Gamremote = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Gamremote = value.sdt;
 			}
 		}
 
@@ -402,7 +407,8 @@ namespace EldeRen.Security.API
 					}
 			}
 		    set { 
-				sdt.gxTpr_Gamremoterest = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Gamremoterest = value.sdt;
 			}
 		}
 
@@ -419,7 +425,8 @@ namespace EldeRen.Security.API
 					}
 			}
 		    set { 
-				sdt.gxTpr_Google = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Google = value.sdt;
 			}
 		}
 
@@ -436,7 +443,8 @@ namespace EldeRen.Security.API
 					}
 			}
 		    set { 
-				sdt.gxTpr_Oauth20 = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Oauth20 = value.sdt;
 			}
 		}
 
@@ -453,7 +461,8 @@ namespace EldeRen.Security.API
 					}
 			}
 		    set { 
-				sdt.gxTpr_Otp = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Otp = value.sdt;
 			}
 		}
 
@@ -470,7 +479,8 @@ namespace EldeRen.Security.API
 					}
 			}
 		    set { 
-				sdt.gxTpr_Twitter = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Twitter = value.sdt;
 			}
 		}
 
@@ -487,7 +497,8 @@ namespace EldeRen.Security.API
 					}
 			}
 		    set { 
-				sdt.gxTpr_Saml = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Saml = value.sdt;
 			}
 		}
 
@@ -504,7 +515,8 @@ namespace EldeRen.Security.API
 					}
 			}
 		    set { 
-				sdt.gxTpr_Wechat = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Wechat = value.sdt;
 			}
 		}
 
@@ -525,9 +537,10 @@ namespace EldeRen.Security.API
 					}
 			}
 		    set { 
-				 // The incoming items are copied into sdt.gxTpr_Descriptions; a null value is
-				 // dereferenced here.
-				 value.LoadCollection(sdt.gxTpr_Descriptions);
+				 // The incoming items are copied into sdt.gxTpr_Descriptions; a null value leaves
+				 // the collection as it is.
+				 if (value != null)
+					 value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 		}
 

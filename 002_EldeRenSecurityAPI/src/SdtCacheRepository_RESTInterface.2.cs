@@ -979,7 +979,8 @@ namespace EldeRen.Security.API
          set {
             // Stores the incoming wrapper's object itself, not a copy. Later changes to that
             // wrapper are visible here.
-            sdt.gxTpr_Email = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Email = value.sdt;
          }
 
       }
@@ -1159,7 +1160,8 @@ namespace EldeRen.Security.API
          set {
              // Loads the incoming items into the existing wrapped collection rather than replacing
              // the reference, so the repository keeps its own collection instance.
-             value.LoadCollection(sdt.gxTpr_Connections);
+             if (value != null)
+                value.LoadCollection(sdt.gxTpr_Connections);
          }
 
       }
@@ -1176,7 +1178,8 @@ namespace EldeRen.Security.API
 
          set {
              // Same in-place loading as Connections, applied to the property list.
-             value.LoadCollection(sdt.gxTpr_Properties);
+             if (value != null)
+                value.LoadCollection(sdt.gxTpr_Properties);
          }
 
       }
@@ -1196,7 +1199,8 @@ namespace EldeRen.Security.API
          set {
              // Items are copied into the wrapped authentications collection in place, and the
              // collection object itself stays the same.
-             value.LoadCollection(sdt.gxTpr_Authentications);
+             if (value != null)
+                value.LoadCollection(sdt.gxTpr_Authentications);
          }
 
       }

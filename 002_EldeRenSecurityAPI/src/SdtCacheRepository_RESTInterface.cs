@@ -1103,7 +1103,8 @@ namespace EldeRen.Security.API
 			set {
 				// Takes the inner object out of the incoming wrapper and stores it on the
 				// repository, replacing the previous e-mail settings.
-				sdt.gxTpr_Email =  value.sdt;
+				if (value != null)
+					sdt.gxTpr_Email =  value.sdt;
 			}
 		}
 		[DataMemberAttribute(Name="AuthenticationMasterRepositoryId", Order=62, EmitDefaultValue=false)]
@@ -1300,7 +1301,8 @@ namespace EldeRen.Security.API
 				// Loads the incoming items into the repository's existing Connections collection
 				// instead of replacing it. The inner object must therefore already exist, which
 				// checkSdt ensures.
-				value.LoadCollection(sdt.gxTpr_Connections);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Connections);
 			}
 		}
 
@@ -1321,7 +1323,8 @@ namespace EldeRen.Security.API
 			}
 			set {
 				// Loads the incoming properties into the repository's own collection.
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Properties);
 			}
 		}
 
@@ -1344,7 +1347,8 @@ namespace EldeRen.Security.API
 			set {
 				// Loads the incoming authentication entries into the repository's existing
 				// collection.
-				value.LoadCollection(sdt.gxTpr_Authentications);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Authentications);
 			}
 		}
 

@@ -209,7 +209,8 @@ gxTv_SdtDP_AppsToImportSDT_Importtype = "" ;
 			set { 
 				 // Copies the incoming items into the record's collection, creating it first
 				 // through the getter.
-				 value.LoadCollection(sdt.gxTpr_Customimporttype);
+				 if (value != null)
+					 value.LoadCollection(sdt.gxTpr_Customimporttype);
 			}
 		}
 		#endregion

@@ -232,8 +232,9 @@ namespace EldeRen.Security.API
 
          set {
             // Fills the wrapped collection in place through the lazy getter, so existing items
-            // stay in place; a null value throws.
-            value.LoadCollection(sdt.gxTpr_Lng);
+            // stay in place; a null value leaves the collection as it is.
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Lng);
          }
 
       }

@@ -548,9 +548,10 @@ namespace EldeRen.Security.API
                return null;
          }
 
-         // A null incoming value throws NullReferenceException on value.sdt.
+         // A null incoming value leaves the nested object as it is.
          set {
-            sdt.gxTpr_Applications = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Applications = value.sdt;
          }
 
       }
@@ -565,9 +566,10 @@ namespace EldeRen.Security.API
                return null;
          }
 
-         // Same as Applications: a null incoming value throws on value.sdt.
+         // Same as Applications: a null incoming value leaves the nested object as it is.
          set {
-            sdt.gxTpr_Customroles = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Customroles = value.sdt;
          }
 
       }

@@ -548,7 +548,8 @@ namespace EldeRen.Security.API
 				return null;
 			}
 			set { 
-				sdt.gxTpr_Applications = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Applications = value.sdt;
 			}
 		}
 
@@ -562,7 +563,8 @@ namespace EldeRen.Security.API
 				return null;
 			}
 			set { 
-				sdt.gxTpr_Customroles = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Customroles = value.sdt;
 			}
 		}
 

@@ -635,9 +635,10 @@ namespace EldeRen.Security.API
 				else
 					return null;
 			}
-			// The incoming value must not be null, because its wrapped object is read directly.
+			// A null incoming value leaves the nested object as it is.
 			set { 
-				 sdt.gxTpr_Newrepositorysettings = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Newrepositorysettings = value.sdt;
 			}
 		}
 
@@ -651,9 +652,10 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			// The items are loaded into the existing collection, which the getter creates if it is
-			// missing. A null incoming value cannot be loaded.
+			// missing. A null incoming value leaves the collection as it is.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Applications);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Applications);
 			}
 		}
 

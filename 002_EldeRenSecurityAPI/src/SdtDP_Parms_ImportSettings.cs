@@ -759,10 +759,11 @@ namespace EldeRen.Security.API
 				 else
 					return null;
 			}
-			// Stores the instance wrapped by the incoming value. The value must be non-null,
-			// because reading its sdt dereferences it.
+			// Stores the instance wrapped by the incoming value. A null value leaves the nested
+			// object as it is.
 			set { 
-				 sdt.gxTpr_Newrepositorysettings = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Newrepositorysettings = value.sdt;
 			}
 		}
 
@@ -780,7 +781,8 @@ namespace EldeRen.Security.API
 			// Loads the incoming items into the collection returned by the getter. A first load
 			// therefore creates the collection and marks it dirty before filling it.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Applications);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Applications);
 			}
 		}
 

@@ -97,9 +97,10 @@ namespace EldeRen.Security.API
          }
 
          set {
-            // A request with no Children member leaves this setter uncalled; a null value would
-            // throw here.
-            value.LoadCollection(sdt.gxTpr_Children);
+            // A request with no Children member leaves this setter uncalled; a null value
+            // leaves the collection as it is.
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Children);
          }
       }
 

@@ -96,9 +96,10 @@ namespace EldeRen.Security.API
          }
 
          set {
-            // Copies the incoming items into the record's existing filter list; a null value would
-            // throw.
-            value.LoadCollection(sdt.gxTpr_Filters);
+            // Copies the incoming items into the record's existing filter list; a null value
+            // leaves the list as it is.
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Filters);
          }
       }
 

@@ -162,8 +162,9 @@ namespace EldeRen.Security.API
          }
 
          set {
-            // A null value here throws, since value.sdt is read without a check.
-            sdt.gxTpr_Error = value.sdt;
+            // A null value here leaves the nested object as it is.
+            if (value != null)
+               sdt.gxTpr_Error = value.sdt;
          }
       }
       #endregion

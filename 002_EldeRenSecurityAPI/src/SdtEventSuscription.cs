@@ -1756,7 +1756,8 @@ public class SdtEventSuscription_RESTInterface : GxGenericCollectionItem<SdtEven
       }
 
       set {
-         value.LoadCollection(sdt.gxTpr_Prop);
+         if (value != null)
+            value.LoadCollection(sdt.gxTpr_Prop);
       }
 
    }

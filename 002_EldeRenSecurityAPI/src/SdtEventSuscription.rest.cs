@@ -166,7 +166,8 @@ namespace EldeRen.Security.API
          set {
             // The incoming collection loads its items into the existing sdt.gxTpr_Prop and does
             // not replace that list reference.
-            value.LoadCollection(sdt.gxTpr_Prop);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Prop);
          }
 
       }

@@ -536,7 +536,8 @@ namespace EldeRen.Security.API {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Roleidmap);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Roleidmap);
          }
 
       }

@@ -418,7 +418,8 @@ namespace EldeRen.Security.API {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Custom);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Custom);
          }
 
       }

@@ -557,8 +557,8 @@ namespace EldeRen.Security.API {
 
 		/// <summary>
 		/// Reading gives null until the wrapped object has an Application, so
-		/// EmitDefaultValue=false omits the member. Setting null throws, because value.sdt is
-		/// dereferenced.
+		/// EmitDefaultValue=false omits the member. Setting null leaves the Application as it
+		/// is.
 		/// </summary>
 		[DataMember(Name="Application", Order=1,EmitDefaultValue=false)]
 		public  SdtApplicationSDT_RESTInterface gxTpr_Application
@@ -571,7 +571,8 @@ namespace EldeRen.Security.API {
 			}
 
 			set { 
-				 sdt.gxTpr_Application = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Application = value.sdt;
 			}
 		}
 
@@ -713,7 +714,8 @@ namespace EldeRen.Security.API {
 
 		/// <summary>
 		/// Sent only when it holds at least one item. Setting the property fills the wrapped
-		/// collection through gxTpr_Initialproperties, which marks it dirty. A null value throws.
+		/// collection through gxTpr_Initialproperties, which marks it dirty. A null value leaves
+		/// the collection as it is.
 		/// </summary>
 		[DataMember(Name="InitialProperties", Order=13,EmitDefaultValue=false)]
 		public GxGenericCollection<SdtPropertySDT_RESTInterface> gxTpr_Initialproperties
@@ -726,7 +728,8 @@ namespace EldeRen.Security.API {
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Initialproperties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Initialproperties);
 			}
 		}
 

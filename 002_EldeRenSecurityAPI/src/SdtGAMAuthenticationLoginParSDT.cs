@@ -611,7 +611,8 @@ namespace EldeRen.Security.API
 			set {
 				// Passes the inner object of the incoming wrapper to the wrapped login parameters,
 				// whose setter marks Application dirty.
-				sdt.gxTpr_Application = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Application = value.sdt;
 			}
 		}
 
@@ -762,7 +763,8 @@ namespace EldeRen.Security.API
 				// Hands the wrapped object's list to the incoming collection's LoadCollection;
 				// reading gxTpr_Initialproperties first creates that list if missing and marks it
 				// dirty.
-				value.LoadCollection(sdt.gxTpr_Initialproperties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Initialproperties);
 			}
 		}
 

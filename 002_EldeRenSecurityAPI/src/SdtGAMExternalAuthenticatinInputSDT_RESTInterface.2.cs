@@ -304,9 +304,11 @@ namespace EldeRen.Security.API
 						return null;
 			}
 			// The incoming collection is copied into the wrapped object's own collection, so the
-			// wrapped object keeps its collection instance. A null value here throws.
+			// wrapped object keeps its collection instance. A null value leaves the collection as
+			// it is.
 			set{
-				value.LoadCollection(sdt.gxTpr_Parm_custom);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Parm_custom);
 			}
 		}
 
@@ -333,9 +335,10 @@ namespace EldeRen.Security.API
 						return null;
 			}
 			// Replaces the wrapped application object with the one inside the incoming wrapper; a
-			// null value throws.
+			// null value leaves it as it is.
 			set{
-				sdt.gxTpr_Application = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Application = value.sdt;
 			}
 		}
 
@@ -349,9 +352,10 @@ namespace EldeRen.Security.API
 						return null;
 			}
 			// Same as the custom collection: items are loaded into the existing collection and a
-			// null value throws.
+			// null value leaves it as it is.
 			set{
-				value.LoadCollection(sdt.gxTpr_Initial_properties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Initial_properties);
 			}
 		}
 

@@ -443,7 +443,8 @@ namespace EldeRen.Security.API
 				// The record's existing collection is passed to the incoming collection's
 				// LoadCollection instead of being replaced by assignment, so the record keeps its
 				// own collection object.
-				value.LoadCollection(sdt.gxTpr_Parm_custom);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Parm_custom);
 			}
 		}
 
@@ -462,7 +463,8 @@ namespace EldeRen.Security.API
 
 			set {
 				// Stores the inner record taken from the incoming wrapper, not a copy made here.
-				sdt.gxTpr_Application = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Application = value.sdt;
 			}
 		}
 
@@ -483,7 +485,8 @@ namespace EldeRen.Security.API
 			set {
 				// As with Parm_Custom, the incoming list is loaded into the record's existing
 				// collection.
-				value.LoadCollection(sdt.gxTpr_Initial_properties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Initial_properties);
 			}
 		}
 

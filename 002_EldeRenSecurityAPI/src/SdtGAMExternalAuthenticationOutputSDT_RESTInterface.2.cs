@@ -152,9 +152,9 @@ namespace EldeRen.Security.API
 				}
 			set { 
 					// Copies the incoming items into the existing sdt collection instead of
-					// replacing it. A JSON null here would make value null and the call would
-					// throw.
-					value.LoadCollection(sdt.gxTpr_Initial_properties);
+					// replacing it. A JSON null here leaves the collection as it is.
+					if (value != null)
+						value.LoadCollection(sdt.gxTpr_Initial_properties);
 				}
 		}
 
@@ -170,7 +170,8 @@ namespace EldeRen.Security.API
 
 				}
 			set { 
-					value.LoadCollection(sdt.gxTpr_Events);
+					if (value != null)
+						value.LoadCollection(sdt.gxTpr_Events);
 				}
 		}
 
@@ -278,8 +279,10 @@ namespace EldeRen.Security.API
 
 				}
 			set { 
-					// Takes the inner sdt of the incoming wrapper, so a null value throws here.
-					sdt.gxTpr_Onetimepassword = value.sdt;
+					// Takes the inner sdt of the incoming wrapper; a null value leaves the nested
+					// object as it is.
+					if (value != null)
+						sdt.gxTpr_Onetimepassword = value.sdt;
 				}
 		}
 

@@ -164,7 +164,8 @@ namespace EldeRen.Security.API
             {
                 // Incoming items are loaded into the list that the wrapped result's property
                 // returns, instead of assigning a new list to it.
-                value.LoadCollection(sdt.gxTpr_Initial_properties);
+                if (value != null)
+                    value.LoadCollection(sdt.gxTpr_Initial_properties);
             }
         }
 
@@ -180,7 +181,8 @@ namespace EldeRen.Security.API
             }
             set
             {
-                value.LoadCollection(sdt.gxTpr_Events);
+                if (value != null)
+                    value.LoadCollection(sdt.gxTpr_Events);
             }
         }
 
@@ -196,7 +198,8 @@ namespace EldeRen.Security.API
             }
             set
             {
-                value.LoadCollection(sdt.gxTpr_External_roles);
+                if (value != null)
+                    value.LoadCollection(sdt.gxTpr_External_roles);
             }
         }
 
@@ -291,7 +294,8 @@ namespace EldeRen.Security.API
             {
                 // Stores the incoming wrapper's inner object directly as the one-time password of
                 // the wrapped result.
-                sdt.gxTpr_Onetimepassword = value.sdt;
+                if (value != null)
+                    sdt.gxTpr_Onetimepassword = value.sdt;
             }
         }
 		#endregion

@@ -380,7 +380,8 @@ namespace EldeRen.Security.API
 			set {
 				// Stores the wrapped record's own instance by reference. Later changes through
 				// either the wrapper or this record are seen by both.
-				sdt.gxTpr_Application = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Application = value.sdt;
 			}
 		}
 

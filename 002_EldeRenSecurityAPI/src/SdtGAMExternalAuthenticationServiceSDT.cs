@@ -459,7 +459,8 @@ namespace EldeRen.Security.API
             {
                 // Stores the incoming wrapper's inner object directly and marks Application dirty
                 // through the stored object's setter.
-                sdt.gxTpr_Application = value.sdt;
+                if (value != null)
+                    sdt.gxTpr_Application = value.sdt;
             }
         }
 		#endregion

@@ -214,7 +214,8 @@ namespace EldeRen.Security.API
 			set {
 				// Incoming items are loaded into the record's collection through gxTpr_Properties.
 				// That creates the collection if needed and marks it dirty.
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Properties);
 			}
 		}
 

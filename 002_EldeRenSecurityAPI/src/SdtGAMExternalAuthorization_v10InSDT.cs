@@ -321,8 +321,9 @@ namespace EldeRen.Security.API
 
 				}
 			set { 
-					// A JSON null for User gives a null value here and throws.
-					sdt.gxTpr_User = value.sdt;
+					// A JSON null for User gives a null value here, which leaves User as it is.
+					if (value != null)
+						sdt.gxTpr_User = value.sdt;
 				}
 		}
 
@@ -341,7 +342,8 @@ namespace EldeRen.Security.API
 			set { 
 					// Loads into the list returned by sdt.gxTpr_Roles, which creates it and marks
 					// it dirty if needed.
-					value.LoadCollection(sdt.gxTpr_Roles);
+					if (value != null)
+						value.LoadCollection(sdt.gxTpr_Roles);
 				}
 		}
 
@@ -356,7 +358,8 @@ namespace EldeRen.Security.API
 
 				}
 			set { 
-					sdt.gxTpr_Application = value.sdt;
+					if (value != null)
+						sdt.gxTpr_Application = value.sdt;
 				}
 		}
 
@@ -371,7 +374,8 @@ namespace EldeRen.Security.API
 
 				}
 			set { 
-					sdt.gxTpr_Permission = value.sdt;
+					if (value != null)
+						sdt.gxTpr_Permission = value.sdt;
 				}
 		}
 

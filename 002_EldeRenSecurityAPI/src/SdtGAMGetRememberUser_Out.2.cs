@@ -455,7 +455,8 @@ namespace EldeRen.Security.API
          set {
             // This stores the wrapped object of the incoming REST interface, not a copy of its
             // values.
-            sdt.gxTpr_Sessionjson = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Sessionjson = value.sdt;
          }
 
       }

@@ -423,7 +423,8 @@ namespace EldeRen.Security.API
 				if (sdt.ShouldSerializegxTpr_Sessionjson_Json()) return new SdtGAMSessionJSON_SDT_RESTInterface( sdt.gxTpr_Sessionjson) ; else return null;
 			}
 			set { 
-				sdt.gxTpr_Sessionjson = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Sessionjson = value.sdt;
 			}
 		}
 

@@ -755,9 +755,9 @@ namespace EldeRen.Security.API
                   return null;
          }
          set {
-            // A null value here throws NullReferenceException, because value.sdt is read with no
-            // check.
-            sdt.gxTpr_Address = value.sdt;
+            // A null value here leaves the nested object as it is.
+            if (value != null)
+               sdt.gxTpr_Address = value.sdt;
          }
       }
 

@@ -366,7 +366,8 @@ namespace EldeRen.Security.API
 			set { 
 				// Stores the inner object of the incoming wrapper, not the wrapper itself, into
 				// the wrapped object.
-				sdt.gxTpr_Address = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Address = value.sdt;
 			}
 		}
 

@@ -272,9 +272,10 @@ namespace EldeRen.Security.API
          }
 
          set {
-            // Throws if the incoming value is null; otherwise items are appended to the collection
-            // from the dirty-marking getter.
-            value.LoadCollection(sdt.gxTpr_Gamusraddpar);
+            // A null incoming value leaves the collection as it is; otherwise items are appended
+            // to the collection from the dirty-marking getter.
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Gamusraddpar);
          }
 
       }

@@ -263,8 +263,9 @@ namespace EldeRen.Security.API {
 				else return null;
 			}
 			set { 
-				// A null value here throws, because .sdt is read from it.
-				sdt.gxTpr_User = value.sdt;
+				// A null value here leaves the nested object as it is.
+				if (value != null)
+					sdt.gxTpr_User = value.sdt;
 			}
 		}
 

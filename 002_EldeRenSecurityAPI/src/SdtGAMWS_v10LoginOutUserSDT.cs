@@ -292,7 +292,8 @@ namespace EldeRen.Security.API {
 			set {
 				// Loads the incoming items into the sdt's collection, creating it first through
 				// the getter.
-				value.LoadCollection(sdt.gxTpr_Roles);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Roles);
 			}
 		}
 

@@ -85,8 +85,9 @@ namespace EldeRen.Security.API
 			}
 			set {
 				// Incoming items are loaded into the wrapped collection. A request that sends
-				// Properties as null would make value null here.
-				value.LoadCollection(sdt.gxTpr_Properties);
+				// Properties as null leaves the collection as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Properties);
 			}
 		}
 
@@ -99,7 +100,8 @@ namespace EldeRen.Security.API
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Attributes);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Attributes);
 			}
 		}
 

@@ -285,8 +285,9 @@ namespace EldeRen.Security.API
 			}
 			set {
 				// The incoming wrapper's sdt is stored by reference. If IdeConnection arrives as
-				// null, value is null here.
-				sdt.gxTpr_Ideconnection = value.sdt;
+				// null, value is null here and the connection is left as it is.
+				if (value != null)
+					sdt.gxTpr_Ideconnection = value.sdt;
 			}
 		}
 
@@ -323,7 +324,8 @@ namespace EldeRen.Security.API
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Applications);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Applications);
 			}
 		}
 

@@ -387,8 +387,9 @@ namespace EldeRen.Security.API
 			}
 			set {
 				// The incoming wrapper's sdt is stored by reference. A JSON null would make value
-				// null here.
-				sdt.gxTpr_Repositorynew = value.sdt;
+				// null here, and RepositoryNew is then left as it is.
+				if (value != null)
+					sdt.gxTpr_Repositorynew = value.sdt;
 			}
 		}
 
@@ -452,7 +453,8 @@ namespace EldeRen.Security.API
 			set {
 				// Items are loaded into the sdt's collection through the getter that creates it,
 				// so the target list always exists and is marked dirty.
-				value.LoadCollection(sdt.gxTpr_Applications);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Applications);
 			}
 		}
 
@@ -467,7 +469,8 @@ namespace EldeRen.Security.API
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Errors);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Errors);
 			}
 		}
 

@@ -426,9 +426,10 @@ namespace EldeRen.Security.API {
                return null;
          }
 
-         // Requires a non-null value, since value.sdt is read directly.
+         // A null value leaves the nested object as it is.
          set {
-            sdt.gxTpr_Repositorynew = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Repositorynew = value.sdt;
          }
 
       }
@@ -504,9 +505,10 @@ namespace EldeRen.Security.API {
          }
 
          // Hands the wrapped list to value.LoadCollection through gxTpr_Applications, which
-         // creates the list if needed and marks it dirty; a null value throws.
+         // creates the list if needed and marks it dirty; a null value leaves the list as it is.
          set {
-            value.LoadCollection(sdt.gxTpr_Applications);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Applications);
          }
 
       }
@@ -522,7 +524,8 @@ namespace EldeRen.Security.API {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Errors);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Errors);
          }
 
       }

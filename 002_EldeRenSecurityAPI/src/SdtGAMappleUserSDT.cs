@@ -261,8 +261,8 @@ namespace EldeRen.Security.API
 		/// <summary>
 		/// Returns null when no name exists, and EmitDefaultValue=false then leaves the element
 		/// out. Otherwise each read wraps the existing record in a new wrapper and passes through
-		/// the gxTpr_Name getter, which marks it dirty. The setter reads value.sdt, so it needs a
-		/// non-null wrapper.
+		/// the gxTpr_Name getter, which marks it dirty. The setter reads value.sdt; a null wrapper
+		/// leaves the name as it is.
 		/// </summary>
 		[DataMember(Name="name", Order=2, EmitDefaultValue=false)]
 		public SdtGAMappleUserSDT_name_RESTInterface gxTpr_Name
@@ -271,7 +271,8 @@ namespace EldeRen.Security.API
 				if (sdt.ShouldSerializegxTpr_Name_Json()) return new SdtGAMappleUserSDT_name_RESTInterface(sdt.gxTpr_Name) ; else return null;
 			}
 			set {
-				sdt.gxTpr_Name = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Name = value.sdt;
 			}
 		}
 		/// <summary>

@@ -34,8 +34,9 @@ namespace EldeRen.Security.API
          }
 
          set {
-            // A null value throws here, because .sdt is read from it without a check.
-            sdt.gxTpr_Error = value.sdt;
+            // A null value leaves the nested object as it is.
+            if (value != null)
+               sdt.gxTpr_Error = value.sdt;
          }
       }
 

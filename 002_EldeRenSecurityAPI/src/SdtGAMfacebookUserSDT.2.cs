@@ -196,9 +196,10 @@ namespace EldeRen.Security.API
             return null;
          }
 
-         // A null incoming picture throws here, because value.sdt is read without a check.
+         // A null incoming picture leaves the current picture as it is.
          set { 
-            sdt.gxTpr_Picture = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Picture = value.sdt;
          }
       }
 
@@ -403,7 +404,8 @@ namespace EldeRen.Security.API
          }
 
          set { 
-            sdt.gxTpr_Data = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Data = value.sdt;
          }
       }
 

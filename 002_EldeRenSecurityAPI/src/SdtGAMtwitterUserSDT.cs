@@ -650,7 +650,8 @@ namespace EldeRen.Security.API
 
          // The incoming wrapper's record is stored by reference, not copied.
          set {
-            sdt.gxTpr_Status = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Status = value.sdt;
          }
 
       }

@@ -268,8 +268,9 @@ namespace EldeRen.Security.API
 			}
 			set {
 				// The incoming items are loaded into the list taken through the marking getter,
-				// which creates it and flags it dirty. A null value would throw here.
-				value.LoadCollection(sdt.gxTpr_Gamusraddpar);
+				// which creates it and flags it dirty. A null value leaves the list as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Gamusraddpar);
 			}
 		}
 		public Sdtgamwslogin_v10GAMWSLoginInSDT sdt

@@ -263,9 +263,10 @@ namespace EldeRen.Security.API {
                return null;
          }
 
-         // Needs a non-null value, because value.sdt is read at once.
+         // A null value leaves the nested object as it is.
          set {
-            sdt.gxTpr_Repositorycreate = value.sdt;
+            if (value != null)
+               sdt.gxTpr_Repositorycreate = value.sdt;
          }
 
       }

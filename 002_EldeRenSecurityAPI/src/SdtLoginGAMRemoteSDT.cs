@@ -532,9 +532,10 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			set {
-				// Throws when a payload carries "ScopeAllow": null, since value is dereferenced
-				// without a check; a payload that omits the member never reaches this setter.
-				sdt.gxTpr_Scopeallow = value.sdt;
+				// A payload that carries "ScopeAllow": null leaves the nested object as it is; a
+				// payload that omits the member never reaches this setter.
+				if (value != null)
+					sdt.gxTpr_Scopeallow = value.sdt;
 			}
 		}
 
@@ -553,7 +554,8 @@ namespace EldeRen.Security.API
                 // Loads the incoming items into the collection returned by
                 // gxTpr_Initialproperties, which creates that collection if it is missing and
                 // clears the _N flag.
-                value.LoadCollection(sdt.gxTpr_Initialproperties);
+                if (value != null)
+                    value.LoadCollection(sdt.gxTpr_Initialproperties);
             }
         }
 
@@ -569,7 +571,8 @@ namespace EldeRen.Security.API
             set {
                 // Loads the incoming items into the collection returned by gxTpr_Errors, which
                 // creates that collection if it is missing and clears the _N flag.
-                value.LoadCollection(sdt.gxTpr_Errors);
+                if (value != null)
+                    value.LoadCollection(sdt.gxTpr_Errors);
             }
         }
         #endregion

@@ -606,7 +606,8 @@ namespace EldeRen.Security.API {
 				if (sdt.ShouldSerializegxTpr_Scopeallow_Json()) return new SdtGAMApplicationValidScopes_SDT_RESTInterface(sdt.gxTpr_Scopeallow); else return null;
 			}
 			set { 
-				sdt.gxTpr_Scopeallow = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Scopeallow = value.sdt;
 			}
 		}
 
@@ -632,7 +633,8 @@ namespace EldeRen.Security.API {
 			set { 
 				// The incoming items are loaded into the existing collection, which is created on
 				// demand if missing.
-				value.LoadCollection(sdt.gxTpr_Custom);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Custom);
 			}
 		}
 
@@ -643,7 +645,8 @@ namespace EldeRen.Security.API {
 				if (sdt.ShouldSerializegxTpr_Initialproperties_GXBaseCollection_Json()) return new GxGenericCollection<SdtPropertySDT_RESTInterface>(sdt.gxTpr_Initialproperties); else return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Initialproperties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Initialproperties);
 			}
 		}
 

@@ -506,9 +506,10 @@ namespace EldeRen.Security.API
 			}
 			set { 
 				// The incoming items are loaded into the wrapped collection, and the getter on the
-				// right side creates that collection if it is missing. A null value here would
-				// throw.
-				value.LoadCollection(sdt.gxTpr_Descriptions);
+				// right side creates that collection if it is missing. A null value leaves the
+				// collection as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 		}
 
@@ -523,7 +524,8 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Properties);
 			}
 		}
 
@@ -538,7 +540,8 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Nodes);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Nodes);
 			}
 		}
 

@@ -360,7 +360,8 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			set { 
-				value.LoadCollection( sdt.gxTpr_Attributes);
+				if (value != null)
+					value.LoadCollection( sdt.gxTpr_Attributes);
 			}
 		}
 
@@ -393,7 +394,8 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			set { 
-				value.LoadCollection( sdt.gxTpr_Initial_properties);
+				if (value != null)
+					value.LoadCollection( sdt.gxTpr_Initial_properties);
 			}
 		}
 		#endregion

@@ -679,7 +679,8 @@ namespace EldeRen.Security.API
 			set {
 				// Incoming items are loaded into the existing collection reached through
 				// gxTpr_Properties, which also marks it dirty.
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Properties);
 			}
 			
 		}

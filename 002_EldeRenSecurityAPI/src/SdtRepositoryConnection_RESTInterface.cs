@@ -205,8 +205,9 @@ namespace EldeRen.Security.API
 			}
 			set {
 				// The incoming collection is loaded into the record's existing list rather than
-				// replacing it; a null value throws here.
-				value.LoadCollection(sdt.gxTpr_Addresslist);
+				// replacing it; a null value leaves the list as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Addresslist);
 			}
 		}
 

@@ -352,9 +352,10 @@ namespace EldeRen.Security.API
          }
 
          set {
-            // There is no null check, so a request that sends "Application" as null would throw
-            // here; an absent member is never set and leaves the record's own value in place.
-            sdt.gxTpr_Application = value.sdt;
+            // A request that sends "Application" as null leaves the record's own value in place
+            // here; an absent member is never set and also leaves it in place.
+            if (value != null)
+               sdt.gxTpr_Application = value.sdt;
          }
       }
 

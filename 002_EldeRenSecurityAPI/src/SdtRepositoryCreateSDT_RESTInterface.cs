@@ -516,7 +516,8 @@ namespace EldeRen.Security.API
            set {
                     // The request is given the inner object held by the incoming wrapper, not the
                     // wrapper itself, so it only ever holds SdtApplicationSDT values.
-                    sdt.gxTpr_Application = value.sdt;
+                    if (value != null)
+                        sdt.gxTpr_Application = value.sdt;
            }
         }
 

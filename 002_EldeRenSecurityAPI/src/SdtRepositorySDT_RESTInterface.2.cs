@@ -1088,7 +1088,8 @@ namespace EldeRen.Security.API
          set {
             // The inner email object is replaced with the one carried by the incoming wrapper,
             // rather than copied field by field.
-            sdt.gxTpr_Email= value.sdt;
+            if (value != null)
+               sdt.gxTpr_Email= value.sdt;
          }
 
       }
@@ -1316,7 +1317,8 @@ namespace EldeRen.Security.API
          set {
             // The incoming items are loaded into the existing collection of the wrapped object,
             // rather than the collection reference being replaced.
-            value.LoadCollection(sdt.gxTpr_Descriptions);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Descriptions);
          }
 
       }
@@ -1337,7 +1339,8 @@ namespace EldeRen.Security.API
          set {
             // Loads the items into the existing Properties collection, in the same way as
             // Descriptions.
-            value.LoadCollection(sdt.gxTpr_Properties);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Properties);
          }
 
       }

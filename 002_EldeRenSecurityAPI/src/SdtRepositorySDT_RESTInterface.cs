@@ -927,8 +927,9 @@ namespace EldeRen.Security.API
 			}
 			set { 
 				// Stores the object that the incoming wrapper holds in place of the current nested
-				// email object. The setter reads value.sdt, so a null value here throws.
-				sdt.gxTpr_Email = value.sdt;
+				// email object. A null value here leaves the nested email object as it is.
+				if (value != null)
+					sdt.gxTpr_Email = value.sdt;
 			}
 		}
 
@@ -1108,7 +1109,8 @@ namespace EldeRen.Security.API
 				// Does not replace the repository's collection reference. Instead it hands the
 				// existing sdt.gxTpr_Descriptions to the incoming collection's LoadCollection, so
 				// the incoming items are loaded into that existing collection.
-				value.LoadCollection(sdt.gxTpr_Descriptions);}
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);}
 		}
 
 		[DataMemberAttribute(Name="Properties", Order=72, EmitDefaultValue=false)]
@@ -1125,7 +1127,8 @@ namespace EldeRen.Security.API
 			set { 
 				// Loads into the repository's existing properties collection rather than
 				// reassigning it.
-				value.LoadCollection(sdt.gxTpr_Properties);}
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Properties);}
 		}
 
 		/// <summary>

@@ -703,7 +703,8 @@ namespace EldeRen.Security.API
          // Incoming items are loaded into sdt's own collection rather than replacing it, so the
          // wrapped object keeps the same collection instance.
          set {
-            value.LoadCollection(sdt.gxTpr_Lng);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Lng);
          }
 
       }
@@ -716,7 +717,8 @@ namespace EldeRen.Security.API
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Prop);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Prop);
          }
 
       }
@@ -729,7 +731,8 @@ namespace EldeRen.Security.API
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Num);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Num);
          }
 
       }

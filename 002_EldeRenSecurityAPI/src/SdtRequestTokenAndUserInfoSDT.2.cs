@@ -34,8 +34,9 @@ namespace EldeRen.Security.API {
 					return null; 
             }
             set {
-                // Assigning null throws here, because value.sdt is read without a check.
-                sdt.gxTpr_Token = value.sdt;
+                // Assigning null here leaves the nested object as it is.
+                if (value != null)
+                    sdt.gxTpr_Token = value.sdt;
             }
         }
 
@@ -49,7 +50,8 @@ namespace EldeRen.Security.API {
 					return null; 
             }
             set {
-                sdt.gxTpr_User = value.sdt;
+                if (value != null)
+                    sdt.gxTpr_User = value.sdt;
             }
         }
 

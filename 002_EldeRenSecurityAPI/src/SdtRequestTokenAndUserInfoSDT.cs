@@ -231,7 +231,8 @@ namespace EldeRen.Security.API
 			set { 
 					 // Stores the record carried inside the incoming wrapper, not the wrapper
 					 // itself.
-					 sdt.gxTpr_Token = value.sdt;
+					 if (value != null)
+						 sdt.gxTpr_Token = value.sdt;
 				}
 		}
 
@@ -243,7 +244,8 @@ namespace EldeRen.Security.API
 					return  sdt.ShouldSerializegxTpr_User_Json()? new SdtOAuth20UserInfoSDT_RESTInterface(sdt.gxTpr_User): null;
 				}
 			set { 
-					 sdt.gxTpr_User = value.sdt;
+					 if (value != null)
+						 sdt.gxTpr_User = value.sdt;
 				}
 		}
 

@@ -151,7 +151,8 @@ namespace EldeRen.Security.API
 			set { 
 				// Incoming items are loaded into the record's existing collection rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Prop);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Prop);
 			}
 		}
 

@@ -129,7 +129,8 @@ namespace EldeRen.Security.API
 			}
 			set { 
 				// Incoming items are loaded into the existing nested collection of sdt.
-				value.LoadCollection(sdt.gxTpr_Property);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Property);
 			}
 		}
 

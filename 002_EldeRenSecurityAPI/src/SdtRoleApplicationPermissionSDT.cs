@@ -655,9 +655,10 @@ public class SdtRoleApplicationPermissionSDT_RESTInterface : GxGenericCollection
 
       set { 
          // The incoming items go into the record's own collection through gxTpr_Properties. That
-         // read marks Properties dirty and creates the collection if needed. This setter expects a
-         // non-null value.
-         value.LoadCollection(sdt.gxTpr_Properties);
+         // read marks Properties dirty and creates the collection if needed. A null value leaves
+         // the collection as it is.
+         if (value != null)
+            value.LoadCollection(sdt.gxTpr_Properties);
       }
    }
 

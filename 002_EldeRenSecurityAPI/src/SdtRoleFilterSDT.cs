@@ -511,8 +511,9 @@ namespace EldeRen.Security.API
          }
 
          set {
-            // This setter reads value.sdt without a null check.
-            sdt.gxTpr_Descriptions = value.sdt;
+            // A null value leaves the nested object as it is.
+            if (value != null)
+               sdt.gxTpr_Descriptions = value.sdt;
          }
 
       }
@@ -528,8 +529,9 @@ namespace EldeRen.Security.API
          }
 
          set {
-            // Like Descriptions, this setter reads value.sdt without a null check.
-            sdt.gxTpr_Properties = value.sdt;
+            // Like Descriptions, a null value leaves the nested object as it is.
+            if (value != null)
+               sdt.gxTpr_Properties = value.sdt;
          }
 
       }

@@ -439,7 +439,8 @@ namespace EldeRen.Security.API {
 				return new SdtDescriptionSDT_RESTInterface(sdt.gxTpr_Descriptions);
 			}
 			set { 
-				sdt.gxTpr_Descriptions = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Descriptions = value.sdt;
 			}
 		}
 		[DataMember(Name="Properties", Order=5, EmitDefaultValue=false)] 
@@ -452,9 +453,10 @@ namespace EldeRen.Security.API {
 				return new SdtPropertySDT_RESTInterface(sdt.gxTpr_Properties);
 			}
 			set { 
-				// A null Properties value in the request throws here for the same reason as
+				// A null Properties value in the request leaves the nested object as it is, as for
 				// Descriptions.
-				sdt.gxTpr_Properties = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Properties = value.sdt;
 			}
 		}
 		[DataMember(Name="LoadDescriptions", Order=6)] 

@@ -265,10 +265,11 @@ namespace EldeRen.Security.API
 				else
 					return null;
 			}
-			// The incoming items are loaded into the policy's existing collection. A null value is
-			// not guarded against here.
+			// The incoming items are loaded into the policy's existing collection. A null value
+			// leaves the collection as it is.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Descriptions);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 		}
 
@@ -282,7 +283,8 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Properties);
 			}
 		}
 		#endregion

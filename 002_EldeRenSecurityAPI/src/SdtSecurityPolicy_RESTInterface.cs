@@ -254,7 +254,7 @@ namespace EldeRen.Security.API
 			}
 			// The incoming collection is copied into the record's own list instead of replacing
 			// it.
-			set { value.LoadCollection(sdt.gxTpr_Lng); }
+			set { if (value != null) value.LoadCollection(sdt.gxTpr_Lng); }
 		}
 
 		[DataMemberAttribute(Name="Prop", Order=18)]
@@ -263,7 +263,7 @@ namespace EldeRen.Security.API
 			get {
 				return new GxGenericCollection<SdtSecurityPolicy_Property_RESTInterface>(sdt.gxTpr_Prop);
 			}
-			set { value.LoadCollection(sdt.gxTpr_Prop); }
+			set { if (value != null) value.LoadCollection(sdt.gxTpr_Prop); }
 		}
 
 		[DataMemberAttribute(Name="SecPolCreDate", Order=19)]

@@ -152,8 +152,9 @@ namespace EldeRen.Security.API
 			} 
 			set { 
 				// Incoming items are loaded into the existing inner collection rather than
-				// replacing it. A null value throws here.
-				value.LoadCollection(sdt.gxTpr_Initialproperties);
+				// replacing it. A null value leaves the collection as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Initialproperties);
 			}
 		}
 
@@ -270,8 +271,9 @@ namespace EldeRen.Security.API
 			} 
 			set { 
 				// The wrapped record shares the incoming object's sdt instead of taking a copy. A
-				// null value throws.
-				sdt.gxTpr_User = value.sdt;
+				// null value leaves the nested record as it is.
+				if (value != null)
+					sdt.gxTpr_User = value.sdt;
 			}
 		}
 
@@ -296,7 +298,8 @@ namespace EldeRen.Security.API
 				  return null;
 			} 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Loginretries);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Loginretries);
 			}
 		}
 
@@ -464,7 +467,8 @@ namespace EldeRen.Security.API
 				  return null;
 			} 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Fulllog);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Fulllog);
 			}
 		}
 

@@ -62,7 +62,8 @@ namespace EldeRen.Security.API
 			// Incoming items are loaded into the wrapped list, which the getter creates when it is
 			// missing.
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Properties);
+				 if (value != null)
+					 value.LoadCollection(sdt.gxTpr_Properties);
 
 			}
 

@@ -64,7 +64,8 @@ namespace EldeRen.Security.API
 		   	set {
 		   		// Reading sdt.gxTpr_Properties creates the target collection when it is null, so
 		   		// LoadCollection always receives a collection to work on.
-		   		value.LoadCollection(sdt.gxTpr_Properties);
+		   		if (value != null)
+			   		value.LoadCollection(sdt.gxTpr_Properties);
 			}
 		}
 		#endregion

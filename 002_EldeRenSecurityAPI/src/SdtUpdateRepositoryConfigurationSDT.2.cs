@@ -298,8 +298,9 @@ namespace EldeRen.Security.API
 			}
 			set {
 				// Incoming items are loaded into the wrapped list, which the getter call creates
-				// if needed. A null value here would throw.
-				value.LoadCollection(sdt.gxTpr_Applicationstoimport);
+				// if needed. A null value leaves the list as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Applicationstoimport);
 			}
 		}
 

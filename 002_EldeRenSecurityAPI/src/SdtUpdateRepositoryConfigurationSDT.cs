@@ -353,9 +353,10 @@ namespace EldeRen.Security.API
          }
 
          // Reading sdt.gxTpr_Applicationstoimport first creates the target list if needed and
-         // marks it dirty. The incoming value must be non-null.
+         // marks it dirty. A null incoming value leaves the list as it is.
          set {
-            value.LoadCollection(sdt.gxTpr_Applicationstoimport);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Applicationstoimport);
          }
 
       }

@@ -172,7 +172,8 @@ namespace EldeRen.Security.API
          set {
             // Setting copies the incoming items into the record's existing list. The list
             // reference itself is not replaced.
-            value.LoadCollection(sdt.gxTpr_Prop);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Prop);
          }
 
       }

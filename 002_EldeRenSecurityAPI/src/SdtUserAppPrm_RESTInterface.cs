@@ -171,7 +171,8 @@ namespace EldeRen.Security.API
          set {
             // Writes go the other way: the incoming wrapper items are loaded into the record's
             // existing Prop collection, and the property itself is never reassigned.
-            value.LoadCollection(sdt.gxTpr_Prop);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Prop);
          }
 
       }

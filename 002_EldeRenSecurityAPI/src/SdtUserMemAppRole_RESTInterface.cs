@@ -217,7 +217,8 @@ namespace EldeRen.Security.API
 			set {
 				// The incoming collection is loaded into the existing inner list rather than
 				// replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Rest);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Rest);
 			}
 		}
 
@@ -228,7 +229,8 @@ namespace EldeRen.Security.API
 				return new GxGenericCollection<SdtUserMemAppRole_Property_RESTInterface>(sdt.gxTpr_Prop) ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Prop);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Prop);
 			}
 		}
 

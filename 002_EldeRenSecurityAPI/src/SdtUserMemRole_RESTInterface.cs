@@ -218,7 +218,8 @@ namespace EldeRen.Security.API {
          set {
             // The incoming collection loads its items into the wrapped SDT's collection rather
             // than replacing the reference.
-            value.LoadCollection(sdt.gxTpr_Prop);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Prop);
          }
 
       }

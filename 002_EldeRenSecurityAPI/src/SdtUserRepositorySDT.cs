@@ -641,8 +641,9 @@ namespace EldeRen.Security.API
 
          set {
              // Loads the incoming items into the record's own collection, creating it when needed,
-             // and does not replace the reference. A null value here would throw.
-             value.LoadCollection(sdt.gxTpr_Properties);
+             // and does not replace the reference. A null value leaves the collection as it is.
+             if (value != null)
+                value.LoadCollection(sdt.gxTpr_Properties);
          }
 
       }

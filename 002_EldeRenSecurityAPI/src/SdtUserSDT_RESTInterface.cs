@@ -324,7 +324,8 @@ namespace EldeRen.Security.API {
 			set { 
 				 // Only the inner record of the incoming wrapper is kept. The wrapper object
 				 // itself is not stored.
-				 sdt.gxTpr_Country = value.sdt;
+				 if (value != null)
+					 sdt.gxTpr_Country = value.sdt;
 			}
 		}
 
@@ -847,7 +848,8 @@ namespace EldeRen.Security.API {
 			set { 
 				// Incoming items are loaded into the record's existing collection, which is never
 				// replaced by the incoming object.
-				value.LoadCollection(sdt.gxTpr_Attributes);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Attributes);
 			}
 		}
 

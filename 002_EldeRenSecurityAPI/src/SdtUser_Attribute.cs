@@ -744,7 +744,8 @@ namespace EldeRen.Security.API
 			set { 
 				// Loads the incoming REST items into the object's collection; reading
 				// gxTpr_Multivalue first makes sure it exists.
-				value.LoadCollection(sdt.gxTpr_Multivalue);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Multivalue);
 			}
 		}
 

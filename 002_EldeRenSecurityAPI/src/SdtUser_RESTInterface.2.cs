@@ -728,8 +728,9 @@ namespace EldeRen.Security.API
 			}
 			set { 
 				// The incoming collection loads its items into the stored attribute list. A null
-				// value would throw here, because LoadCollection is called on it directly.
-				value.LoadCollection(sdt.gxTpr_Attribute);
+				// value leaves the list as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Attribute);
 			}
 		}
 

@@ -860,8 +860,9 @@ namespace EldeRen.Security.API
 			set { 
 					// Writing loads the incoming items into the wrapped user's existing attribute
 					// collection through LoadCollection rather than replacing it; a null value
-					// throws here, because LoadCollection is called on it.
-					value.LoadCollection(sdt.gxTpr_Attribute);
+					// leaves the collection as it is.
+					if (value != null)
+						value.LoadCollection(sdt.gxTpr_Attribute);
 			}
 		}
 

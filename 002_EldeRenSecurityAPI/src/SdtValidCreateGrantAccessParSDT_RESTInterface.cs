@@ -59,8 +59,9 @@ namespace EldeRen.Security.API
 			}
 
 			set {
-				// Assigning null here throws, because value.sdt is read without a check.
-				sdt.gxTpr_Twofactorauthentication = value.sdt;
+				// Assigning null here leaves the nested object as it is.
+				if (value != null)
+					sdt.gxTpr_Twofactorauthentication = value.sdt;
 			}
 		
 		}
@@ -87,7 +88,8 @@ namespace EldeRen.Security.API
 			}
 
 			set {
-				sdt.gxTpr_Onetimepassword = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Onetimepassword = value.sdt;
 			}
 		
 		}
@@ -131,7 +133,8 @@ namespace EldeRen.Security.API
 			}
 
 			set {
-				sdt.gxTpr_User = value.sdt;
+				if (value != null)
+					sdt.gxTpr_User = value.sdt;
 			}
 		
 		}
@@ -302,7 +305,8 @@ namespace EldeRen.Security.API
 			}
 
 			set {
-				sdt.gxTpr_Sessionjson = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Sessionjson = value.sdt;
 			}
 		
 		}

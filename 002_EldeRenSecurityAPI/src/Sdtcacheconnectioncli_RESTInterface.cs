@@ -174,7 +174,8 @@ namespace EldeRen.Security.API
 
 			set { 
 				// Stores the object held inside the incoming wrapper, not the wrapper itself.
-				sdt.gxTpr_Webservice = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Webservice = value.sdt;
 			}
 		}
 

@@ -292,7 +292,8 @@ namespace EldeRen.Security.API
 			}
 
 			set { 
-				sdt.gxTpr_Host = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Host = value.sdt;
 			}
 		}
 

@@ -579,8 +579,8 @@ namespace EldeRen.Security.API
 				return null;
 			}
 			// Items are loaded into the wrapped record's collection, and the getter creates that
-			// collection if needed. A null value is not checked here.
-			set { value.LoadCollection(sdt.gxTpr_Languages); }
+			// collection if needed. A null value leaves the collection as it is.
+			set { if (value != null) value.LoadCollection(sdt.gxTpr_Languages); }
 		}
 
 

@@ -281,8 +281,9 @@ namespace EldeRen.Security.API
 				}
 
 			set { 
-					 // A null value throws here, since value.sdt is read with no check.
-					 sdt.gxTpr_User = value.sdt;
+					 // A null value leaves the nested object as it is.
+					 if (value != null)
+						 sdt.gxTpr_User = value.sdt;
 				}
 
 		}

@@ -337,7 +337,8 @@ namespace EldeRen.Security.API
 			set { 
 					// Loads the incoming items into the wrapped list; reading gxTpr_Roles first
 					// creates that list when it is missing.
-					value.LoadCollection(sdt.gxTpr_Roles);
+					if (value != null)
+						value.LoadCollection(sdt.gxTpr_Roles);
 				}
 
 		}

@@ -284,9 +284,10 @@ namespace EldeRen.Security.API
 				}
 				set { 
 					// Assigns the wrapped object itself, so the REST wrapper and the inner SDT
-					// share one instance. A null value throws NullReferenceException; a member
+					// share one instance. A null value leaves the nested object as it is; a member
 					// absent from the input never reaches this setter.
-					sdt.gxTpr_Customparameters = value.sdt;
+					if (value != null)
+						sdt.gxTpr_Customparameters = value.sdt;
 				}
 	    }
 	    
@@ -515,9 +516,10 @@ namespace EldeRen.Security.API
 				}
 				set {
 					// Loads the incoming items into the list from gxTpr_Items, which creates it if
-					// needed, clears the null flag and marks Items dirty. A null value throws
-					// NullReferenceException.
-					value.LoadCollection(sdt.gxTpr_Items);
+					// needed, clears the null flag and marks Items dirty. A null value leaves
+					// the list as it is.
+					if (value != null)
+						value.LoadCollection(sdt.gxTpr_Items);
 				}
 	    }
 	    
@@ -837,7 +839,8 @@ namespace EldeRen.Security.API
 					return null;
 				}
 				set { 
-					sdt.gxTpr_User = value.sdt;
+					if (value != null)
+						sdt.gxTpr_User = value.sdt;
 				}
 	    }
 	    

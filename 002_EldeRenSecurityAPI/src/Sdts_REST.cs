@@ -410,9 +410,11 @@ namespace EldeRen.Security.API
 
 			}
 			// Loads the incoming items into the sdt's own collection. Reading sdt.gxTpr_Properties
-			// creates that collection if needed and marks it dirty. A null value throws here.
+			// creates that collection if needed and marks it dirty. A null value leaves the
+			// collection as it is.
 			set {
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Properties);
 			}
 		}
 

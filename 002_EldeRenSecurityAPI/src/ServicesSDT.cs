@@ -100,7 +100,8 @@ namespace EldeRen.Security.API {
 					return null ;
 			}
 			set {
-				sdt.gxTpr_User = value.sdt;
+				if (value != null)
+					sdt.gxTpr_User = value.sdt;
 			}
 		}
 
@@ -251,7 +252,8 @@ namespace EldeRen.Security.API {
 			set {
 				// The incoming items are loaded into the existing collection on sdt. The wrapper
 				// collection itself is not kept.
-				value.LoadCollection(sdt.gxTpr_Descriptions);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 
 		}
@@ -267,7 +269,8 @@ namespace EldeRen.Security.API {
 					return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Properties);
 			}
 
 		}
@@ -738,7 +741,8 @@ namespace EldeRen.Security.API {
 			set {
 				// The incoming items are loaded into the collection returned by gxTpr_Properties,
 				// which creates it if needed.
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Properties);
 			}
 
 		}

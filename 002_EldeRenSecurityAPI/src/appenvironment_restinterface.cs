@@ -206,7 +206,8 @@ namespace EldeRen.Security.API
 			set {
 				// The incoming collection is loaded into the existing list on the record rather
 				// than replacing the list reference.
-				value.LoadCollection(sdt.gxTpr_Lng);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Lng);
 			}
 		}
 

@@ -552,9 +552,10 @@ namespace EldeRen.Security.API
 				// non-null, so reading here does not create an empty scopes object.
 				if (sdt.ShouldSerializegxTpr_Scopeallow_Json()) return new SdtGAMApplicationValidScopes_SDT_RESTInterface(sdt.gxTpr_Scopeallow);  else return null;
 			}
-			// A null value throws here, because value.sdt is read without a check.
+			// A null value leaves the nested object as it is.
 			set { 
-				sdt.gxTpr_Scopeallow = value.sdt;
+				if (value != null)
+					sdt.gxTpr_Scopeallow = value.sdt;
 			}
 		
 		}
@@ -568,7 +569,8 @@ namespace EldeRen.Security.API
 			set { 
 				// Entries are loaded into the record's list, which gxTpr_Initialproperties creates
 				// if needed; the incoming collection object itself is not kept.
-				value.LoadCollection(sdt.gxTpr_Initialproperties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Initialproperties);
 			}
 		}
 
@@ -580,7 +582,8 @@ namespace EldeRen.Security.API
 				if (sdt.ShouldSerializegxTpr_Errors_GXBaseCollection_Json()) return new GxGenericCollection<SdtErrorSDT_RESTInterface>(sdt.gxTpr_Errors);  else return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Errors);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Errors);
 			}
 		}
 

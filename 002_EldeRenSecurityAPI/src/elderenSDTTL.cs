@@ -329,10 +329,11 @@ namespace EldeRen.Security.API
 				return new GxGenericCollection<SdtGAMWS_v20LoginCusParSDT_RESTInterface>(sdt.gxTpr_Customparameters); else return null;
 			}
 			set {
-				// The setter dereferences value and loads its items into
+				// The setter loads the items of a non-null value into
 				// sdt.gxTpr_Customparameters, which also creates the inner collection and marks it
-				// dirty; a null CustomParameters value therefore cannot be assigned here.
-				value.LoadCollection(sdt.gxTpr_Customparameters);
+				// dirty; a null CustomParameters value leaves the collection as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Customparameters);
 			}
 		}
 
@@ -624,9 +625,9 @@ namespace EldeRen.Security.API
 				return new SdtGAMWS_v20LoginOutUserSDT_RESTInterface(sdt.gxTpr_User); else return null;
 			}
 			set {
-				// Takes value.sdt without a null check, so an explicit null User in the incoming
-				// JSON cannot be handled by this setter.
-				sdt.gxTpr_User = value.sdt;
+				// An explicit null User in the incoming JSON leaves the nested object as it is.
+				if (value != null)
+					sdt.gxTpr_User = value.sdt;
 			}
 		}
 

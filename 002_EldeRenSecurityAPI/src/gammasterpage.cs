@@ -450,7 +450,8 @@ namespace EldeRen.Security.API {
 			}
 
 			set {
-				value.LoadCollection((IGxCollection)sdt.gxTpr_Responseuserproperties);
+				if (value != null)
+					value.LoadCollection((IGxCollection)sdt.gxTpr_Responseuserproperties);
 			}
 		}
 

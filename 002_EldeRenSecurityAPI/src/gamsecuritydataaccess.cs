@@ -788,7 +788,8 @@ namespace EldeRen.Security.API {
             // This setter loads the incoming items into sdt.gxTpr_Properties. Reading that
             // property creates the collection if it is null, marks it non-null and dirty, so the
             // target always exists before loading.
-            value.LoadCollection(sdt.gxTpr_Properties);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Properties);
          }
 
       }

@@ -596,10 +596,10 @@ namespace EldeRen.Security.API
 				return null ;
 			}
 			// The incoming collection is copied into the inner record's existing list rather than
-			// replacing it. A null value here would throw, since LoadCollection is called on value
-			// itself.
+			// replacing it. A null value leaves the list as it is.
 			set {
-				value.LoadCollection(sdt.gxTpr_Responseuserproperties);
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Responseuserproperties);
 			}
 		}
 		

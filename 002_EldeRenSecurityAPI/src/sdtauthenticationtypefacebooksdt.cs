@@ -620,8 +620,9 @@ namespace EldeRen.Security.API
 					return null;
 			}
 			set {
-				// A null value throws here, because .sdt is read from it without a check.
-				sdt.gxTpr_Facebook = value.sdt;
+				// A null value leaves the nested object as it is.
+				if (value != null)
+					sdt.gxTpr_Facebook = value.sdt;
 			}
 		}
 
@@ -683,8 +684,9 @@ namespace EldeRen.Security.API
 			}
 			set {
 				// The incoming items are loaded into the existing list, which the getter creates
-				// and marks dirty if needed; a null value throws.
-				value.LoadCollection(sdt.gxTpr_Descriptions);
+				// and marks dirty if needed; a null value leaves the list as it is.
+				if (value != null)
+					value.LoadCollection(sdt.gxTpr_Descriptions);
 			}
 		}
 

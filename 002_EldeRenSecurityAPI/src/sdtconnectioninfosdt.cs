@@ -492,7 +492,8 @@ namespace EldeRen.Security.API
             set {
                // Loads into sdt.gxTpr_Properties, which creates the target collection if it is
                // missing and marks it dirty.
-               value.LoadCollection(sdt.gxTpr_Properties);
+               if (value != null)
+                  value.LoadCollection(sdt.gxTpr_Properties);
             }
          }
 

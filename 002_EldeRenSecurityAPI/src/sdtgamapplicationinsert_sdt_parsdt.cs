@@ -492,9 +492,10 @@ namespace EldeRen.Security.API
          }
 
          // Entries are loaded into the collection returned by gxTpr_Roleidmap, which creates it if
-         // needed and marks it dirty. value is used directly, so an explicit null here throws.
+         // needed and marks it dirty. An explicit null leaves the collection as it is.
          set {
-            value.LoadCollection(sdt.gxTpr_Roleidmap);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Roleidmap);
          }
 
       }

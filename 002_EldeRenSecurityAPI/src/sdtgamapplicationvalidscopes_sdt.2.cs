@@ -324,9 +324,11 @@ namespace EldeRen.Security.API
                return null ;
          }
 
-         // Items are loaded into the list returned by gxTpr_Custom; an explicit null value throws.
+         // Items are loaded into the list returned by gxTpr_Custom; an explicit null value leaves
+         // the list as it is.
          set {
-            value.LoadCollection(sdt.gxTpr_Custom);
+            if (value != null)
+               value.LoadCollection(sdt.gxTpr_Custom);
          }
 
       }

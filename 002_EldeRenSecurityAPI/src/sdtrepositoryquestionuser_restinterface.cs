@@ -110,7 +110,8 @@ namespace EldeRen.Security.API
 
    set {
     // Incoming items are loaded into the existing sdt collection rather than replacing it.
-    value.LoadCollection(sdt.gxTpr_Lng);
+    if (value != null)
+     value.LoadCollection(sdt.gxTpr_Lng);
    }
 
   }

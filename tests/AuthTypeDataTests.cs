@@ -6,7 +6,7 @@ using Xunit;
 
 namespace EldeRen.Security.Tests
 {
-	// The sign-in settings types written for issue [B], read back through XML and their API wrapper.
+	// The sign-in settings types that the engine adds, read back through XML and their API wrapper.
 	public class AuthTypeDataTests
 	{
 		static readonly string TrustedJson = ("{'Name':'trusted','IsEnable':true,'Description':'Trusted sign-in','Impersonate':'sso',"

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace EldeRen.Security.Tests
 {
-	// Data types of issue [B]: filters through their 001 wrappers, and the session record that the store keeps as its JSON.
+	// Data types that the engine adds: filters through their 001 wrappers, and the session record that the store keeps as its JSON.
 	public class SessionTypeTests
 	{
 		// A user filter's role ids are a list of numbers: they come back as longs, in order, through the wrapper,

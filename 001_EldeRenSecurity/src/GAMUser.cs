@@ -1847,11 +1847,11 @@ namespace EldeRen.Security
         /// </summary>
         public static String GenerateKeyTOTP()
         {
-            String LabKey;
+            String key;
             // Static, so it runs in GxContext.Current, the ambient context, instead of an instance
             // context.
-            new EldeRen.Security.API.usergeneratekeytotp(EldeRen.Application.GxContext.Current).execute(out LabKey);
-            return LabKey;
+            new EldeRen.Security.API.usergeneratekeytotp(EldeRen.Application.GxContext.Current).execute(out key);
+            return key;
         }
 
         /// <summary>
@@ -1863,16 +1863,16 @@ namespace EldeRen.Security
         /// <param name="Errors" opc="true" >-</param>
         public bool GenerateQRDataTOTP(String AppName, out String SecretKey, out String QRData, out System.Collections.Generic.List<EldeRen.Security.GAMError> Errors)
         {
-            String LabSecretkey;
-            String LabQRData;
-            bool LabGenerated;
+            String secretKey;
+            String qrData;
+            bool generated;
             EldeRen.Utils.GXBaseCollection<EldeRen.Security.API.SdtErrorSDT> aux_errors;
             // The secret key and QR data are set from the API's output even when generation fails;
             // check the boolean and Errors before using them.
-            new EldeRen.Security.API.usergenerateqrdatatotp(this.Context).execute(this.InnerSdt, AppName, out LabSecretkey, out LabQRData, out LabGenerated, out aux_errors);
-            SecretKey = LabSecretkey;
-            QRData = LabQRData;
-            bool value = LabGenerated;
+            new EldeRen.Security.API.usergenerateqrdatatotp(this.Context).execute(this.InnerSdt, AppName, out secretKey, out qrData, out generated, out aux_errors);
+            SecretKey = secretKey;
+            QRData = qrData;
+            bool value = generated;
             Errors = EldeRen.Security.GAMError.MapGxCollectionToList(this.Context, aux_errors);
             if (Errors.Count > 0)
             {

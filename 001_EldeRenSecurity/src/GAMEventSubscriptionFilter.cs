@@ -130,7 +130,7 @@ namespace EldeRen.Security
 		}
 		#endregion
 
-		#region hana_Collections Helpers
+		#region Collections Helpers
 
 		#region Collection-Lists Mapping
 		/// <summary>

@@ -112,7 +112,7 @@ namespace EldeRen.Security
 		}
 		#endregion
 
-		#region hana_Collections Helpers
+		#region Collections Helpers
 
 		#region Collection-Lists Mapping
 		/// <summary>

@@ -993,7 +993,7 @@ namespace EldeRen.Security.Example
 				Show("user waiting for the code", Repo.GetUserToOTPAuthentication(out type, out twoFactor, out e), e);
 				Show("type, two-factor", type + ", " + twoFactor);
 				string code = server.Messages.Count == 0 ? "" : System.Text.RegularExpressions.Regex.Matches(server.Messages.Last().Body, @"\b[0-9A-Z]{4,}\b").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value).LastOrDefault();
-				parms.OTPStep = 2;
+				parms.OTPStep = API.onetimepassword.CheckStep;
 				parms.AuthenticationTypeName = type;
 				Show("code " + code, Repo.Login(a[1], code, parms, out e), e);
 				Show("session", new GAMSession(ctx).Get(out e), e);

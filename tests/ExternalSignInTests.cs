@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.Net.Http;
 using EldeRen.Application;
 using EldeRen.Security.API;
@@ -23,7 +24,7 @@ namespace EldeRen.Security.Tests
 			using (HttpClient client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }))
 			using (HttpResponseMessage answer = client.GetAsync(context.GetRedirect()).Result)
 			{
-				Assert.Equal(302, (int)answer.StatusCode);
+				Assert.Equal(HttpStatusCode.Found, answer.StatusCode);
 				return answer.Headers.Location.Query.TrimStart('?');
 			}
 		}

@@ -94,11 +94,11 @@ namespace EldeRen.Security.Tests
 				Assert.False(twoFactor);
 				Assert.Equal(Repositories.Admin, user.Name);
 
-				Assert.Equal(gamerrors.OneTimePasswordNotValid, Repositories.Code(Login(context, "code", "00000000" == code ? "11111111" : "00000000", 2)));
+				Assert.Equal(gamerrors.OneTimePasswordNotValid, Repositories.Code(Login(context, "code", "00000000" == code ? "11111111" : "00000000", onetimepassword.CheckStep)));
 				Assert.False(LoggedIn(context));
-				Assert.Empty(Login(context, "code", code, 2));
+				Assert.Empty(Login(context, "code", code, onetimepassword.CheckStep));
 				Assert.True(LoggedIn(context));
-				Assert.Equal(gamerrors.NoOneTimePasswordLogin, Repositories.Code(Login(context, "code", code, 2)));
+				Assert.Equal(gamerrors.NoOneTimePasswordLogin, Repositories.Code(Login(context, "code", code, onetimepassword.CheckStep)));
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace EldeRen.Security.Tests
 				List<GAMError> errors;
 				repository.GetUserToOTPAuthentication(out typeName, out twoFactor, out errors);
 				Assert.True(twoFactor);
-				Assert.Empty(Login(context, typeName, LastCode(server), 2));
+				Assert.Empty(Login(context, typeName, LastCode(server), onetimepassword.CheckStep));
 				Assert.True(LoggedIn(context));
 			}
 		}
@@ -145,8 +145,8 @@ namespace EldeRen.Security.Tests
 				GxContext context = Connected(server, true, 2, 2);
 				Assert.Equal(gamerrors.OneTimePasswordSent, Repositories.Code(Login(context, "code", "")));
 				string wrong = LastCode(server) == "00000000" ? "11111111" : "00000000";
-				Assert.Equal(gamerrors.OneTimePasswordNotValid, Repositories.Code(Login(context, "code", wrong, 2)));
-				Assert.Equal(gamerrors.OneTimePasswordLocked, Repositories.Code(Login(context, "code", wrong, 2)));
+				Assert.Equal(gamerrors.OneTimePasswordNotValid, Repositories.Code(Login(context, "code", wrong, onetimepassword.CheckStep)));
+				Assert.Equal(gamerrors.OneTimePasswordLocked, Repositories.Code(Login(context, "code", wrong, onetimepassword.CheckStep)));
 				Assert.Equal(gamerrors.OneTimePasswordLocked, Repositories.Code(Login(context, "code", "")));
 
 				GxContext other = Connected(server, true, 0, 1);
@@ -163,7 +163,7 @@ namespace EldeRen.Security.Tests
 				JObject stored = JObject.Parse(waiting.ToJSonString(false));
 				stored["AuthenticationTypeName"] = typeName;
 				MasterRegionFactory.DataStore.Put(other, "OneTimePassword", waiting.gxTpr_Sessiontoken, stored.ToString());
-				Assert.Equal(gamerrors.OneTimePasswordExpired, Repositories.Code(Login(other, "code", LastCode(server), 2)));
+				Assert.Equal(gamerrors.OneTimePasswordExpired, Repositories.Code(Login(other, "code", LastCode(server), onetimepassword.CheckStep)));
 				Assert.Equal(gamerrors.OneTimePasswordDailyLimit, Repositories.Code(Login(other, "code", "")));
 			}
 		}
@@ -193,7 +193,7 @@ namespace EldeRen.Security.Tests
 
 				Assert.Equal(gamerrors.OneTimePasswordSent, Repositories.Code(Login(context, "code", "")));
 				Assert.Empty(server.Messages);
-				Assert.Equal(gamerrors.OneTimePasswordNotValid, Repositories.Code(Login(context, "code", "not a code", 2)));
+				Assert.Equal(gamerrors.OneTimePasswordNotValid, Repositories.Code(Login(context, "code", "not a code", onetimepassword.CheckStep)));
 				Assert.False(LoggedIn(context));
 			}
 		}

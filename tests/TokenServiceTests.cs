@@ -105,8 +105,8 @@ namespace EldeRen.Security.Tests
 			string url;
 			short status;
 			provider.oauthlogout(request, out url, out status);
-			Assert.Equal(200, status);
-			Assert.Equal("85", Check((string)token["access_token"]));
+			Assert.Equal(gamoauthlogout.Ended, status);
+			Assert.Equal(gamerrors.AccessTokenNotValid.ToString(), Check((string)token["access_token"]));
 		}
 
 		[Fact]
@@ -117,13 +117,13 @@ namespace EldeRen.Security.Tests
 			GxContext context = WithClient(out repository, out clientId);
 			GxResult result;
 			Grant(context, clientId, out result, secret: "wrong");
-			Assert.Equal("81", result.Code);
+			Assert.Equal(gamerrors.WrongClientSecret.ToString(), result.Code);
 			Grant(context, "no such client", out result);
-			Assert.Equal("80", result.Code);
+			Assert.Equal(gamerrors.ClientNotFound.ToString(), result.Code);
 			Grant(context, clientId, out result, grant: "client_credentials");
-			Assert.Equal("84", result.Code);
+			Assert.Equal(gamerrors.UnsupportedGrantType.ToString(), result.Code);
 			Grant(context, clientId, out result, password: "wrong");
-			Assert.Equal("3", result.Code);
+			Assert.Equal(gamerrors.WrongPassword.ToString(), result.Code);
 		}
 
 		[Fact]
@@ -147,7 +147,7 @@ namespace EldeRen.Security.Tests
 			Assert.True(ok);
 			Assert.Equal(expires, getcurrentsession.Stored(context, (string)token["access_token"]).gxTpr_Expires);
 			Expire(context, (string)token["access_token"]);
-			Assert.Equal("86", Check((string)token["access_token"]));
+			Assert.Equal(gamerrors.AccessTokenExpired.ToString(), Check((string)token["access_token"]));
 			JObject renewed = Refresh(clientId, (string)token["refresh_token"], out result);
 			Assert.Null(result);
 			Assert.Null(Check((string)renewed["access_token"]));
@@ -165,11 +165,11 @@ namespace EldeRen.Security.Tests
 			Assert.Null(result);
 			Assert.NotEqual((string)token["access_token"], (string)renewed["access_token"]);
 			Assert.Equal((string)token["user_guid"], (string)renewed["user_guid"]);
-			Assert.Equal("85", Check((string)token["access_token"]));
+			Assert.Equal(gamerrors.AccessTokenNotValid.ToString(), Check((string)token["access_token"]));
 			Refresh(clientId, (string)token["refresh_token"], out result);
-			Assert.Equal("87", result.Code);
+			Assert.Equal(gamerrors.RefreshTokenNotValid.ToString(), result.Code);
 			Refresh(clientId, (string)renewed["refresh_token"], out result);
-			Assert.Equal("88", result.Code);
+			Assert.Equal(gamerrors.RenovationsExhausted.ToString(), result.Code);
 		}
 
 		[Fact]
@@ -199,7 +199,7 @@ namespace EldeRen.Security.Tests
 			Assert.True(sessionOk && permissionOk);
 			result = provider.checkaccesstokenprm(new GxContext(), token, "orders_write", out sessionOk, out permissionOk);
 			Assert.True(sessionOk && !permissionOk);
-			Assert.Equal("89", result.Code);
+			Assert.Equal(gamerrors.PermissionDenied.ToString(), result.Code);
 
 			// The web session of the grant is the host's session: checked with and without the permission.
 			bool ok;
@@ -227,7 +227,7 @@ namespace EldeRen.Security.Tests
 
 			context = Connected(out repository);
 			clientId = Client(context).gxTpr_Clientid;
-			Assert.Equal("90", provider.logindevice(context, clientId, Secret, out outData, out flag).Code);
+			Assert.Equal(gamerrors.AnonymousSessionNotAllowed.ToString(), provider.logindevice(context, clientId, Secret, out outData, out flag).Code);
 			Assert.False(flag);
 		}
 
@@ -259,7 +259,7 @@ namespace EldeRen.Security.Tests
 				Assert.Equal(userGuid, (string)JObject.Parse(outData.JsonString)["user_guid"]);
 
 				GxResult result = provider.externalauthenticationfromsdusingtoken(context, "idp", "stolen", "", clientId, Secret, ref scope, out outData, out flag);
-				Assert.Equal(new[] { "93", "The access token is not valid." }, new[] { result.Code, result.Description });
+				Assert.Equal(new[] { gamerrors.ExternalTokenNotValid.ToString(), "The access token is not valid." }, new[] { result.Code, result.Description });
 			}
 		}
 

@@ -43,10 +43,10 @@ namespace EldeRen.Security.Tests
 			SdtRepository loaded = new SdtRepository(context);
 			loaded.Load(repId);
 			Assert.True(loaded.Success());
-			Assert.Equal("Main", ((SdtRepository_Language)loaded.gxTpr_Lng.Item(1)).gxTpr_Repnamelng);
+			Assert.Equal("Main", loaded.gxTpr_Lng.Item(1).gxTpr_Repnamelng);
 			Assert.Equal(2, loaded.gxTpr_Num.GetByKey("RoleId").gxTpr_Repnumlast);
 
-			((SdtRepository_Language)loaded.gxTpr_Lng.Item(1)).gxTpr_Mode = "DLT";
+			loaded.gxTpr_Lng.Item(1).gxTpr_Mode = "DLT";
 			loaded.Save();
 			Assert.True(loaded.Success());
 			SdtRepository reloaded = new SdtRepository(context);
@@ -132,7 +132,7 @@ namespace EldeRen.Security.Tests
 			Assert.True(country.Success());
 			SdtCountry loaded = new SdtCountry(context);
 			loaded.Load(countryId);
-			Assert.Equal("spa", ((SdtCountry_Language)loaded.gxTpr_Lng.Item(1)).gxTpr_Countrylngid);
+			Assert.Equal("spa", loaded.gxTpr_Lng.Item(1).gxTpr_Countrylngid);
 
 			int repId = Keys.NewRepId();
 			SdtRepositoryCountry taken = new SdtRepositoryCountry(context);

@@ -41,9 +41,9 @@ namespace EldeRen.Security.Tests
 			Assert.True(loaded.Success());
 			Assert.Equal("ann", loaded.gxTpr_Username);
 			Assert.Single(loaded.gxTpr_Attribute);
-			SdtUser_Attribute loadedAttribute = (SdtUser_Attribute)loaded.gxTpr_Attribute.Item(1);
+			SdtUser_Attribute loadedAttribute = loaded.gxTpr_Attribute.Item(1);
 			Assert.Equal("colors", loadedAttribute.gxTpr_Userattid);
-			Assert.Equal("blue", ((SdtUser_Attribute_MultiValue)loadedAttribute.gxTpr_Multivalue.Item(1)).gxTpr_Userattmvval);
+			Assert.Equal("blue", loadedAttribute.gxTpr_Multivalue.Item(1).gxTpr_Userattmvval);
 
 			DateTime created = loaded.gxTpr_Usercredate;
 			loaded.gxTpr_Usercredate = created.AddDays(-3);

@@ -58,9 +58,9 @@ namespace EldeRen.Security.API
          int repositoryId;
          new getcurrentrepositoryid(context).execute(out repositoryId);
          List<SdtApplication> applications = new List<SdtApplication>();
-         foreach (GxSilentTrnSdt record in roleapi.Records(() => new SdtApplication(context)))
-            if (((SdtApplication)record).gxTpr_Repid == repositoryId)
-               applications.Add((SdtApplication)record);
+         foreach (SdtApplication record in roleapi.Records(() => new SdtApplication(context)))
+            if (record.gxTpr_Repid == repositoryId)
+               applications.Add(record);
          return applications;
       }
 

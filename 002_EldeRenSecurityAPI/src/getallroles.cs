@@ -31,9 +31,9 @@ namespace EldeRen.Security.API
       public static List<SdtRole> Of(IGxContext context, int repositoryId)
       {
          List<SdtRole> roles = new List<SdtRole>();
-         foreach (GxSilentTrnSdt record in roleapi.Records(() => new SdtRole(context)))
-            if (((SdtRole)record).gxTpr_Repid == repositoryId)
-               roles.Add((SdtRole)record);
+         foreach (SdtRole record in roleapi.Records(() => new SdtRole(context)))
+            if (record.gxTpr_Repid == repositoryId)
+               roles.Add(record);
          return roles;
       }
 

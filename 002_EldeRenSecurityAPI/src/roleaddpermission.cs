@@ -53,9 +53,8 @@ namespace EldeRen.Security.API
       {
          if (roleapi.Load(context, roleId, errors, out repositoryId) == null)
             return null;
-         foreach (GxSilentTrnSdt record in roleapi.Records(() => new SdtAppPermission(context)))
+         foreach (SdtAppPermission stored in roleapi.Records(() => new SdtAppPermission(context)))
          {
-            SdtAppPermission stored = (SdtAppPermission)record;
             if (stored.gxTpr_Repid == repositoryId && stored.gxTpr_Appid == permission.gxTpr_Applicationid
                 && (string.IsNullOrWhiteSpace(permission.gxTpr_Guid) ? roleapi.Same(stored.gxTpr_Appprmname, permission.gxTpr_Name) : roleapi.Same(stored.gxTpr_Appprmguid, permission.gxTpr_Guid)))
                return stored;

@@ -42,9 +42,9 @@ namespace EldeRen.Security.API
       public static List<SdtRoleMemRole> Links(IGxContext context, int repositoryId)
       {
          List<SdtRoleMemRole> links = new List<SdtRoleMemRole>();
-         foreach (GxSilentTrnSdt record in roleapi.Records(() => new SdtRoleMemRole(context)))
-            if (((SdtRoleMemRole)record).gxTpr_Repid == repositoryId)
-               links.Add((SdtRoleMemRole)record);
+         foreach (SdtRoleMemRole record in roleapi.Records(() => new SdtRoleMemRole(context)))
+            if (record.gxTpr_Repid == repositoryId)
+               links.Add(record);
          return links;
       }
 

@@ -37,9 +37,9 @@ namespace EldeRen.Security.API
       public static List<SdtRoleAppPrm> Given(IGxContext context, int repositoryId, long roleId)
       {
          List<SdtRoleAppPrm> given = new List<SdtRoleAppPrm>();
-         foreach (GxSilentTrnSdt record in roleapi.Records(() => new SdtRoleAppPrm(context)))
-            if (((SdtRoleAppPrm)record).gxTpr_Repid == repositoryId && ((SdtRoleAppPrm)record).gxTpr_Roleid == roleId)
-               given.Add((SdtRoleAppPrm)record);
+         foreach (SdtRoleAppPrm record in roleapi.Records(() => new SdtRoleAppPrm(context)))
+            if (record.gxTpr_Repid == repositoryId && record.gxTpr_Roleid == roleId)
+               given.Add(record);
          return given;
       }
 

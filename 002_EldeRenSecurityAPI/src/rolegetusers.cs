@@ -22,9 +22,8 @@ namespace EldeRen.Security.API
          int repositoryId;
          if (roleapi.Load(context, role.gxTpr_Id, errors, out repositoryId) == null)
             return;
-         foreach (GxSilentTrnSdt record in roleapi.Records(() => new SdtUserMemRole(context)))
+         foreach (SdtUserMemRole member in roleapi.Records(() => new SdtUserMemRole(context)))
          {
-            SdtUserMemRole member = (SdtUserMemRole)record;
             if (member.gxTpr_Repid != repositoryId || member.gxTpr_Usermemroleroleid != role.gxTpr_Id)
                continue;
             SdtUser user = new SdtUser(context);

@@ -243,14 +243,14 @@ namespace EldeRen.Security.API
          user.gxTpr_Attribute.Clear();
          for (int i = 1; i <= sdt.gxTpr_Attributes.Count; i++)
          {
-            SdtUserAttributeSDT attribute = (SdtUserAttributeSDT)sdt.gxTpr_Attributes.Item(i);
+            SdtUserAttributeSDT attribute = sdt.gxTpr_Attributes.Item(i);
             SdtUser_Attribute line = new SdtUser_Attribute(context);
             line.gxTpr_Userattid = attribute.gxTpr_Id;
             line.gxTpr_Userattval = attribute.gxTpr_Value;
             line.gxTpr_Userattismv = attribute.gxTpr_Ismultivalue;
             for (int j = 1; j <= attribute.gxTpr_Multivalues.Count; j++)
             {
-               SdtUserAttributeSDT_MultiValue value = (SdtUserAttributeSDT_MultiValue)attribute.gxTpr_Multivalues.Item(j);
+               SdtUserAttributeSDT_MultiValue value = attribute.gxTpr_Multivalues.Item(j);
                SdtUser_Attribute_MultiValue valueLine = new SdtUser_Attribute_MultiValue(context);
                valueLine.gxTpr_Userattmvid = value.gxTpr_Id;
                valueLine.gxTpr_Userattmvval = value.gxTpr_Value;
@@ -337,7 +337,7 @@ namespace EldeRen.Security.API
          sdt.gxTpr_Defaultroleid = link.Success() ? link.gxTpr_Userrepmainroleid : 0;
          sdt.gxTpr_Attributes.Clear();
          for (int i = 1; i <= user.gxTpr_Attribute.Count; i++)
-            sdt.gxTpr_Attributes.Add(AttributeSdt(context, (SdtUser_Attribute)user.gxTpr_Attribute.Item(i)));
+            sdt.gxTpr_Attributes.Add(AttributeSdt(context, user.gxTpr_Attribute.Item(i)));
       }
 
       /// <summary>
@@ -351,7 +351,7 @@ namespace EldeRen.Security.API
          attribute.gxTpr_Ismultivalue = line.gxTpr_Userattismv;
          for (int j = 1; j <= line.gxTpr_Multivalue.Count; j++)
          {
-            SdtUser_Attribute_MultiValue valueLine = (SdtUser_Attribute_MultiValue)line.gxTpr_Multivalue.Item(j);
+            SdtUser_Attribute_MultiValue valueLine = line.gxTpr_Multivalue.Item(j);
             SdtUserAttributeSDT_MultiValue value = new SdtUserAttributeSDT_MultiValue(context);
             value.gxTpr_Id = valueLine.gxTpr_Userattmvid;
             value.gxTpr_Value = valueLine.gxTpr_Userattmvval;

@@ -93,9 +93,8 @@ namespace EldeRen.Security.API
       public static List<SdtOauthGrantUserApp> Keys(IGxContext context, int repositoryId, string userGuid, long applicationId)
       {
          List<SdtOauthGrantUserApp> keys = new List<SdtOauthGrantUserApp>();
-         foreach (GxSilentTrnSdt record in roleapi.Records(() => new SdtOauthGrantUserApp(context)))
+         foreach (SdtOauthGrantUserApp grant in roleapi.Records(() => new SdtOauthGrantUserApp(context)))
          {
-            SdtOauthGrantUserApp grant = (SdtOauthGrantUserApp)record;
             if (grant.gxTpr_Repid == repositoryId && grant.gxTpr_Appid == applicationId && getallusers.Same(grant.gxTpr_Userguid, userGuid)
                 && grant.gxTpr_Oguserappstatus == "A")
                keys.Add(grant);

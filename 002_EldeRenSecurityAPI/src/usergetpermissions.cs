@@ -40,9 +40,9 @@ namespace EldeRen.Security.API
       public static List<SdtUserAppPrm> Given(IGxContext context, int repositoryId, string userGuid)
       {
          List<SdtUserAppPrm> given = new List<SdtUserAppPrm>();
-         foreach (GxSilentTrnSdt record in roleapi.Records(() => new SdtUserAppPrm(context)))
-            if (((SdtUserAppPrm)record).gxTpr_Repid == repositoryId && getallusers.Same(((SdtUserAppPrm)record).gxTpr_Userguid, userGuid))
-               given.Add((SdtUserAppPrm)record);
+         foreach (SdtUserAppPrm record in roleapi.Records(() => new SdtUserAppPrm(context)))
+            if (record.gxTpr_Repid == repositoryId && getallusers.Same(record.gxTpr_Userguid, userGuid))
+               given.Add(record);
          return given;
       }
 

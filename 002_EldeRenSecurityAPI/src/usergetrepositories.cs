@@ -27,9 +27,8 @@ namespace EldeRen.Security.API
          if (!usergetroles.Stored(context, user, errors, out current))
             return;
          List<SdtUserRepositorySDT> found = new List<SdtUserRepositorySDT>();
-         foreach (GxSilentTrnSdt record in roleapi.Records(() => new SdtUserRepository(context)))
+         foreach (SdtUserRepository link in roleapi.Records(() => new SdtUserRepository(context)))
          {
-            SdtUserRepository link = (SdtUserRepository)record;
             SdtRepository repository = new SdtRepository(context);
             repository.Load(link.gxTpr_Repid);
             if (!getallusers.Same(link.gxTpr_Userguid, user.gxTpr_Guid) || repository.Fail()

@@ -24,9 +24,8 @@ namespace EldeRen.Security.API
          {
             List<SdtUserAppPrm> given = usergetpermissions.Given(context, repositoryId, user.gxTpr_Guid);
             List<SdtPermissionSDT> found = new List<SdtPermissionSDT>();
-            foreach (GxSilentTrnSdt record in roleapi.Records(() => new SdtAppPermission(context)))
+            foreach (SdtAppPermission permission in roleapi.Records(() => new SdtAppPermission(context)))
             {
-               SdtAppPermission permission = (SdtAppPermission)record;
                if (permission.gxTpr_Repid == repositoryId
                    && !given.Exists(g => g.gxTpr_Appid == permission.gxTpr_Appid && roleapi.Same(g.gxTpr_Appprmguid, permission.gxTpr_Appprmguid)))
                   found.Add(rolegetpermissions.ToSdt(permission));

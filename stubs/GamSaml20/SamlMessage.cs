@@ -106,14 +106,13 @@ namespace GamSaml20
 
       public static string LoginRequest(SamlParms parms, string binding)
       {
-         string xml = "<samlp:AuthnRequest xmlns:samlp=\"" + Protocol + "\" xmlns:saml=\"" + Assertion + "\"" + Header(parms, parms.EndPointLocation)
+         return "<samlp:AuthnRequest xmlns:samlp=\"" + Protocol + "\" xmlns:saml=\"" + Assertion + "\"" + Header(parms, parms.EndPointLocation)
             + (parms.ForceAuthn ? " ForceAuthn=\"true\"" : "") + Attr("AssertionConsumerServiceURL", parms.Acs)
             + " ProtocolBinding=\"urn:oasis:names:tc:SAML:2.0:bindings:" + binding + "\">"
             + Element("saml:Issuer", parms.ServiceProviderEntityID)
             + (parms.PolicyFormat == "" ? "" : "<samlp:NameIDPolicy" + Attr("Format", parms.PolicyFormat) + " AllowCreate=\"true\"/>")
             + (parms.AuthContext == "" ? "" : "<samlp:RequestedAuthnContext Comparison=\"exact\">" + Element("saml:AuthnContextClassRef", parms.AuthContext) + "</samlp:RequestedAuthnContext>")
             + "</samlp:AuthnRequest>";
-         return xml;
       }
 
       public static string LogoutRequest(SamlParms parms)

@@ -1,4 +1,4 @@
-// Stand-in for the runtime library's GxHelpers, GxLocation and SOAP context: what the first commit's WCF behaviours
+// Stand-in for the runtime library's GxHelpers, GxLocation and SOAP context: what the library's WCF behaviours
 // (GxEndpointBehavior, GxeMessageInspector, GxServiceMessageInspector) ask of them. A service's location is its
 // contract's name; its WS-Addressing headers come from the host's settings "<contract>_WSAddressing_<header>"
 // (Action, FaultTo, From, MessageID, RelatesTo, ReplyTo, To); a location with none of them set does not use

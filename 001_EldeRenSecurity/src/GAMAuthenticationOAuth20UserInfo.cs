@@ -306,13 +306,12 @@ namespace EldeRen.Security {
 
 			set {
 				// Copies into the existing list instead of replacing it, so references handed out
-				// earlier stay valid; the value is copied aside first, so assigning the getter's own
-				// list to itself keeps its items.
-				List<GAMPropertySimple> items = value == null ? null : new List<GAMPropertySimple>(value);
+				// earlier stay valid; assigning the getter's own list to itself keeps its items.
+				if (value == m_ResponseUserProperties) return;
 				m_ResponseUserProperties.Clear();
 				// A null value leaves the list empty.
-				if (items == null) return;
-				foreach (GAMPropertySimple item in items) {
+				if (value == null) return;
+				foreach (GAMPropertySimple item in value) {
 					m_ResponseUserProperties.Add(item);
 				}
 			}

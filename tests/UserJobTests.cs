@@ -232,6 +232,8 @@ namespace EldeRen.Security.Tests
 			application.AddRoleById(clerks.Id, out errors);
 			application.AddRoleById(others.Id, out errors);
 			Assert.Equal(new[] {"Clerks"}, Names(ann.GetApplicationRoles(application.Id, out errors)));
+			NewApplication(context, "films").AddRoleById(managers.Id, out errors);
+			Assert.Equal(new[] {"Managers"}, Names(ann.GetAllApplicationRoles(application.Id, out errors)));
 		}
 
 		[Fact]

@@ -1770,8 +1770,7 @@ namespace EldeRen.Security
         {
             EldeRen.Utils.GXBaseCollection<EldeRen.Security.API.SdtRoleSDT> roles;
             EldeRen.Utils.GXBaseCollection<EldeRen.Security.API.SdtErrorSDT> aux_errors;
-            // The same procedure and arguments as GetApplicationRoles are used here.
-            new EldeRen.Security.API.usergetapplicationroles(this.Context).execute(this.InnerSdt, ApplicationId, out roles, out aux_errors);
+            new EldeRen.Security.API.usergetallapplicationroles(this.Context).execute(this.InnerSdt, ApplicationId, out roles, out aux_errors);
             System.Collections.Generic.List<EldeRen.Security.GAMRole> value = EldeRen.Security.GAMRole.MapGxCollectionToList(this.Context, roles);
             Errors = EldeRen.Security.GAMError.MapGxCollectionToList(this.Context, aux_errors);
             if (Errors.Count > 0)
